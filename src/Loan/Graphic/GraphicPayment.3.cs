@@ -1,0 +1,311 @@
+using DevExpress.Data;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using Super.Account.Manager;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.Data;
+using Super.Account.Manager.Data.Loan.Auto;
+using Super.Base.Util;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Super.Account.UI.Loan.Graphic
+{
+    public partial class GraphicPayment : XtraForm
+    {
+        /// <summary>
+        /// Blanks cells of settled or empty schedule rows; list row 0 is never numbered and gets no
+        /// value in column OZjmHIoJwm3, so it is treated as a header or opening row rather than an
+        /// instalment.
+        /// </summary>
+        void GraphicPayment_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
+        {
+            if (e.Column == FQDmHZ2hDjm) {
+                if (e.ListSourceRowIndex > 0) {
+                    // The row number shown is the list index itself, so the first instalment at
+                    // index 1 shows "1".
+                    e.DisplayText = "" + e.ListSourceRowIndex.ToString();
+                }
+            } else if (e.Column == OZjmHIoJwm3) {
+                // The cast can yield null, so it is checked below before Status is read.
+                var locItem = AOBmHQILwhB.GetRow(e.ListSourceRowIndex) as Super.Account.Manager.GraphicPayment;
+                if (e.ListSourceRowIndex  == 0) {
+                    e.DisplayText = string.Empty;
+                }
+                else if (locItem != null && ( locItem.Status == "تسویه" || locItem.MustLoanAmount == decimal.Zero)) {
+                    e.DisplayText = string.Empty;
+                }
+            } else {
+                // Unlike the branch above, locItem is dereferenced without a null check, so every
+                // row reaching here must be a Super.Account.Manager.GraphicPayment.
+                var locItem = AOBmHQILwhB.GetRow(e.ListSourceRowIndex) as Super.Account.Manager.GraphicPayment;
+                // A row counts as settled when its status is "تسویه" or its remaining loan amount
+                // is exactly zero; either one hides the amount columns.
+                if (locItem.Status == "تسویه" || locItem.MustLoanAmount == decimal.Zero) {
+                    if (e.Column == jHUmHXWaIoS || e.Column == OZjmHIoJwm3 || e.Column == VQRmHg2GK0G || e.Column == BE9mHyNQlev || e.Column == FUBmHCEfEv2 || e.Column == a3gmH3l1Y2P) {
+                        e.DisplayText = string.Empty;
+                    }
+                } else {
+                    if (e.Column == oqGmH0s2NaF && locItem.Status == "معوق") {
+                        e.DisplayText = string.Empty;
+                    }
+                    var locStatus = new[]{
+                        "معوق","تسویه"
+                    };
+                    // A row with GraphicPaymentID 0 that is neither "معوق" nor "تسویه" has its
+                    // payment columns hidden.
+                    if (locItem.GraphicPaymentID == 0 && !locStatus.Contains(locItem.Status)) {
+                        if (e.Column == y6WmHueAWBD || e.Column == CoTmHVO9AL7 || e.Column == qXmmHWLrYua || e.Column == iPamHRuk0tJ || e.Column == oqGmH0s2NaF) {
+                            e.DisplayText = string.Empty;
+                        }
+                    }
+                    // Column CoTmHVO9AL7 shows blank for zero instead of "0", using the raw cell
+                    // value rather than the row object.
+                    if (e.Column == CoTmHVO9AL7) {
+                        if (Tools.ConvertUniversal<decimal>(e.Value) == 0) {
+                            e.DisplayText = string.Empty;
+                        }
+                    }
+                }
+            }
+        }
+
+        void lblQSeparatorDoc_VisibleChanging(object sender, ChangingEventArgs e)
+        {
+            // Cancels the change whenever the old value is the string "Unchecked", so the control
+            // stays as it is once it has been in that state.
+            if ("Unchecked".Equals(e.OldValue)) {
+                e.Cancel = true;
+            }
+        }
+
+        void GraphicPayment_CellValueChanged2(object sender, CellValueChangedEventArgs e)
+        {
+            SelectRow("selectallrow", 0);
+        }
+
+        void GraphicPayment_CellValueChanged1(object sender, CellValueChangedEventArgs e)
+        {
+            // Row handles 0 and below are skipped; 0 is the opening row and negative handles are
+            // group or new-item rows.
+            if (e.RowHandle <= 0) { return; }
+            var lochk = AOBmHQILwhB.GetRow(e.RowHandle) as Super.Account.Manager.GraphicPayment;
+            // Checked holds a string here, compared against "Unchecked" rather than a bool.
+            if ("Unchecked".Equals(lochk.Checked)) { return; }
+            // A null cell value is passed on as an empty string.
+            SelectRow(e.Value?.ToString() ?? "", lochk.PaymentScheduleID);
+        }
+
+        void ceLossWage_CheckedChanged(object sender, EventArgs e)
+        {
+            // QQZmYMXKagt is a re-entrancy flag: it blocks handlers that fire while another one is
+            // running and is always cleared in finally.
+            if (QQZmYMXKagt) { return; }
+            try {
+                QQZmYMXKagt = true;
+
+                var GraphicPayments = PYSmYdLQMH1.DataSource as List<Super.Account.Manager.GraphicPayment>;
+                // The close-out total is the sum of MustTotalAmount over every row, including the
+                // opening row.
+                var locTotalAmount = GraphicPayments.Sum(a => a.MustTotalAmount);
+                // The first row by due date that still has a loan balance supplies the schedule
+                // id; if no row has a balance, indexing [0] throws and the error is shown.
+                var locGraphicPayment = GraphicPayments.Where(a => a.MustLoanAmount != 0).OrderBy(b => b.MustPaymentDate).ToList();
+                var frm = new CloseLoan(xiLmY6bSLcf, MhCmYDF40BK.DateTime, locTotalAmount, locGraphicPayment[0].PaymentScheduleID, false);
+                frm.ShowDialog();
+            } catch (Exception ex) {
+                MessageInfo.ShowError(ex.Message, "");
+            } finally {
+                QQZmYMXKagt = false;
+            }
+        }
+
+        void ceAllPayGaraphic_CheckedChanged(object sender, EventArgs e)
+        {
+            if (QQZmYMXKagt) { return; }
+            try {
+                QQZmYMXKagt = true;
+                var PlaningLoanPayments = PYSmYdLQMH1.DataSource as List<Super.Account.Manager.GraphicPayment>;
+
+                // locSumPayAmount and locPlaningLoanPayment are computed but not passed to the
+                // viewer.
+                var locSumPayAmount = PlaningLoanPayments.Sum(a => a.MustGiveLoanAmount);
+                var locPlaningLoanPayment = PlaningLoanPayments.Where(a => a.MustLoanAmount != 0).OrderBy(b => b.MustPaymentDate).ToList();
+                var bl = new Super.Account.UI.Loan.Auto.GraphicChangeViewer(xiLmY6bSLcf.BillHdrID);
+                bl.StartPosition = FormStartPosition.CenterScreen;
+                bl.ShowDialog();
+                // The flag is cleared before the reload so that handlers fired by the grid refresh
+                // are not blocked.
+                QQZmYMXKagt = false;
+                LoadPlaningLoanGraphicGrid(true);
+
+            } catch (Exception ex) {
+                MessageInfo.ShowError(ex.Message, "");
+            } finally {
+                QQZmYMXKagt = false;
+            }
+
+        }
+
+        void bandedGridView1_MouseDown(object sender, EventArgs e)
+        {
+            if (QQZmYMXKagt) { return; }
+            try {
+                QQZmYMXKagt = true;
+                if (AOBmHQILwhB.FocusedColumn == kZ3mtPTc253) {
+                    var loc = AOBmHQILwhB.GetFocusedRow() as Super.Account.Manager.GraphicPayment;
+                    // Only rows whose status equals SimpleStateString.Not can be undone.
+                    if (loc != null && loc.Status == SimpleStateString.Not) {
+                        if (MessageInfo.ShowQuestion("آیا از غیر فعال کردن کارکرد این وام اطمینان دارید؟", "حذف تراکنش", MessageBoxButtons.YesNo) == DialogResult.Yes) {
+                            // A booked payment needs a transaction id above zero for its bill
+                            // history entry to be deleted; otherwise a warning is shown instead.
+                            if (loc.TranID > 0) {
+                                AutoLogic.DeleteBillHistory(loc.BillHdrID, loc.TranID);
+                                MessageInfo.ShowInfo("فعال سازی تراکنش انجام شد", "");
+                                // Cleared before the reload for the same reason as in the
+                                // schedule-change handler.
+                                QQZmYMXKagt = false;
+                                LoadPlaningLoanGraphicGrid(true);
+                            } else {
+                                MessageInfo.ShowWarning("امکان فعالسازی تراکنش وجود ندارد", "");
+                            }
+                        }
+                    }
+                }
+            } catch (Exception ex) {
+                MessageInfo.ShowError("خطا در فعالسازی تراکنش. " + ex.Message, "");
+            } finally {
+                QQZmYMXKagt = false;
+            }
+        }
+
+        void eGetBarcodeNo_EditValueChanged(object sender, EventArgs e)
+        {
+            var view = GetSelectedGoodsGroupDetail();
+            if (view != null) {
+                rbTmHrhVgi5.Text = view.PrefixBillNo;
+            }
+        }
+
+
+        void btnPrintBill_Click(object sender, EventArgs e)
+        {
+            PintingPreview();
+        }
+
+        void PintingPreview()
+        {
+            if (QQZmYMXKagt) { return; }
+            try {
+
+                QQZmYMXKagt = true;
+
+                var locPaymentGraphicData = new List<Super.Account.Manager.Data.Loan.Auto.Report.PaymentGraphicData>();
+                var PlaningLoanPayments = PYSmYdLQMH1.DataSource as List<Super.Account.Manager.GraphicPayment>;
+                var locPaymentGraphicMst = new Super.Account.Manager.Data.Loan.Auto.Report.PaymentGraphicData();
+                // The report bill number is the prefix of the selected goods group followed by the
+                // loan's bill number.
+                locPaymentGraphicMst.BillNo = rbTmHrhVgi5.Text + xiLmY6bSLcf.BillNo;
+                locPaymentGraphicMst.LoanType = xiLmY6bSLcf.LoanType;
+                locPaymentGraphicMst.BorrowerFirstName = cLBmYEUDugJ.Name;
+                locPaymentGraphicMst.BorrowerLastName = cLBmYEUDugJ.LastName;
+                locPaymentGraphicMst.BorrowerFullName = Tools.GetFullName(locPaymentGraphicMst.BorrowerFirstName, locPaymentGraphicMst.BorrowerLastName);
+                locPaymentGraphicMst.BorrowerAddress = cLBmYEUDugJ.Address;
+                locPaymentGraphicMst.BorrowerPhone = Tools.GetFullPhone(cLBmYEUDugJ.Phone1, cLBmYEUDugJ.Phone1);
+                locPaymentGraphicMst.BeginDate = xiLmY6bSLcf.BillDate;
+                // The end date comes from the last list row, so the list must be ordered by due
+                // date and not be empty.
+                locPaymentGraphicMst.EndDate = PlaningLoanPayments[PlaningLoanPayments.Count - 1].MustPaymentDate;
+                locPaymentGraphicMst.EmployeeFirstName = StartupInfo.CurrentUser.Name;
+                locPaymentGraphicMst.EmployeeLastName = "";
+                locPaymentGraphicMst.EmployeeFullName = Tools.GetFullName(locPaymentGraphicMst.EmployeeFirstName, locPaymentGraphicMst.EmployeeLastName);
+                locPaymentGraphicMst.LoanAmount = decimal.ToDouble(xiLmY6bSLcf.LoanAmount);
+                locPaymentGraphicMst.LoanRate = decimal.ToDouble(xiLmY6bSLcf.MonthRate);
+                var locGraphicPaymentGraphicDetails = new List<Super.Account.Manager.Data.Loan.Auto.Report.PaymentGraphicDetail>();
+                var locIndex = 0;
+                // locIndex follows the list position, so the report numbers rows the same way the
+                // grid does: row 0 blank, then 1, 2, ...
+                foreach (var item in PlaningLoanPayments) {
+                    locGraphicPaymentGraphicDetails.Add(new Manager.Data.Loan.Auto.Report.PaymentGraphicDetail {
+                        RowNumber = locIndex == 0 ? string.Empty : locIndex.ToString() ?? "",
+                        PaymentDate = item.MustPaymentDate,
+                        PaymentDay = item.MustLoanDay.ToString() ?? "",
+                        BeginLoanAmount = decimal.ToDouble(item.MustLoanAmount),
+                        LoanAmount = decimal.ToDouble(item.MustGiveLoanAmount),
+                        InterestAmount = decimal.ToDouble(item.MustRateLoanAmount),
+                        TotalAmount = decimal.ToDouble(item.MustTotalAmount),
+                        EndLoanAmount = decimal.ToDouble(item.MustLoanAmount - item.MustGiveLoanAmount),
+                        PaymentGiveAmount = decimal.ToDouble(item.GiveLoanAmount),
+                        PaymentInterestAmount = decimal.ToDouble(item.RateLoanAmount),
+                        PaymentLossAmount = decimal.ToDouble(item.LossAmount),
+                        PaymentTotalAmount = decimal.ToDouble(item.PaidAmount),
+                        PaymentMorePayment = decimal.ToDouble(item.MorePaymentAmount),
+                    });
+                    locIndex++;
+                }
+                locPaymentGraphicMst.GraphicPayments = locGraphicPaymentGraphicDetails;
+                locPaymentGraphicData.Add(locPaymentGraphicMst);
+
+                var lco = new Super.Account.UI.Loan.Auto.Report.PaymentGraphic {
+                    DataSource = locPaymentGraphicData
+                };
+                // The report is shown in preview only; the user prints from the preview window.
+                var frm = new DevExpress.XtraReports.UI.ReportPrintTool(lco, false);
+
+                frm.ShowPreview();
+            } catch (Exception ex) {
+                MessageInfo.ShowError("خطا در چاپ گزارش . " + ex.Message, "");
+            } finally {
+                QQZmYMXKagt = false;
+            }
+
+        }
+
+        void GraphicPayment_Activated(object sender, EventArgs e)
+        {
+            // kaxmYKrQes2 makes the focus choice run only on the first activation; it focuses
+            // qCSmYyij2jL while sw0mYW2lGxH is empty or zero.
+            if (kaxmYKrQes2) {
+                if (string.IsNullOrEmpty(sw0mYW2lGxH.Text) || Tools.ConvertObjectToInt(sw0mYW2lGxH.Text) == 0) {
+                    qCSmYyij2jL.Focus();
+                } else {
+                    sw0mYW2lGxH.Focus();
+                }
+                kaxmYKrQes2 = false;
+            }
+        }
+
+        void UsernameBindingSource_CurrentChanging(object sender, ChangingEventArgs e)
+        {
+            if (QQZmYMXKagt) { return; }
+            if (xiLmY6bSLcf != null) {
+                try {
+                    QQZmYMXKagt = true;
+                    // Moving to another binding-source record clears the form controls; any
+                    // failure is swallowed so navigation still proceeds.
+                    ClearControls(true);
+                } catch {
+
+                } finally {
+                    QQZmYMXKagt = false;
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Releases VcXmYQnJ2Ad only on an explicit dispose, not from the finalizer path.
+            if (disposing && VcXmYQnJ2Ad != null) {
+                VcXmYQnJ2Ad.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,473 @@
+using CloudLine.PosApi.Client;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+using Super.Account.Manager;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.Component;
+using Super.Account.Manager.Entity;
+using Super.Account.Manager.Entity.Loan;
+using Super.Account.Manager.LogicalImplement;
+using Super.Account.Manager.Setting;
+using Super.Base.Controls;
+using Super.Base.Util;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Super.Account.UI.Loan
+{
+    /// <summary>
+    /// 新增赎当物品
+    /// </summary>
+    public partial class LoanRegister : UserControl
+    {
+        #region 变量
+
+        /// <summary>
+        /// 修改时间标志
+        /// </summary>
+        private bool _isSetTime;
+        private int _maxPopedomValue;
+        /// <summary>
+        /// 业务分类
+        /// </summary>
+        private GoodsGroup _saveGoodsGroup;
+
+        #endregion
+
+        #region 设置当票需要的数据
+
+        /// <summary>
+        /// 设置当票需要的数据
+        /// </summary>
+        /// <param name="isClear">是否清空期限</param>
+        private void SetBillData(bool isClear = true)
+        {
+            if (yqFCoIaA4X.SelectedTabPage == vVlCwFhndC)
+            {
+
+                #region 基本信息
+
+                // This must run before the category is cleared, because the result is reused as
+                // the default category.
+                GetBillMaxPopedomValue();
+                ABtC5tbPQa.Text = string.Empty;
+                JnxVAJrc5q.Text = string.Empty;
+                EFoy9qAVLp.Text = string.Empty;
+                EwQVGIovoE.Text = string.Empty;
+                rdeyUHbvfE.Text = string.Empty;
+                j5tykSliEl.Text = string.Empty;
+                NCsyeHZWXJ.EditValue = null;
+
+                // The default category is only applied when it is positive. Otherwise the category
+                // stays empty.
+                if (_maxPopedomValue > 0)
+                {
+
+                    NCsyeHZWXJ.EditValue = _maxPopedomValue;
+
+                }
+                TyhyDCDrBd.EditValue = null;
+                VoeyNJR3XI.Text = string.Empty;
+                p1jCs0iKOO.EditValue = null;
+
+                #endregion
+
+                #region 当票信息
+
+                wUXydvR5JY.Value = 0;
+                jnGVWVPG89.Value = 0;
+
+                gOaC7MOSu2.Text = string.Empty;
+                BeHCPt5esL.Text = string.Empty;
+                JQqyq2UZ30.Text = string.Empty;
+                cm3yWP2jNN.Checked = false;
+                // When this setting is on, the checkbox stays unchecked and locked. Nothing here
+                // enables it again.
+                if (Configuration.IsBillMoneyClose)
+                {
+                    cm3yWP2jNN.Enabled = false;
+                }
+
+                Yr4VPerX1D.Text = string.Empty;
+                DTcVgZX8OH.Value = 0;
+                TZiVygdp1E.Value = 0;
+                KUrVCv6ILf.Value = 1;
+                ABtC5tbPQa.Focus();
+
+                //上传图片重新加载
+                ListBillPicture = new List<BillPicture>();
+                if (Configuration.DatabaseName.Contains("welnelio"))
+                {
+                    Yr4VPerX1D.Text = "无证";
+                }
+                BillGoods = new List<BillGoods>();
+                gMXVcpnuo5.Text = "收款";
+
+                #endregion
+            }
+            //代典
+            else
+            {
+                int[] invoiceNumberLoan = SystemLogic.GetInvoiceNumberLoan1("1");
+                BkVCId4hrR.Properties.Mask.MaskType = MaskType.Numeric;
+                BkVCId4hrR.Properties.Mask.UseMaskAsDisplayFormat = true;
+                // The ticket-number mask is all zeros, and its length is the digit count returned
+                // for the proxy-ticket series. For "cyrorix" the mask is two digits shorter.
+                BkVCId4hrR.Properties.Mask.EditMask = new string('0', invoiceNumberLoan[1]);
+                if (Configuration.DatabaseName.Contains("cyrorix"))
+                {
+                    BkVCId4hrR.Properties.Mask.EditMask = new string('0', invoiceNumberLoan[1] - 2);
+                }
+
+                ydUCZl8Uie.DateTime = Tools.GetNowDate(Configuration.DatabaseName.Contains("talberen") ? 9 : (Configuration.DatabaseName.Contains("melnodex") ? 0 : 0));
+
+                BfyVtmdDg1.Text = string.Empty;
+                OakC05qaKq.Text = string.Empty;
+                KD4CWcgxNG.Text = string.Empty;
+                AS4CJQiOMG.Text = string.Empty;
+                w2sCqOe0gk.Text = string.Empty;
+                lhxCzkYRqR.Text = string.Empty;
+                dygC98LMer.Text = string.Empty;
+                JH4VvNXast.Text = string.Empty;
+                T3pCamqhx6.Text = string.Empty;
+                qpiCfKVZmN.Text = string.Empty;
+                pDPVbvqXsM.Text = string.Empty;
+                TpVV5daWAd.Text = string.Empty;
+                mNmVOySmZH.Text = string.Empty;
+                rSwVmi7BLn.Text = string.Empty;
+                ib1VYWPTiW.Text = string.Empty;
+                G1UCp1aWwm.Value = 0;
+                UQHVHo1Oda.Text = string.Empty;
+                jgiVhYSZCm.Text = string.Empty;
+                GRcClF7CCV.Text = string.Empty;
+                z2xCkVNmNg.Checked = true;
+                QvYCruTKl6.Checked = true;
+                CWdVRcnQ7s.Visible = false;
+                z2xCkVNmNg.Visible = false;
+                ksgCUHCc9s.Visible = false;
+                OgTCSmJ0wI.Visible = false;
+                jgiVhYSZCm.Visible = false;
+                GRcClF7CCV.Visible = false;
+                memVnJHfvI.Visible = false;
+                O38V4lKyvV.Visible = false;
+                mvBVNpDtlX.Visible = false;
+
+                ib1VYWPTiW.EditValue = 0;
+                LmLVLmbpSM.Text = string.Empty;
+                W3xVe2mqiM.Text = string.Empty;
+                BkVCId4hrR.Text = string.Empty;
+                v6tCKAKn3t.Text = string.Empty;
+                O38V4lKyvV.Properties.DataSource = Configuration.LoanTimes;
+                // Focus is moved only on a full clear, so a partial refresh does not take the
+                // cursor away from the field the user is in.
+                if (isClear)
+                {
+                    BkVCId4hrR.Focus();
+                }
+                oSUVdFJNUZ.Visible = false;
+            }
+
+            isEnter(false);
+        }
+
+        /// <summary>
+        /// 计算押当月份
+        /// </summary>
+        /// <param name="totalMoney">总金额</param>
+        /// <returns>月份</returns>
+        private decimal GetLoanRealMonth(decimal totalMoney)
+        {
+
+            // The day count comes from the term currently selected in TyhyDCDrBd, so the term must
+            // be set before this is called.
+            int days = SauthTime();
+            // Divides the monthly amount by 30 to get a daily amount, rounded to 8 places, then
+            // scales by the term's day count and rounds half away from zero to whole units.
+            // Example: 90 over a 45-day term gives 3 per day, times 45, which is 135. A term that
+            // is not found yields 0 days and a result of 0.
+            decimal month = decimal.Round(decimal.Round(totalMoney / 30, 8) * days, 0, MidpointRounding.AwayFromZero);
+            return month;
+        }
+
+        #endregion
+
+        #region 当票事件
+
+        /// <summary>
+        /// 商品分类选择时间
+        /// </summary>
+        private void lookUpEditType_EditValueChanged(object sender, EventArgs e)
+        {
+            List<GoodsGroup> list = NCsyeHZWXJ.Properties.DataSource as List<GoodsGroup>;
+            int goodsGroupId = Tools.ConvertUniversal<int>(NCsyeHZWXJ.EditValue);
+
+            //过滤期限
+            GoodsGroup current = list.Find(p => p.GoodsGroupID == goodsGroupId);
+            if (current != null)
+            {
+                GoodsGroup currentObject = current;
+                List<LoanTime> filteredList =
+                    Configuration.LoanTimes.Where(p =>
+                        p.EntryArray.Count == 0 || p.EntryArray.Contains(currentObject.GoodsGroupID)).ToList();
+
+
+                // Because && binds tighter than ||, the MonthRate > 0 check only applies to
+                // "pelvirio". For "telvaren" and "telralia" this branch runs even when MonthRate is
+                // 0, and then every term whose remark number is above 0 is removed.
+                if (Configuration.DatabaseName.Contains("telvaren") ||
+                    Configuration.DatabaseName.Contains("telralia") ||
+                    Configuration.DatabaseName.Contains("pelvirio") &&
+                    current.MonthRate > 0)
+                {
+                    //移徙由月利率控制期限
+                    filteredList = filteredList.Where(p => (p.Remark.Replace("月", "")).ToInt() <= (int)currentObject.MonthRate).ToList();
+                }
+                else if (Configuration.DatabaseName.Contains("ixnevel"))
+                {
+                    if (current.GoodsGroupID == 19)
+                    {
+                        filteredList = filteredList.Where(p => p.LoanDay == 5).ToList();
+                    }
+                    else
+                    {
+                        filteredList = filteredList.Where(p => p.LoanDay == 3 || p.LoanDay == 10 || p.LoanDay == 15).ToList();
+                    }
+                }
+                else if (Configuration.DatabaseName.Contains("valrivik"))
+                {
+                    if (current.LoanDay == 30)
+                    {
+                        filteredList = filteredList.Where(p => p.LoanDay == 7 || p.LoanDay == 15 || p.LoanDay == 30).ToList();
+                    }
+                    else
+                    {
+                        filteredList = filteredList.Where(p => p.LoanDay == 7 || p.LoanDay == 15).ToList();
+
+                    }
+                }
+                else if (Configuration.DatabaseName.Contains("cyrorix"))
+                {
+                    if (current.GoodsGroupID == 2 || current.GoodsGroupID == 12)
+                    {
+                        filteredList = filteredList.Where(p => p.LoanDay == 7 || p.LoanDay == 14 || p.LoanDay == 30).ToList();
+                    }
+                    else if (current.GoodsGroupID == 3)
+                    {
+                        filteredList = filteredList.Where(p => p.LoanDay == 7 || p.LoanDay == 15).ToList();
+                    }
+                    else if (current.GoodsGroupID == 6)
+                    {
+                        filteredList = filteredList.Where(p => p.LoanDay == 3 || p.LoanDay == 15 || p.LoanDay == 30).ToList();
+                    }
+                }
+
+                TyhyDCDrBd.Properties.DataSource = filteredList;
+                if (filteredList.Count > 0)
+                {
+                    // The first filtered term becomes the default. It is looked up again in the
+                    // full list so that the value set is an ID that is in the configuration.
+                    LoanTime time = Configuration.LoanTimes.Find(p => p.LoanTimeID == filteredList[0].LoanTimeID);
+                    if (time != null)
+                    {
+                        TyhyDCDrBd.EditValue = time.LoanTimeID;
+                        // This runs after the EditValue assignment above, because GetLoanRealMonth
+                        // reads the day count from the term that was just selected.
+                        cACVxNWXBD.Value = GetLoanRealMonth(time.InterestMonth);
+                    }
+                }
+            }
+            else
+            {
+                List<LoanTime> allTimes = Configuration.LoanTimes;
+                if (Configuration.DatabaseName.Contains("telvaren"))
+                {
+                    allTimes = allTimes.Where(p => p.EntryArray.Count == 0).ToList();
+                }
+                TyhyDCDrBd.Properties.DataSource = allTimes;
+            }
+
+            // This runs after the filtering above and replaces the term list completely, whether
+            // or not a category matched. It excludes the day values of the category: 7/14/30 for
+            // group 3, 15 for group 13, and otherwise 5/10/15. It also resets the selection to 0.
+            if (Configuration.DatabaseName.Contains("garrenor"))
+            {
+                List<LoanTime> list0 = Configuration.LoanTimes;
+                int[] numArray = new int[3]
+                {
+                    7,
+                    14,
+                    30
+                };
+                int[] otherDays = new int[3]
+                {
+                    5,
+                    10,
+                    15
+                };
+                if (goodsGroupId == 3)
+                    otherDays = numArray;
+                else if (goodsGroupId == 13)
+                    otherDays = new int[1] { 15 };
+                List<LoanTime> list1 = list0.Where(p => !otherDays.Contains(p.LoanDay)).ToList();
+                TyhyDCDrBd.Properties.DataSource = list1;
+                TyhyDCDrBd.EditValue = 0;
+            }
+
+            TyhyDCDrBd.Enabled = true;
+
+            // This is stored even when it is null, so an unmatched category clears the saved
+            // group.
+            _saveGoodsGroup = current;
+
+            //设置过期日期
+            SetLossDateEditValue(-1, -1);
+        }
+
+        /// <summary>
+        /// 押当时间变更
+        /// </summary>
+        private void dateEditBorrowDate_EditValueChanged(object sender, EventArgs e)
+        {
+            // Setting the due date and the rate below raises other change handlers. The flag makes
+            // those re-entrant calls return early instead of recursing. It is reset in finally so
+            // that an exception cannot leave it stuck on.
+            if (_isSetTime)
+            {
+                return;
+            }
+            try
+            {
+                _isSetTime = true;
+                DateTime borrowDate = kOxCmnU7PQ.DateTime;
+                int loanDay = SauthTime();
+
+                if (Configuration.DatabaseName.Contains("pelvirio"))
+                {
+                    // For this database the due date counts the borrow day itself, so the term is
+                    // shortened by one day. Example: a 30-day term starting on the 1st falls due
+                    // on the 30th.
+                    loanDay = loanDay - 1;
+                }
+                p1jCs0iKOO.DateTime = borrowDate.AddDays(loanDay);
+
+                if (Configuration.LoanRateCalculateType == @"按押当金额")
+                {
+                    decimal loanMoney = jnGVWVPG89.Value;
+                    // Finds the first tier in list order whose ConfigLoanMoney is at least the
+                    // loan amount. This assumes the tiers are ordered by amount in ascending
+                    // order. If the amount is above every tier, the rate is left unchanged.
+                    InterestConfig id = Configuration.LoanInterestConfigs.Find(p => p.ConfigLoanMoney >= loanMoney);
+                    if (id != null)
+                    {
+                        cACVxNWXBD.Value = id.InterestMonth;
+                    }
+                }
+                else if (Configuration.LoanRateCalculateType == @"按押当期限")
+                {
+                    LoanTime id = Configuration.LoanTimes.Find(
+                        p =>
+                            p.LoanTimeID == (TyhyDCDrBd.EditValue is int ? (int)TyhyDCDrBd.EditValue : 0));
+                    if (id != null)
+                    {
+                        decimal interestMonth = id.InterestMonth;
+                        cACVxNWXBD.Value = interestMonth;
+                    }
+                    else
+                    {
+                        cACVxNWXBD.Value = 0;
+                    }
+                }
+                SetLossDateEditValue(-1, -1);
+            }
+            catch
+            {
+                // ignored
+            }
+            finally
+            {
+                _isSetTime = false;
+            }
+        }
+
+        /// <summary>
+        /// 金额修改时间修改
+        /// </summary>
+        private void spinEditMoney_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
+        {
+            if (_isSetTime)
+            {
+                return;
+            }
+
+            decimal loanMoney = Tools.ConvertUniversal<decimal>(e.NewValue);
+            decimal maxPopedom = wUXydvR5JY.Value;
+            // Amounts above the ceiling held in wUXydvR5JY are rejected before the new value is
+            // committed. That ceiling is reset to 0 by SetBillData, so until it is set again any
+            // positive amount is blocked.
+            if (loanMoney > maxPopedom)
+            {
+                e.Cancel = true;
+
+                return;
+            }
+
+            if (Configuration.LoanRateCalculateType == @"按押当金额")
+            {
+                InterestConfig id = Configuration.LoanInterestConfigs.Find(p => p.ConfigLoanMoney >= loanMoney);
+                if (id != null)
+                {
+                    // The flag is raised only around the rate assignment so that the rate editor's
+                    // own handlers do not run this calculation again.
+                    _isSetTime = true;
+                    cACVxNWXBD.Value = id.InterestMonth;
+                    _isSetTime = false;
+                }
+            }
+            else if (Configuration.LoanRateCalculateType == @"按押当期限")
+            {
+                LoanTime id = Configuration.LoanTimes.Find(
+                    p =>
+                        p.LoanTimeID == (TyhyDCDrBd.EditValue is int ? (int)TyhyDCDrBd.EditValue : 0));
+                _isSetTime = true;
+                if (id != null)
+                {
+                    decimal interestMonth = id.InterestMonth;
+                    cACVxNWXBD.Value = interestMonth;
+                }
+                else
+                {
+                    cACVxNWXBD.Value = 0;
+                }
+                _isSetTime = false;
+            }
+            // e.NewValue is passed on because the editor's Value does not hold the new amount yet
+            // while the Changing event is in progress.
+            SetLossDateEditValue(loanMoney, -1);
+        }
+
+        /// <summary>
+        /// 计算天数
+        /// </summary>
+        /// <returns></returns>
+        private int SauthTime()
+        {
+            int loanTimeId = Tools.ConvertUniversal<int>(TyhyDCDrBd.EditValue);
+            LoanTime currentObj = Configuration.LoanTimes.Find(p => p.LoanTimeID == loanTimeId);
+            if (currentObj == null)
+            {
+                // A missing or unselected term counts as 0 days, which makes the due date equal to
+                // the borrow date.
+                return 0;
+            }
+            return currentObj.Value;
+        }
+
+        #endregion
+    }
+
+}

@@ -1,0 +1,469 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Super.Account.Manager;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.BusinessLogic;
+using DevExpress.XtraTab;
+using DevExpress.XtraGrid.Columns;
+using Tools = Super.Base.Util.Tools;
+
+namespace Super.Account.UI.Loan
+{
+    public partial class LoanRegister : UserControl
+    {
+        /// <summary>
+        /// نمایش نرخ سود محاسبه شده
+        /// </summary>
+        private void SetInterest(decimal loanAmount = -1, decimal fullRate = -1)
+        {
+            // -1 is the "not supplied" marker for both parameters, so a real amount or rate of -1
+            // cannot be passed in and is replaced by the editor's value.
+            if (loanAmount == -1)
+                loanAmount = this.jnGVWVPG89.Value;
+
+            if (Configuration.LoanRateCalculateType == "New")
+            {
+                // Find returns the first tier whose ToAmount is at or above the loan, so the tiers
+                // must be in ascending ToAmount order. If no tier matches, nothing on screen is
+                // updated.
+                InterestConfig interestConfig = Configuration.LoanInterestConfigs.Find(o => o.ToAmount >= loanAmount);
+                if (interestConfig != null)
+                {
+                    if (fullRate == -1)
+                        fullRate = this.cACVxNWXBD.Value;
+                    decimal interestDayPercent = interestConfig.InterestDay;
+                    decimal lossPercent = Configuration.LoanLossPercent;
+                    int dayOfMonth = this.ElrgLWIxyS();
+
+                    bool isServiceCharge = false;
+                    if (pNRyM9ZAUe != null && pNRyM9ZAUe.MonthRate > 0)
+                    {
+                        // When the goods group carries its own monthly rate, that rate wins and
+                        // the manual rate editor is locked. The else branch unlocks it again.
+                        this.cACVxNWXBD.Enabled = false;
+                        fullRate = pNRyM9ZAUe.MonthRate;
+
+                        if (pNRyM9ZAUe.LossRate > 0)
+                            lossPercent = pNRyM9ZAUe.LossRate;
+
+                        if (Configuration.DatabaseName.Contains("100481"))
+                        {
+                            if (dayOfMonth == 7)
+                            {
+                                if (Configuration.DatabaseName.Contains("100439"))
+                                    fullRate = 5;
+                                else fullRate = 4;
+                            }
+                        }
+                        else if (Configuration.DatabaseName.Contains("100316") && dayOfMonth == 7)
+                        {
+                            fullRate = 4;
+                        }
+
+                        if (dayOfMonth == 0)
+                            interestDayPercent = 0;
+                        else interestDayPercent = Math.Round(fullRate / dayOfMonth, 4);
+                        // Marks that the fee is the whole rate for the term rather than a daily
+                        // rate times the days.
+                        isServiceCharge = true;
+                    }
+                    else
+                    {
+                        this.cACVxNWXBD.Enabled = true;
+                        if (dayOfMonth > 0)
+                            interestDayPercent = fullRate / 30;
+                    }
+
+                    // These branch overrides run after the goods-group rate and replace it. For
+                    // example, 7 divided by 30 gives a daily rate of 0.2333.
+                    if (Configuration.DatabaseName.Contains("100157") && this.kOxCmnU7PQ.DateTime > new DateTime(2017, 11, 1))
+                    {
+                        int[] specialGoodsGroupIds = new int[] { 3, 18 };
+                        if (Configuration.DatabaseName.Contains("100465"))
+                            specialGoodsGroupIds = new int[] { 15, 16 };
+
+                        if (pNRyM9ZAUe != null && specialGoodsGroupIds.Contains(pNRyM9ZAUe.GoodsGroupID))
+                            fullRate = 9;
+                        else fullRate = 7;
+
+                        interestDayPercent = Math.Round(fullRate / 30, 4);
+                    }
+
+
+                    // This branch and goods group charge nothing: rate, daily rate and loss are
+                    // all zero.
+                    if (Configuration.DatabaseName.Contains("100313") && pNRyM9ZAUe != null && pNRyM9ZAUe.GoodsGroupID == 22)
+                    {
+                        fullRate = 0;
+                        interestDayPercent = 0;
+                        lossPercent = 0;
+                    }
+
+                    this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(fullRate, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                    this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                    // Tag keeps the unformatted decimal so other code can read the exact rate
+                    // without parsing the formatted label.
+                    this.JQqyq2UZ30.Tag = interestDayPercent;
+                    this.STrCAFQy9w.Tag = lossPercent;
+
+                    // For example, a loan of 1,000,000 at 0.2 per day over 30 days gives a fee of
+                    // 60,000.
+                    decimal InterestValue = (loanAmount * interestDayPercent / 100) * dayOfMonth;
+                    // With a group rate, the fee is the flat term rate. For example, 1,000,000 at
+                    // 4 gives 40,000, whatever the day count.
+                    if (isServiceCharge)
+                        InterestValue = (loanAmount * fullRate / 100);
+
+                    InterestValue = Math.Round(InterestValue);
+                    InterestValue = Super.Account.Manager.Common.Tools.AmountIncreaseTotal(InterestValue);
+
+                    // The comparison is <=, so a fee equal to the minimum is also set to the
+                    // minimum. A zero fee is lifted to the minimum too, except in the branch
+                    // below, which forces it back to 0.
+                    if (InterestValue <= Configuration.MinInterestAmount)
+                    {
+                        InterestValue = Configuration.MinInterestAmount;
+                        if (Configuration.DatabaseName.Contains("100313"))
+                            InterestValue = 0;
+                    }
+                    this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
+                    this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
+                }
+            }
+            else if (Configuration.LoanRateCalculateType == "New2")
+            {
+                // Any exception in this path is swallowed by the empty catch, and the labels keep
+                // their previous values. For example, First throws when no LoanTime matches the
+                // chosen day.
+                try
+                {
+                    decimal InterestValue = 0;
+                    decimal interestDayPercent = 0;
+                    decimal interestMonthPercent = 0;
+                    decimal lossPercent = Configuration.LoanLossPercent;
+                    // 30 is the default multiplier. It stays 30 unless a branch below sets it to
+                    // the loan term.
+                    int dayOfMonth = 30;
+                    int loanDay = this.ElrgLWIxyS();
+                    if (Configuration.DatabaseName.Contains("100091"))
+                    {
+                        if (pNRyM9ZAUe != null)
+                        {
+                            if (pNRyM9ZAUe.GoodsGroupID == 3)
+                                interestMonthPercent = 6;
+                            else interestMonthPercent = 8;
+
+                            dayOfMonth = loanDay;
+                            interestDayPercent = interestMonthPercent / 30;
+                            // After this line, the "month" figure shown is the rate for the actual
+                            // term. For example, 8 / 30 * 14 gives 3.7333.
+                            interestMonthPercent = interestDayPercent * loanDay;
+
+                            //محاسبه کارمزد
+                            InterestValue = (loanAmount * interestDayPercent / 100);
+                            this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                            this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                            this.JQqyq2UZ30.Tag = interestDayPercent;
+                            this.STrCAFQy9w.Tag = lossPercent;
+                        }
+                    }
+                    else
+                    {
+                        LoanTime selectedTime = Configuration.LoanTimes.First(p => p.Day == loanDay);
+                        interestMonthPercent = this.cACVxNWXBD.Value;
+
+                        if (fullRate != -1)
+                            interestMonthPercent = fullRate;
+
+                        if (selectedTime != null)
+                        {
+                            interestDayPercent = selectedTime.InterestDay;
+
+                            if (pNRyM9ZAUe != null && pNRyM9ZAUe.MonthRate > 0)
+                            {
+                                this.cACVxNWXBD.Enabled = false;
+                                interestMonthPercent = pNRyM9ZAUe.MonthRate;
+
+                                if (Configuration.DatabaseName.Contains("100435"))
+                                {
+                                    if (pNRyM9ZAUe.GoodsGroupID == 6 && loanDay == 14)
+                                        interestMonthPercent = 12;
+                                }
+
+                                if (pNRyM9ZAUe.LossRate > 0)
+                                    lossPercent = pNRyM9ZAUe.LossRate;
+
+                                // The group's monthly rate is treated as the rate for the whole
+                                // term. For example, 6 over 14 days gives 0.4286 per day.
+                                interestDayPercent = Math.Round(interestMonthPercent / loanDay, 4);
+                            }
+                            else this.cACVxNWXBD.Enabled = true;
+
+                            if (Configuration.DatabaseName.Contains("100435"))
+                            {
+                                // This switch reads pNRyM9ZAUe without the null check used above.
+                                // Case 6 sets its own daily rate, but line 206 then overwrites it
+                                // for every group.
+                                switch (pNRyM9ZAUe.GoodsGroupID)
+                                {
+                                    case 3:
+                                        if (loanDay == 7)
+                                            interestMonthPercent = 5;
+                                        if (loanDay == 14)
+                                            interestMonthPercent = 6;
+                                        if (loanDay == 30)
+                                            interestMonthPercent = 8;
+                                        break;
+                                    case 6:
+                                        if (loanDay == 7)
+                                            interestMonthPercent = 5;
+                                        if (loanDay == 10)
+                                            interestMonthPercent = 6;
+                                        interestDayPercent = interestMonthPercent / loanDay;
+                                        break;
+                                    case 12:
+                                    case 2:
+                                        interestMonthPercent = 6;
+                                        break;
+                                    case 4:
+                                    case 5:
+
+                                        break;
+                                }
+
+                                // The daily rate is recomputed from whatever monthly figure the
+                                // switch left.
+                                interestDayPercent = interestMonthPercent / loanDay;
+                            }
+                            else if (Configuration.DatabaseName.Contains("100483"))
+                            {
+                                // Furniture fabric is excluded by matching the text inside the
+                                // group name, so renaming the group changes which rate applies.
+                                if (pNRyM9ZAUe.GoodsGroupID != 3 && !pNRyM9ZAUe.Name.Contains("پارچه مبل"))
+                                {
+                                    switch (loanDay)
+                                    {
+                                        case 7:
+                                            interestMonthPercent = 5;
+                                            break;
+                                        case 14:
+                                            interestMonthPercent = 8;
+                                            break;
+                                    }
+                                }
+                            }
+
+                            if (Configuration.RateByHand)
+                                interestDayPercent = interestMonthPercent / loanDay;
+
+                            this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                            this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                            this.JQqyq2UZ30.Tag = interestDayPercent;
+                            this.STrCAFQy9w.Tag = lossPercent;
+
+                            // The fee uses the unrounded month / loanDay, even if a rounded daily
+                            // rate was shown above. The displayed daily figure and the charged fee
+                            // can therefore differ slightly.
+                            interestDayPercent = interestMonthPercent / loanDay;
+
+                            //محاسبه کارمزد
+                            InterestValue = (loanAmount * interestDayPercent / 100);
+
+                            // All three known calculation types make the fee cover the loan term.
+                            // Any other value keeps the 30-day multiplier.
+                            switch (Configuration.RateCalcType)
+                            {
+                                case "کارمزد با سود":
+                                    dayOfMonth = loanDay;
+                                    break;
+                                case "تنها کارمزد":
+                                    dayOfMonth = loanDay;
+                                    break;
+                                case "تنها سود":
+                                    dayOfMonth = loanDay;
+
+                                    break;
+                            }
+                        }
+                    }
+
+                    if (Configuration.DatabaseName.Contains("100408"))
+                    {
+                        // The test is whether goods group 8 exists at all, not whether the pledged
+                        // item belongs to it.
+                        if (LoanLogic.GetGoodsGroup().Count(o => o.GoodsGroupID == 8) > 0)
+                        {
+                            switch (loanDay)
+                            {
+                                case 7:
+                                    interestMonthPercent = 5;
+                                    break;
+                                case 10:
+                                    interestMonthPercent = 6;
+                                    break;
+                                case 14:
+                                    interestMonthPercent = 7;
+                                    break;
+                                case 30:
+                                    interestMonthPercent = 8;
+                                    break;
+                            }
+                        }
+                        else interestMonthPercent = Configuration.LoanTimes.Where(o => o.Day == loanDay).OrderBy(o => o.InterestMonth).ToList()[0].InterestMonth;
+
+                        interestDayPercent = interestMonthPercent / loanDay;
+
+                        this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                        this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                        this.JQqyq2UZ30.Tag = interestDayPercent;
+                        this.STrCAFQy9w.Tag = lossPercent;
+                    }
+
+                    // The one-day fee times the days. For example, 1,000,000 at 0.2857 per day
+                    // over 14 days gives 40,000.
+                    InterestValue = InterestValue * dayOfMonth;
+                    InterestValue = Math.Round(InterestValue);
+
+                    if (Configuration.DatabaseName.Contains("100408"))
+                    {
+                        // This branch replaces the day-based fee with the flat monthly rate and
+                        // uses banker's rounding. For example, 2,000,000 at 7 gives 140,000.
+                        InterestValue = decimal.Round((loanAmount * interestMonthPercent / 100), 0, MidpointRounding.ToEven);
+                    }
+
+                    //نحوه ی گرفتن کارمزدی که به صورت ماهانه است و به صورت روز شمار محاسبه می شود
+                    InterestValue = Super.Account.Manager.Common.Tools.AmountIncreaseTotal(InterestValue);
+                    if (InterestValue <= Configuration.MinInterestAmount)
+                        InterestValue = Configuration.MinInterestAmount;
+
+                    this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
+                    this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
+                }
+                catch { }
+            }
+            else
+            {
+                decimal interestMonthPercent = 0;
+
+                // The default scheme uses amount bands. Below 500,000 the rate is 6, below
+                // 1,000,000 it is 5, otherwise it is 4.
+                if (loanAmount < 500000)
+                    interestMonthPercent = 6;
+                else if (loanAmount < 1000000)
+                    interestMonthPercent = 5;
+                else interestMonthPercent = 4;
+
+                // The 4-place rounding is for display only. The fee on line 320 uses the unrounded
+                // monthly rate.
+                decimal interestDayPercent = Math.Round(interestMonthPercent / 30, 4);
+                decimal lossPercent = Configuration.LoanLossPercent;
+                int dayOfMonth = this.ElrgLWIxyS();
+
+                this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                this.JQqyq2UZ30.Tag = interestDayPercent;
+                this.STrCAFQy9w.Tag = lossPercent;
+
+                // For example, 600,000 at 5 is 30,000 per month. Divided by 30 and multiplied by
+                // 14 days, the fee is 14,000.
+                decimal InterestValue = (loanAmount * interestMonthPercent / 100) / 30 * dayOfMonth;
+                InterestValue = Math.Round(InterestValue);
+                InterestValue = Super.Account.Manager.Common.Tools.AmountIncreaseTotal(InterestValue);
+                if (InterestValue <= Configuration.MinInterestAmount)
+                    InterestValue = Configuration.MinInterestAmount;
+                this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
+                this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
+            }
+        }
+
+        /// <summary>
+        /// برای کنترل مبلغ وام
+        /// </summary>
+        private void valueEdit_EditValueChanging(object d, EventArgs e)
+        {
+            // The flag blocks re-entry, because setting the loan value below raises this event
+            // again.
+            if (kImyj1cryU) return;
+            decimal n1 = this.wUXydvR5JY.Value;
+            decimal n2 = this.jnGVWVPG89.Value;
+            // The loan may never exceed the item's value. A larger loan is clipped to the value
+            // and is not rejected.
+            if (n1 < n2)
+            {
+                kImyj1cryU = true;
+                this.jnGVWVPG89.Value = n1;
+                kImyj1cryU = false;
+            }
+        }
+
+        private void registerNo_Changed(object d, EventArgs e)
+        {
+            string registerNo = this.ABtC5tbPQa.Text;
+            // Only a well-formed registration number triggers a lookup. Anything else signals "no
+            // borrower" with null.
+            if (Tools.IsRegisterNo(registerNo))
+            {
+                Borrower borrower = LoanLogic.GetBorrowerInfo(registerNo);
+                if (borrower != null)
+                {
+                    this.EFoy9qAVLp.Text = borrower.Name;
+                    this.JnxVAJrc5q.Text = borrower.LastName;
+                    this.rdeyUHbvfE.Text = borrower.Phone1;
+                    this.j5tykSliEl.Text = borrower.Phone2;
+                    this.EwQVGIovoE.Text = borrower.Address;
+
+                    // Focus moves on only when a borrower was found and the fields were filled.
+                    this.NCsyeHZWXJ.Focus();
+
+                    // Subscribers receive the found borrower, or null so they can clear what they
+                    // show.
+                    if (Y6ny1GevEQ != null)
+                        Y6ny1GevEQ(borrower, null);
+                }
+                else
+                {
+                    if (Y6ny1GevEQ != null)
+                        Y6ny1GevEQ(null, null);
+                }
+
+                return;
+            }
+            if (Y6ny1GevEQ != null)
+                Y6ny1GevEQ(null, null);
+        }
+
+        /// <summary>
+        /// انتخاب بازه دوره بازپرداخت
+        /// </summary>
+        private void loanTime_SelectedIndexChanged(object d, EventArgs e)
+        {
+            POlg8mZ1yZ();
+        }
+
+        private bool ValidateInputs()
+        {
+            // Fields are checked only while this tab page is selected. On any other page the check
+            // always passes.
+            if (this.yqFCoIaA4X.SelectedTabPage == this.vVlCwFhndC)
+            {
+                // Both combo values must convert to a non-zero id, and the item value and loan
+                // must both be positive.
+                if (string.IsNullOrEmpty(this.WUlCYG3TgV.Text) ||
+                    !Tools.IsRegisterNo(this.ABtC5tbPQa.Text) ||
+                    string.IsNullOrEmpty(this.JnxVAJrc5q.Text) ||
+                    string.IsNullOrEmpty(this.EFoy9qAVLp.Text) ||
+                    string.IsNullOrEmpty(this.rdeyUHbvfE.Text) ||
+                    string.IsNullOrEmpty(this.EwQVGIovoE.Text) ||
+                    Tools.ConvertUniversal<int>(this.NCsyeHZWXJ.EditValue) == 0 ||
+                    Tools.ConvertUniversal<int>(this.TyhyDCDrBd.EditValue) == 0 ||
+                    string.IsNullOrEmpty(this.VoeyNJR3XI.Text) ||
+                    this.wUXydvR5JY.Value <= 0 ||
+                    this.jnGVWVPG89.Value <= 0)
+                    return false;
+            }
+            return true;
+        }
+    }
+}

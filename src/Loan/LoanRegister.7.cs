@@ -1,0 +1,383 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraTreeList;
+using Padding = System.Windows.Forms.Padding;
+using Point = System.Drawing.Point;
+using System.Drawing;
+using System.Resources;
+using DevExpress.Data;
+using DevExpress.XtraGrid.Views.Grid;
+using Super.Account.Manager;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.Data.Loan;
+using Super.Base.Controls;
+using Super.Base.Util;
+
+namespace Super.Account.UI.Loan
+{
+    /// <summary>
+    /// 典当登记控件
+    /// </summary>
+    public partial class LoanRegister : UserControl
+    {
+        public void FillEditMode(int billID, bool isLoanCreate)
+        {
+            // Re-entrancy guard: the handlers that fire while the form is being filled check this
+            // flag, so a fill started during another fill or a page switch is skipped.
+            if (kImyj1cryU)
+            {
+                return;
+            }
+            try
+            {
+                // Set before any control is written so that change handlers raised by these
+                // assignments skip their recalculation; the finally block always clears it, even
+                // when loading fails.
+                kImyj1cryU = true;
+                var res = LoanLogic.GetBillHdrByID(billID, isLoanCreate);
+
+                if (isLoanCreate)
+                {
+                    WUlCYG3TgV.Text = "" + res.BillHdr.BillNo;
+                    kOxCmnU7PQ.DateTime = res.BillHdr.BillDate;
+                    ABtC5tbPQa.Text = res.BillHdr.RegisterNo;
+                    JnxVAJrc5q.Text = res.Borrower.LastName;
+                    EFoy9qAVLp.Text = res.Borrower.Name;
+                    rdeyUHbvfE.Text = res.Borrower.Phone1;
+                    j5tykSliEl.Text = res.Borrower.Phone2;
+                    EwQVGIovoE.Text = res.Borrower.Address;
+                    NCsyeHZWXJ.EditValue = res.BillHdr.GoodsGroupID;
+                    // Find returns null when the ticket's LoanTimeID is not in the configured
+                    // list; the next line then throws, and the catch below reports it as a failed
+                    // load.
+                    var loanTime = Configuration.LoanTimes.Find((m) => m.LoanTimeID == res.BillHdr.LoanTimeID);
+                    TyhyDCDrBd.EditValue = loanTime.LoanTimeID;
+                    VoeyNJR3XI.Text = res.BillHdr.GoodsName;
+                    KUrVCv6ILf.Value = res.BillHdr.GoodsQty;
+                    TZiVygdp1E.Value = res.BillHdr.GoodsStandart;
+                    DTcVgZX8OH.Value = res.BillHdr.GoodsWeight;
+                    wUXydvR5JY.EditValue = res.BillHdr.Cost;
+                    p1jCs0iKOO.DateTime = res.BillHdr.EndDate;
+                    jnGVWVPG89.EditValue = res.BillHdr.LoanAmount;
+                    JQqyq2UZ30.Text = string.Format(ETey7BNsxm, res.BillHdr.MonthRate, res.BillHdr.DayRate);
+                    STrCAFQy9w.Text = string.Format(cN6yAHAU5x, res.BillHdr.LostDayRate, res.BillHdr.WaitDay);
+                    // Checked when the ticket's bill money has been fully covered by what was
+                    // given back.
+                    cm3yWP2jNN.Checked = res.BillHdr.BillMoney <= res.BillHdr.GiveBillMoney;
+                    Yr4VPerX1D.Text = res.BillHdr.Location;
+                }
+                else
+                {
+                    BkVCId4hrR.Text = "" + res.BillHdr.BillNo;
+                    v6tCKAKn3t.Text = res.BillHdr.RegisterNo;
+                    if (res.BillHdr.ExtendCount > 0)
+                    {
+                        BfyVtmdDg1.Text = string.Format("是否续当?\n当票出当日期起息，续当日期至\n[{0}]\n\n当日出当最少续当天数\n\n[{1}]~[{2}]", Tools.DateToString(res.BillHdr.BillDate, false), Tools.DateToString(res.BillHdr.BeginDate, false), Tools.DateToString(res.BillHdr.EndDate, false));
+                    }
+                    else
+                    {
+                        BfyVtmdDg1.Text = string.Format("是否续当?\n\n当时续当有效期至\n\n[{0}]~[{1}]", Tools.DateToString(res.BillHdr.BeginDate, false), Tools.DateToString(res.BillHdr.EndDate, false));
+                    }
+                    OakC05qaKq.Text = string.Format("{0}\n联系电话:{1}", res.Borrower.Name, res.Borrower.Phone1);
+                    AS4CJQiOMG.Text = "";
+                    KD4CWcgxNG.Text = res.BillHdr.GoodsName;
+                    w2sCqOe0gk.Text = res.BillHdr.Location;
+                    dygC98LMer.Text = Tools.NumberToStringFormat(res.BillHdr.Cost, 0, true);
+                    lhxCzkYRqR.Text = string.Format("这是第 [{0}] 次典当{1}", res.BillHdr.LoanDay, res.BillHdr.ExtendCount > 0 ? "(续当第" + res.BillHdr.ExtendCount.ToString() : string.Empty);
+                    pDPVbvqXsM.Text = Tools.NumberToStringFormat(res.BillHdr.LoanAmount, 0, true);
+                    TpVV5daWAd.Text = Tools.NumberToStringFormat(res.BillHdr.LoanAmount - res.BillHdr.GiveAmount, 2, true);
+                    mNmVOySmZH.Text = Tools.NumberToStringFormat(res.BillDtl.InterestAmount, 2, true);
+                    // The raw decimal is kept in Tag because Text is formatted; later calculations
+                    // read Tag, not Text.
+                    mNmVOySmZH.Tag = res.BillDtl.InterestAmount;
+                    rSwVmi7BLn.Text = Tools.NumberToStringFormat(res.BillDtl.LossAmount, 2, true);
+                    rSwVmi7BLn.Tag = res.BillDtl.LossAmount;
+                    // Redeem total is penalty plus interest, read back from the interest Tag.
+                    // Example: interest 120.50 and penalty 30 give 150.50.
+                    decimal moneyRedeem = res.BillDtl.LossAmount + Tools.ConvertUniversal<decimal>(mNmVOySmZH.Tag);
+                    LmLVLmbpSM.Text = Tools.NumberToStringFormat(moneyRedeem, 2, true);
+                    LmLVLmbpSM.Tag = moneyRedeem;
+                    ib1VYWPTiW.Tag = res.BillDtl.GiveAmount;
+                    ib1VYWPTiW.Text = Tools.NumberToStringFormat(res.BillDtl.GiveAmount, 2, true);
+                    T3pCamqhx6.Text = string.Format("计息天数  [{0}] 天  月利率  [{1}]%", res.BillDtl.InterestDay, res.BillHdr.MonthRate);
+                    qpiCfKVZmN.Text = string.Format("计息天数  [{0}] 天  月利率  [{1}]%", res.BillDtl.LossDay, res.BillHdr.LostDayRate);
+                    JH4VvNXast.Text = string.Format("当 {0} 赎 {1}", Tools.NumberToStringFormat(res.BillHdr.BillMoney, 0, true), Tools.NumberToStringFormat(res.BillHdr.GiveBillMoney, 0, true));
+                    // The earliest selectable date is the ticket's BeginDate; .Value throws when
+                    // it is null, which the catch turns into a warning.
+                    ydUCZl8Uie.Properties.MinValue = res.BillHdr.BeginDate.Value;
+                    jgiVhYSZCm.Text = res.BillHdr.OtherPersonName;
+                    GRcClF7CCV.Text = res.BillHdr.OtherPersonRegNo;
+                    O38V4lKyvV.EditValue = res.BillDtl.ExtendDay;
+                }
+                // Runs while the guard flag is still set, after all fields are filled, so the
+                // option view matches the loaded ticket.
+                ProcCombineBillOptionEvent(true);
+            }
+            catch (Exception ex)
+            {
+                // Any load error is shown to the user and swallowed, so the form may be left
+                // partly filled.
+                MessageInfo.ShowWarning(string.Empty + "加载典当票失败，原因：" + ex.Message, "提示");
+            }
+            finally
+            {
+                kImyj1cryU = false;
+            }
+        }
+
+        private void RedemptionCloseButton_OnClose(object sender, EventArgs e)
+        {
+            if (yJ8yLxGBX3 != null)
+            {
+                yJ8yLxGBX3(this, e);
+            }
+        }
+
+        #region 续当
+
+        private void RedemptionLoad_KeyUp(object d, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                RedemptionCloseButton_OnBuy(false);
+            }
+        }
+
+        private void txtBillCode_TextChanged(object d, EventArgs e)
+        {
+            bool isEnterSt = !string.IsNullOrEmpty(BkVCId4hrR.Text);
+            RedemptionCloseButton_OnBuy(isEnterSt);
+            ProcCompensationCalc();
+        }
+
+        private void tabMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            try
+            {
+                kImyj1cryU = true;
+                // Page switch resets the option controls and then reapplies the layout for the
+                // current option, with the guard flag set so change handlers don't recalculate
+                // meanwhile.
+                ResetOptionControl(true); 
+                RedemptionBuyButton_OnRedeem(null, null);
+            }
+            catch (Exception)
+            {
+                // Errors from the reset are ignored; the finally block still clears the guard
+                // flag.
+                return;
+            }
+            finally
+            {
+                kImyj1cryU = false;
+            }
+        }
+
+        private void txtHistoryMoney_EditValueChanging(object d, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
+        {
+            try
+            {
+                // Option index 2 is adding to the loan; indexes 0 and 1 compare the entered amount
+                // with what has already been given.
+                if (Vo3VBV4tRo.SelectedIndex != 2)
+                {
+                    var moneyGive2 = Tools.ConvertUniversal<decimal>(ib1VYWPTiW.Tag);
+                    var moneyHistory = Tools.ConvertUniversal<decimal>(e.NewValue);
+                    if (moneyGive2 < moneyHistory)
+                    {
+                        // The difference is the extra amount entered beyond what the ticket has
+                        // already received. Example: 3000 given, 4500 entered gives 1500 shown.
+                        decimal lendFeeMoney = moneyHistory - moneyGive2;
+                        // Any difference above 20000 cancels the edit, so the editor keeps its
+                        // previous value and the fee label is left unchanged.
+                        if (lendFeeMoney <= 20000)
+                        {
+                            UQHVHo1Oda.Text = Tools.NumberToStringFormat(lendFeeMoney, 2, true);
+                        }
+                        else
+                        {
+                            e.Cancel = true;
+                        }
+                    }
+                    else
+                    {
+                        UQHVHo1Oda.Text = "0";
+                    }
+                }
+                else if (nRiy8Snmeo != null)
+                {
+                    // In add-to-loan mode the ceiling is Cost - LoanAmount + GiveAmount: the
+                    // goods' valuation less what is still out on the ticket. Example: cost 10000,
+                    // loan 6000, already repaid 1000 gives 5000; a typed value above that is
+                    // refused by cancelling the edit.
+                    var validMoney = nRiy8Snmeo.BillHdr.Cost - nRiy8Snmeo.BillHdr.LoanAmount + nRiy8Snmeo.BillHdr.GiveAmount;
+                    var lendMoney = Tools.ConvertUniversal<decimal>(e.NewValue);
+                    if (validMoney < lendMoney)
+                    {
+                        e.Cancel = true;
+                    }
+                    else if (Configuration.IsCalcRateAddedLoan)
+                    {
+                        var moneyRate = Tools.ConvertUniversal<decimal>(LmLVLmbpSM.Tag);
+                        // For a database whose name contains "kunming", adding to a loan on the
+                        // same calendar day as the ticket date charges no interest or penalty, so
+                        // the full entered amount becomes the difference.
+                        if (Configuration.DatabaseName.Contains("kunming"))
+                        {
+                            if (nRiy8Snmeo.BillHdr.BillDate.Year == ydUCZl8Uie.DateTime.Year &&
+                                nRiy8Snmeo.BillHdr.BillDate.Month == ydUCZl8Uie.DateTime.Month &&
+                                nRiy8Snmeo.BillHdr.BillDate.Day == ydUCZl8Uie.DateTime.Day)
+                            {
+                                moneyRate = 0M;
+                            }
+                        }
+
+                        //增行续当，计算续当差价
+                        decimal lendFeeMoney = lendMoney - moneyRate;
+                        UQHVHo1Oda.Text = Tools.NumberToStringFormat(lendFeeMoney, 0, true);
+                        UQHVHo1Oda.Tag = lendFeeMoney;
+                    }
+                    else
+                    {
+                        decimal lendFeeMoney = lendMoney;
+                        UQHVHo1Oda.Text = Tools.NumberToStringFormat(lendFeeMoney, 0, true);
+                        UQHVHo1Oda.Tag = lendFeeMoney;
+                    } 
+                }
+            }
+            catch{ }
+        }
+
+        private void txtRedeemAmount_TextChanged(object d, EventArgs e)
+        {
+            try
+            {
+                // When the redeem amount is below the amount already given, the view switches to
+                // option 1 and shows the renewal-day fields; otherwise it switches to option 0.
+                if (Vo3VBV4tRo.SelectedIndex != 2)
+                {
+                    var moneyGive2 = Tools.ConvertUniversal<decimal>(ib1VYWPTiW.Tag);
+                    var moneyRed = G1UCp1aWwm.Value;
+                    bool isGiveMax = moneyGive2 > moneyRed;
+                    memVnJHfvI.Visible = isGiveMax;
+                    O38V4lKyvV.Visible = isGiveMax;
+                    mvBVNpDtlX.Visible = isGiveMax;
+                    O38V4lKyvV.Enabled = isGiveMax;
+
+                    z2xCkVNmNg.Visible = !isGiveMax;
+                    QvYCruTKl6.Visible = !isGiveMax;
+                    Vo3VBV4tRo.SelectedIndex = isGiveMax ? 1 : 0;
+                }
+            }
+            catch{}
+        }
+
+        private void ckFullFeeBill_CheckedChanged(object sender, EventArgs e)
+        {
+            // Ignored while the form is being filled or when the configuration's IsNotClose is
+            // set.
+            if (kImyj1cryU || Configuration.IsNotClose)
+            {
+                return;
+            }
+            RedemptionCloseButton_OnBuy(true);
+        }
+
+        /// <summary>
+        /// Sets the labels and visibility for the selected option: 0 redeem, 1 renewal, 2 add to
+        /// loan. The guard flag is held so that changing Checked here does not trigger
+        /// recalculation.
+        /// </summary>
+        private void RedemptionBuyButton_OnRedeem(object d, EventArgs e)
+        {
+            kImyj1cryU = true;
+            var option = Vo3VBV4tRo.SelectedIndex;
+            qlMCxviY3u.Text = "本次赎当";
+            HsICNEYsns.Text = "应还总费用";
+            VBmC2Hnud3.Text = "本次续当手续费";
+            if (nRiy8Snmeo != null)
+            {
+                var moneyGive2 = Tools.ConvertUniversal<decimal>(ib1VYWPTiW.Tag);
+                ib1VYWPTiW.Text = Tools.NumberToStringFormat(moneyGive2, 0, true);
+            }
+            if (option == 0)
+            {
+                z2xCkVNmNg.Visible = true;
+                z2xCkVNmNg.Checked = false;
+                ksgCUHCc9s.Visible = false;
+                OgTCSmJ0wI.Visible = false;
+
+                jgiVhYSZCm.Visible = false;
+                GRcClF7CCV.Visible = false;
+                QvYCruTKl6.Visible = true;
+                memVnJHfvI.Visible = false;
+                O38V4lKyvV.Visible = false;
+                mvBVNpDtlX.Visible = false;
+            }
+            else if (option == 1)
+            {
+                z2xCkVNmNg.Visible = false;
+                z2xCkVNmNg.Checked = false;
+                ksgCUHCc9s.Visible = false;
+                OgTCSmJ0wI.Visible = false;
+
+                jgiVhYSZCm.Visible = false;
+                GRcClF7CCV.Visible = false;
+                QvYCruTKl6.Visible = false;
+                memVnJHfvI.Visible = true;
+                O38V4lKyvV.Visible = true;
+                mvBVNpDtlX.Visible = true;
+            }
+            else
+            {
+                z2xCkVNmNg.Visible = false;
+                z2xCkVNmNg.Checked = false;
+                ksgCUHCc9s.Visible = false;
+                OgTCSmJ0wI.Visible = false;
+
+                jgiVhYSZCm.Visible = false;
+                GRcClF7CCV.Visible = false;
+                QvYCruTKl6.Visible = false;
+                memVnJHfvI.Visible = false;
+                O38V4lKyvV.Visible = false;
+                mvBVNpDtlX.Visible = false;
+
+                //显示增行续当
+                qlMCxviY3u.Text = "增行续当";
+                HsICNEYsns.Text = "应赎回费用";
+                VBmC2Hnud3.Text = "对当费用";
+                if (nRiy8Snmeo != null)
+                {
+                    var validMoney = nRiy8Snmeo.BillHdr.Cost - nRiy8Snmeo.BillHdr.LoanAmount + nRiy8Snmeo.BillHdr.GiveAmount;
+                    // In add-to-loan mode this label shows the remaining amount that can still be
+                    // lent instead of the amount already given.
+                    ib1VYWPTiW.Text = Tools.NumberToStringFormat(validMoney, 0, true);
+                }
+                // Without the rate-on-added-loan setting no fee difference is charged, so its
+                // label and field are hidden.
+                if (!Configuration.IsCalcRateAddedLoan)
+                {
+                    VBmC2Hnud3.Visible = UQHVHo1Oda.Visible = false;
+                } 
+            }
+            kImyj1cryU = false;
+        }
+
+        private void VanishServiceTypeChoice(object d, EventArgs e)
+        {
+            // The sender's Tag, when present, is passed as text to the list dialog; a missing Tag
+            // passes an empty string.
+            LoanList frm = new LoanList(string.Empty + (d as LabelControl).Tag?.ToString());
+            frm.ShowDialog();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,234 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using StringSupport;
+using RuntimeSupport;
+using System.Runtime.CompilerServices;
+
+namespace Super.Account.UI.Properties
+{
+	[CompilerGenerated]
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
+	[DebuggerNonUserCode]
+	internal class Resources
+	{
+		private static global::System.Resources.ResourceManager resourceMan;
+
+		private static global::System.Globalization.CultureInfo resourceCulture;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal Resources()
+		{
+			RuntimeSupport.RuntimeInitializer.Initialize();
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static global::System.Resources.ResourceManager ResourceManager
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				if (resourceMan == null)
+				{
+					resourceMan = new global::System.Resources.ResourceManager("Super.Account.UI.Properties.Resources", typeof(global::Super.Account.UI.Properties.Resources).Assembly);
+				}
+				return resourceMan;
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static global::System.Globalization.CultureInfo Culture
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return resourceCulture;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				resourceCulture = value;
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image01
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2522), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image02
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2548), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image03
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2582), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image04
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2608), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image05
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2642), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image06
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2676), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image07
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2690), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image08
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2714), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image09
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2746), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image10
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2780), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image11
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2824), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image12
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2880), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image13
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2918), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image14
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2930), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image15
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2954), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image16
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(2994), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image17
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(3034), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image18
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(3074), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image19
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(3114), resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Image20
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(3152), resourceCulture);
+			}
+		}
+	}
+}
