@@ -230,5 +230,50 @@ namespace Super.Account.UI.Properties
 				return (global::System.Drawing.Bitmap)ResourceManager.GetObject(StringTable.Get(3152), resourceCulture);
 			}
 		}
+
+		internal static global::System.Drawing.Bitmap Logo
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Logo", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap DatabaseFolder
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("DatabaseFolder", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap POSSetup
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("POSSetup", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap ReleaseNote
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("ReleaseNote", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Manual
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Manual", resourceCulture);
+			}
+		}
 	}
 }
