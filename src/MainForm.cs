@@ -241,11 +241,11 @@ namespace Super.Account.UI
             {
                 //ببینیم فرم قبلا لود شده است یا نه
                 object o = new object();
-                if (menu.ControlName.Contains("Phone"))
+                if (menu.ControlName.Contains("Phone") && !menu.ControlName.Contains("PhoneController") && Assembly.GetExecutingAssembly().GetType(menu.ControlName) == null)
                 {
-                    // This rewrites the Menu object in place. A second call finds
-                    // "PhoneController", which still contains "Phone", so the Replace runs again
-                    // and gives "PhoneControllerController".
+                    // This rewrites the Menu object in place, but only for a name that is not a
+                    // type here (so the Phone screens open under their own names) and only once
+                    // ("PhoneController" is not rewritten again).
                     menu.ControlName = menu.ControlName.Replace("Phone", "PhoneController");
                 }
                 Type type = Assembly.GetExecutingAssembly().GetType(menu.ControlName);

@@ -20,12 +20,15 @@ namespace Super.Account.Manager.BusinessLogic
                 if (property != null && property.CanWrite && row["Value"] != DBNull.Value)
                     property.SetValue(null, SQLiteHelper.ConvertValue(row["Value"], property.PropertyType), null);
             }
+            LoadLoanSettings();
             if (!string.IsNullOrEmpty(Configuration.SmtpHost))
                 Tools.SmtpHost = Configuration.SmtpHost;
             if (Configuration.SmtpPort > 0)
                 Tools.SmtpPort = Configuration.SmtpPort;
             if (!string.IsNullOrEmpty(Configuration.EmailFromAddress))
                 Tools.EmailFromAddress = Configuration.EmailFromAddress;
+            if (!string.IsNullOrEmpty(Configuration.SmsGatewayUrl))
+                Tools.SmsGatewayUrl = Configuration.SmsGatewayUrl;
         }
     }
 }

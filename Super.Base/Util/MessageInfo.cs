@@ -64,6 +64,11 @@ namespace Super.Base.Util
             Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        public static DialogResult ShowQuestion(string message)
+        {
+            return ShowQuestion(message, string.Empty, MessageBoxButtons.YesNo);
+        }
+
         public static DialogResult ShowQuestion(string message, string caption, MessageBoxButtons buttons)
         {
             CloseWait();

@@ -5,12 +5,14 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Base.Util;
+using Super.Base.Util;
 using CheckedListBoxItem = DevExpress.XtraEditors.Controls.CheckedListBoxItem;
 using Color = System.Drawing.Color;
 using GridColumn = DevExpress.XtraGrid.Columns.GridColumn;
 using Loan.Report.Data;
+#if REPORTVIEWER
 using Cash.Report.Bill;
+#endif
 using Manager.Data.Loan;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -336,6 +338,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
                     billIncomeContract.DirectorName = Configuration.DirectorName;
                     billIncomeContract.AccountantName = Configuration.AccountantName;
 
+#if REPORTVIEWER
                     BillOutcomeSingle report = new BillOutcomeSingle();
                     List<BillIncomeContract> reportDatas = new List<BillIncomeContract>() { billIncomeContract };
 
@@ -344,6 +347,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
                     // The report is sent to the printer directly, without a preview.
                     var printTool = new ReportPrintTool(report, false);
                     printTool.Print();
+#endif
                 }
                 else
                 {

@@ -89,10 +89,9 @@ namespace Super.Account.UI.Info
             var x = new BindingList<Item>();
             var item = new Item();
 
-            // Edit mode is detected only by the window caption equalling "Редактирование", which
-            // the caller must set; the constructor taking ItemListData does not set it, so without
-            // it an edited item is saved as "Новый".
-            if (Text == "Редактирование")
+            // Edit mode is detected by the ID that the editing constructor stores in lbAddID; a new
+            // item leaves the label empty and is saved as "Новый".
+            if (!string.IsNullOrEmpty(lbAddID.Text))
             {
                 item.Status = "Редактирование";
                 // Reads back the ID that the editing constructor stored in lbAddID; in new mode

@@ -26,7 +26,6 @@ namespace Super.Account.UI.Loan
         /// a finally block, so an exception cannot leave the window locked.
         /// </summary>
         private bool _busy;
-        private System.ComponentModel.IContainer components;
 
         private void OnDemoBillOpenLink(object sender, OpenLinkEventArgs e)
         {
@@ -40,6 +39,7 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // The filled preview uses a fixed sample amount of 5000 and takes its last two
                 // numbers from the first pair of spin editors.
+#if REPORTVIEWER
                 ReportViewer.DemoBill(
                     string.Empty + A5aZ7nP7iZ.EditValue?.ToString(),
                     YXRQJimZYS.Text,
@@ -57,6 +57,7 @@ namespace Super.Account.UI.Loan
                     I9GZtBqm32.Text,
                     (int)dfRZpwWwuE.Value,
                     (int)kOpZcXTwY5.Value);
+#endif
             }
             catch (Exception ex)
             {
@@ -88,6 +89,7 @@ namespace Super.Account.UI.Loan
 
                 // The blank preview passes empty strings for three text fields and zero for the
                 // amount, so those places print empty.
+#if REPORTVIEWER
                 ReportViewer.DemoBillEmpty(
                     billType,
                     YXRQJimZYS.Text,
@@ -103,6 +105,7 @@ namespace Super.Account.UI.Loan
                     W0cQSJum8Z.Text,
                     ctyZ8RCFyI.Text,
                     I9GZtBqm32.Text);
+#endif
             }
             catch (Exception ex)
             {
@@ -151,7 +154,7 @@ namespace Super.Account.UI.Loan
 
         private void OnEnabledCheckedChanged(object sender, EventArgs e)
         {
-            GAcKgxR18U(ru7Zr32x9L.Checked);
+            Config_IsEBarimtChanged(ru7Zr32x9L.Checked);
         }
 
         private void OnPosApiTestClick(object sender, EventArgs e)
@@ -208,7 +211,9 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // The spin editor values are cast to int, so any fraction is dropped, for example
                 // 12.7 becomes 12.
+#if REPORTVIEWER
                 ReportViewer.PrintBillExtendDemo((int)AQoZNZhsGK.Value, (int)QthZabDEwl.Value, string.Empty + A5aZ7nP7iZ.EditValue?.ToString());
+#endif
             }
             catch (Exception ex)
             {
@@ -232,6 +237,7 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // The extension preview reuses DemoBill with a suffix added to the bill type, and
                 // takes its two numbers from a different pair of spin editors.
+#if REPORTVIEWER
                 ReportViewer.DemoBill(
                     string.Empty + A5aZ7nP7iZ.EditValue?.ToString() + AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(36664),
                     YXRQJimZYS.Text,
@@ -249,6 +255,7 @@ namespace Super.Account.UI.Loan
                     I9GZtBqm32.Text,
                     (int)Rc1I1siy0v.Value,
                     (int)Wi5IL0mpLJ.Value);
+#endif
             }
             catch (Exception ex)
             {

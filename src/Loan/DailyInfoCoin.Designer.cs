@@ -115,7 +115,7 @@ namespace Super.Account.UI.Loan
 			this.btnOk.Size = new System.Drawing.Size(125, 32);
 			this.btnOk.TabIndex = 22;
 			this.btnOk.Text = "Lưu";
-			this.btnOk.Visible = false;
+			this.btnOk.Visible = true;
 			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
 			// 
 			// btnCancel

@@ -229,6 +229,7 @@ namespace Super.Account.UI.Loan
 		#region Events
 		private void btnOk_Click(object sender, EventArgs e)
 		{
+			SaveDailyInfoCoins();
 		}
 
 		/// <summary>

@@ -158,7 +158,7 @@ namespace Super.Account.UI.Loan
                 // load.
                 LoanLogic.SetDailyInfoClose(info);
                 
-                SystemLogic.BackupDB(Common.Configuration.BackupPath);
+                SystemLogic.BackupDB(Manager.Common.Configuration.BackupPath);
                 
                 // Disabled at once so the same day cannot be closed twice without reloading.
                 btnCloseDay.Enabled = false;
@@ -214,11 +214,11 @@ namespace Super.Account.UI.Loan
                 report.OutcomeLoanAddedQty = dailyInfo.DailyInfo.AddedLoanCount;
                 report.OutcomeLoanOtherAmount = dailyInfo.DailyInfo.OtherOutcomeAmount;
 
-                report.OrganizationAddress = Common.Configuration.OrganizationAddress;
-                report.OrganizationName = Common.Configuration.OrganizationName;
-                report.OrganizationPhone = Common.Configuration.OrganizationPhone;
-                report.OwnerName = Common.StartupInfo.OwnerName;
-                report.EmployeeName = Common.StartupInfo.CurrentUser.Name;
+                report.OrganizationAddress = Manager.Common.Configuration.OrganizationAddress;
+                report.OrganizationName = Manager.Common.Configuration.OrganizationName;
+                report.OrganizationPhone = Manager.Common.Configuration.OrganizationPhone;
+                report.OwnerName = Manager.Common.StartupInfo.OwnerName;
+                report.EmployeeName = Manager.Common.StartupInfo.CurrentUser.Name;
 
                 // Fixed day/month/year text, independent of the editor's display format.
                 report.InvDate = this.dtDate.DateTime.ToString("dd/MM/yyyy");

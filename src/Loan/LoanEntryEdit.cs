@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager.Common;
 using Super.Account.Manager.Data;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
+using Super.Base.Util;
 
 namespace Super.Account.UI.Loan
 {
@@ -241,7 +243,7 @@ namespace Super.Account.UI.Loan
             
             // Only for non-owners whose role has RoleIsAddCost set, the value may not rise above
             // the stored Cost; lowering it or keeping it is still allowed.
-            if (!StartupInfo.IsOwner && Configuration.RoleIsAddCost && m_CostCalcEdit.Value > LoanInfo.Cost)
+            if (!StartupInfo.IsOwner && AppConfiguration.RoleIsAddCost && m_CostCalcEdit.Value > LoanInfo.Cost)
             {
                 MessageInfo.ShowWarning($@"Դուք բացարձակ չեք կարող փոփոխել կալի չափը", "Նախազգուշացում");
                 m_CostCalcEdit.Focus();

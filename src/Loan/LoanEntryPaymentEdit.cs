@@ -11,6 +11,7 @@ using Super.Base.Util;
 using Super.Account.Manager.Common;
 using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -107,7 +108,7 @@ namespace Super.Account.UI.Loan
             }
             this.radioGroupType.SelectedIndex = radioIndex;
             List<LoanPaymentInfo> loanPaymentInfos = LoanLogic.GetLoanPaymentInfo(PaymentHistory.BillHdrID, PaymentHistory.HistoryDate, PaymentHistory.PaymentAmount);
-            this.lookUpEditLoanDay.Properties.DataSource = Configuration.LoanTimes;
+            this.lookUpEditLoanDay.Properties.DataSource = AppConfiguration.LoanTimes;
             // Only the first entry is bound, so the lookup must return at least one row.
             BindLoanPaymentInfo(loanPaymentInfos[0]);
         }
@@ -123,7 +124,7 @@ namespace Super.Account.UI.Loan
                 var loanDay = info.LoanDay;
                 // Term options at or above the days actually used, shortest first. times[0] is the
                 // shortest term that covers them, so at least one such option must exist.
-                var times = Configuration.LoanTimes.OrderBy(t => t.Value).Where(t => t.Value >= loanDay).ToList();
+                var times = AppConfiguration.LoanTimes.OrderBy(t => t.Value).Where(t => t.Value >= loanDay).ToList();
                 if (info.BillHdr.RateCalcType != RateCalcType.先將天數加至標準天數因子計算)
                 {
                     info.LoanDay = times[0].Value;
@@ -131,7 +132,7 @@ namespace Super.Account.UI.Loan
                     {
                         // For this rate type, the actual days are kept whenever any configured
                         // term is shorter than them.
-                        if (Configuration.LoanTimes.OrderBy(t => t.Value).Count(t => t.Value < loanDay) > 0)
+                        if (AppConfiguration.LoanTimes.OrderBy(t => t.Value).Count(t => t.Value < loanDay) > 0)
                         {
                             info.LoanDay = loanDay;
                         }
@@ -147,10 +148,10 @@ namespace Super.Account.UI.Loan
                 }
                 // Interest never goes below MinInterestAmount. Tag holds the numeric value the
                 // later sums and the save read, and Text is only the formatted display.
-                if (info.LoanDay == 0 || info.InterestAmount <= Configuration.MinInterestAmount)
+                if (info.LoanDay == 0 || info.InterestAmount <= AppConfiguration.MinInterestAmount)
                 {
-                    this.textEditInterestAmount.Text = Tools.NumberToStringFormat(Configuration.MinInterestAmount, 0, true);
-                    this.textEditInterestAmount.Tag = Configuration.MinInterestAmount;
+                    this.textEditInterestAmount.Text = Tools.NumberToStringFormat(AppConfiguration.MinInterestAmount, 0, true);
+                    this.textEditInterestAmount.Tag = AppConfiguration.MinInterestAmount;
                 }
                 else
                 {
@@ -161,16 +162,16 @@ namespace Super.Account.UI.Loan
             else
             {
                 var loanDay = info.LoanDay;
-                var times = Configuration.LoanTimes.OrderBy(t => t.Value).Where(t => t.Value >= loanDay).ToList();
+                var times = AppConfiguration.LoanTimes.OrderBy(t => t.Value).Where(t => t.Value >= loanDay).ToList();
                 if (info.BillHdr.RateCalcType != RateCalcType.依附頁設定比較取利率因子再轉成天起息以當期計息 && times != null && times.Count > 0)
                 {
-                    if (Configuration.MinLoanDayOther != 0)
+                    if (AppConfiguration.MinLoanDayOther != 0)
                     {
-                        if (Configuration.MinLoanDayOther < info.BillHdr.LoanDay)
+                        if (AppConfiguration.MinLoanDayOther < info.BillHdr.LoanDay)
                         {
                             // When MinLoanDayOther is below the bill's own term, terms at or below
                             // that minimum are also excluded.
-                            times = Configuration.LoanTimes.OrderBy(t => t.Value).Where(t => t.Value >= loanDay && t.Value > Configuration.MinLoanDayOther).ToList();
+                            times = AppConfiguration.LoanTimes.OrderBy(t => t.Value).Where(t => t.Value >= loanDay && t.Value > AppConfiguration.MinLoanDayOther).ToList();
                         }
                     }
                     // The monthly and daily rates come from the chosen term, so they follow the
@@ -182,7 +183,7 @@ namespace Super.Account.UI.Loan
                         info.LoanDay = times[0].Value;
                         if (info.BillHdr.RateCalcType == RateCalcType.僅加上大弟逾日與當期比較)
                         {
-                            if (Configuration.LoanTimes.OrderBy(t => t.Value).Count(t => t.Value < loanDay) > 0)
+                            if (AppConfiguration.LoanTimes.OrderBy(t => t.Value).Count(t => t.Value < loanDay) > 0)
                             {
                                 info.LoanDay = loanDay;
                             }
@@ -202,10 +203,10 @@ namespace Super.Account.UI.Loan
                 {
                     info.LoanDay = 1;
                 }
-                if (info.InterestAmount <= Configuration.MinInterestAmount)
+                if (info.InterestAmount <= AppConfiguration.MinInterestAmount)
                 {
-                    this.textEditInterestAmount.Text = Tools.NumberToStringFormat(Configuration.MinInterestAmount, 0, true);
-                    this.textEditInterestAmount.Tag = Configuration.MinInterestAmount;
+                    this.textEditInterestAmount.Text = Tools.NumberToStringFormat(AppConfiguration.MinInterestAmount, 0, true);
+                    this.textEditInterestAmount.Tag = AppConfiguration.MinInterestAmount;
                 }
                 else
                 {
@@ -245,9 +246,9 @@ namespace Super.Account.UI.Loan
             {
                 // Under daily calculation, unpaid bill money is added only when interest sits at
                 // the floor or LoanDay is 0.
-                if (info.LoanDay == 0 || info.InterestAmount <= Configuration.MinInterestAmount)
+                if (info.LoanDay == 0 || info.InterestAmount <= AppConfiguration.MinInterestAmount)
                 {
-                    if (info.InterestAmount <= Configuration.MinInterestAmount)
+                    if (info.InterestAmount <= AppConfiguration.MinInterestAmount)
                     {
                         loanAmount += info.BillHdr.BillMoney - info.BillHdr.GiveBillMoney;
                     }
@@ -255,7 +256,7 @@ namespace Super.Account.UI.Loan
                     {
                         // Reached only when LoanDay is 0 with interest above the floor. Example:
                         // 11,000 - 800 + 500 + 200 = 10,900.
-                        loanAmount = loanAmount - info.InterestAmount + Configuration.MinInterestAmount + (info.BillHdr.BillMoney - info.BillHdr.GiveBillMoney);
+                        loanAmount = loanAmount - info.InterestAmount + AppConfiguration.MinInterestAmount + (info.BillHdr.BillMoney - info.BillHdr.GiveBillMoney);
                     }
                 }
             }
@@ -324,9 +325,9 @@ namespace Super.Account.UI.Loan
                     // Small-shortfall write-off. Example: balance 10,050, entered 10,000,
                     // CloseMoney 100, so it asks; on Yes, CloseMoney becomes 50 and the bill
                     // counts as settled.
-                    if (loanMoney > dueAmount && loanMoney <= dueAmount + Configuration.CloseMoney)
+                    if (loanMoney > dueAmount && loanMoney <= dueAmount + AppConfiguration.CloseMoney)
                     {
-                        testCloseBill = MessageInfo.ShowQuestion("本次當期上期結餘款，只差" + Configuration.CloseMoney.ToString() + "元，要將該差額懸帳嗎?", "訊息", MessageBoxButtons.YesNo) == DialogResult.Yes;
+                        testCloseBill = MessageInfo.ShowQuestion("本次當期上期結餘款，只差" + AppConfiguration.CloseMoney.ToString() + "元，要將該差額懸帳嗎?", "訊息", MessageBoxButtons.YesNo) == DialogResult.Yes;
                         if (testCloseBill)
                         {
                             loanPaymentRequest.CloseMoney = loanMoney - dueAmount;
@@ -350,7 +351,7 @@ namespace Super.Account.UI.Loan
                         // Extension path: if the expected interest payment exceeds the entered
                         // amount by more than PaymentMoney, the correction is refused and nothing
                         // is saved.
-                        if (nowAmount - Configuration.PaymentMoney > dueAmount)
+                        if (nowAmount - AppConfiguration.PaymentMoney > dueAmount)
                         {
                             MessageInfo.ShowWarning("結餘款與帳單金額差異過大，無法請用本功能修正，請先上傳資料后修正讀卡顯示結清金額", "訊息");
                             return;
@@ -358,7 +359,7 @@ namespace Super.Account.UI.Loan
                         var modifyAmount = dueAmount - nowAmount;
                         // Differences within the PaymentMoney tolerance are recorded as 0, so
                         // small rounding gaps do not change principal.
-                        if (Math.Abs(modifyAmount) <= Configuration.PaymentMoney)
+                        if (Math.Abs(modifyAmount) <= AppConfiguration.PaymentMoney)
                         {
                             modifyAmount = 0;
                         }

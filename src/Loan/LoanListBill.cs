@@ -565,6 +565,8 @@ namespace Super.Account.UI.Loan
 			this.repositoryItemHyperLinkEdit1 = new RepositoryItemHyperLinkEdit();
 			this.panelSearch = new System.Windows.Forms.Panel();
 			this.btnExport = new SimpleButton();
+			this.btnSmsBox = new SimpleButton();
+			this.btnSendSms = new SimpleButton();
 			this.btnRefresh = new SimpleButton();
 			this.btnShow = new SimpleButton();
 			this.lblBillType = new LabelControl();
@@ -1154,6 +1156,8 @@ namespace Super.Account.UI.Loan
 			// panelSearch
 			// 
 			this.panelSearch.Controls.Add(this.btnExport);
+			this.panelSearch.Controls.Add(this.btnSmsBox);
+			this.panelSearch.Controls.Add(this.btnSendSms);
 			this.panelSearch.Controls.Add(this.btnRefresh);
 			this.panelSearch.Controls.Add(this.btnShow);
 			this.panelSearch.Dock = DockStyle.Top;
@@ -1171,6 +1175,22 @@ namespace Super.Account.UI.Loan
 			this.btnExport.TabIndex = 8;
 			this.btnExport.Text = "";
 			this.btnExport.Click += new EventHandler(this.btnExport_Click);
+			// 
+			// btnSmsBox
+			// 
+			this.btnSmsBox.Location = new Point(324, 6);
+			this.btnSmsBox.Name = "btnSmsBox";
+			this.btnSmsBox.Size = new Size(98, 32);
+			this.btnSmsBox.Text = "照片";
+			this.btnSmsBox.Click += new EventHandler(this.btnSmsBox_Click);
+			// 
+			// btnSendSms
+			// 
+			this.btnSendSms.Location = new Point(428, 6);
+			this.btnSendSms.Name = "btnSendSms";
+			this.btnSendSms.Size = new Size(98, 32);
+			this.btnSendSms.Text = "短信";
+			this.btnSendSms.Click += new EventHandler(this.btnSendSms_Click);
 			// 
 			// btnRefresh
 			// 
@@ -1332,6 +1352,8 @@ namespace Super.Account.UI.Loan
 		private BandedGridColumn colEdit;
 		private RepositoryItemHyperLinkEdit repositoryItemHyperLinkEdit1;
 		private SimpleButton btnExport;
+		private SimpleButton btnSmsBox;
+		private SimpleButton btnSendSms;
 		private ImageList imageList1;
 		private BandedGridColumn colStatusIcon;
 		private RepositoryItemImageComboBox repositoryItemImageComboBox1;

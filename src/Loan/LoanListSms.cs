@@ -20,6 +20,7 @@ using Super.Account.Manager.Common;
 using Super.Account.Manager.Data.Loan;
 using Super.Account.Manager.Entity.Loan.Auto;
 using Super.Base.Util;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -224,25 +225,25 @@ namespace Super.Account.UI.Loan
 
             if (type == AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(45586))
             {
-                message = Configuration.FirstMessage;
+                message = AppConfiguration.FirstMessage;
             }
             else if (type == AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(45662))
             {
-                message = Configuration.SecondMessage;
+                message = AppConfiguration.SecondMessage;
             }
             else if (type == AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(47416))
             {
-                message = Configuration.SecondMessage30;
+                message = AppConfiguration.SecondMessage30;
             }
             else if (type == AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(47432))
             {
-                message = Configuration.SecondMessage60;
+                message = AppConfiguration.SecondMessage60;
             }
             else
             {
-                if (StartupInfo.IsOwner && Configuration.SendMessageAll)
+                if (StartupInfo.IsOwner && AppConfiguration.SendMessageAll)
                 {
-                    message = Configuration.AllMessage;
+                    message = AppConfiguration.AllMessage;
                 }
             }
 
@@ -263,7 +264,7 @@ namespace Super.Account.UI.Loan
             return message.Replace(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(47530), data.BillNo)
                 .Replace(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(47572), Tools.NumberToStringFormat(data.TotalBalanceAmount, 2))
                 .Replace(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(47604), Tools.NumberToStringFormat(data.LoanAmount, 2))
-                .Replace(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(47638), Configuration.LoanWaitDay.ToString())
+                .Replace(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(47638), AppConfiguration.LoanWaitDay.ToString())
                 .Replace(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(47674), Tools.NumberToStringFormat(data.CalcTotalRateAmount, 2));
         }
         /// <summary>

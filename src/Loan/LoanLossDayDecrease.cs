@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Super.Account.Manager.Common;
 using Super.Base.Util;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -97,7 +98,7 @@ namespace Super.Account.UI.Loan
 			LossDay = int.Parse(lossDayCalcEdit.EditValue?.ToString() ?? "");
 			// On demo databases non-owners may waive at most three days: with 10 current days, 7
 			// passes and 6 is refused.
-			if (Configuration.DatabaseName.Contains("demo") && !StartupInfo.IsOwner && this.maxLossDay > 3 && this.maxLossDay - 3 > this.LossDay)
+			if (AppConfiguration.DatabaseName.Contains("demo") && !StartupInfo.IsOwner && this.maxLossDay > 3 && this.maxLossDay - 3 > this.LossDay)
 			{
 				MessageInfo.ShowWarning("مقدار نایب جبران شده به بیش از 3 روز رسیده شما فقط مجاز به جبران 3 روز نایب سود می باشید", "WARNING");
 

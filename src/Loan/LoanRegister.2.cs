@@ -17,6 +17,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -88,7 +89,7 @@ namespace Super.Account.UI.Loan
                 cm3yWP2jNN.Checked = false;
                 // When this setting is on, the checkbox stays unchecked and locked. Nothing here
                 // enables it again.
-                if (Configuration.IsBillMoneyClose)
+                if (AppConfiguration.IsBillMoneyClose)
                 {
                     cm3yWP2jNN.Enabled = false;
                 }
@@ -101,7 +102,7 @@ namespace Super.Account.UI.Loan
 
                 //上传图片重新加载
                 ListBillPicture = new List<BillPicture>();
-                if (Configuration.DatabaseName.Contains("welnelio"))
+                if (AppConfiguration.DatabaseName.Contains("welnelio"))
                 {
                     Yr4VPerX1D.Text = "无证";
                 }
@@ -119,12 +120,12 @@ namespace Super.Account.UI.Loan
                 // The ticket-number mask is all zeros, and its length is the digit count returned
                 // for the proxy-ticket series. For "cyrorix" the mask is two digits shorter.
                 BkVCId4hrR.Properties.Mask.EditMask = new string('0', invoiceNumberLoan[1]);
-                if (Configuration.DatabaseName.Contains("cyrorix"))
+                if (AppConfiguration.DatabaseName.Contains("cyrorix"))
                 {
                     BkVCId4hrR.Properties.Mask.EditMask = new string('0', invoiceNumberLoan[1] - 2);
                 }
 
-                ydUCZl8Uie.DateTime = Tools.GetNowDate(Configuration.DatabaseName.Contains("talberen") ? 9 : (Configuration.DatabaseName.Contains("melnodex") ? 0 : 0));
+                ydUCZl8Uie.DateTime = Tools.GetNowDate(AppConfiguration.DatabaseName.Contains("talberen") ? 9 : (AppConfiguration.DatabaseName.Contains("melnodex") ? 0 : 0));
 
                 BfyVtmdDg1.Text = string.Empty;
                 OakC05qaKq.Text = string.Empty;
@@ -162,7 +163,7 @@ namespace Super.Account.UI.Loan
                 W3xVe2mqiM.Text = string.Empty;
                 BkVCId4hrR.Text = string.Empty;
                 v6tCKAKn3t.Text = string.Empty;
-                O38V4lKyvV.Properties.DataSource = Configuration.LoanTimes;
+                O38V4lKyvV.Properties.DataSource = AppConfiguration.LoanTimes;
                 // Focus is moved only on a full clear, so a partial refresh does not take the
                 // cursor away from the field the user is in.
                 if (isClear)
@@ -212,22 +213,22 @@ namespace Super.Account.UI.Loan
             {
                 GoodsGroup currentObject = current;
                 List<LoanTime> filteredList =
-                    Configuration.LoanTimes.Where(p =>
+                    AppConfiguration.LoanTimes.Where(p =>
                         p.EntryArray.Count == 0 || p.EntryArray.Contains(currentObject.GoodsGroupID)).ToList();
 
 
                 // Because && binds tighter than ||, the MonthRate > 0 check only applies to
                 // "pelvirio". For "telvaren" and "telralia" this branch runs even when MonthRate is
                 // 0, and then every term whose remark number is above 0 is removed.
-                if (Configuration.DatabaseName.Contains("telvaren") ||
-                    Configuration.DatabaseName.Contains("telralia") ||
-                    Configuration.DatabaseName.Contains("pelvirio") &&
+                if (AppConfiguration.DatabaseName.Contains("telvaren") ||
+                    AppConfiguration.DatabaseName.Contains("telralia") ||
+                    AppConfiguration.DatabaseName.Contains("pelvirio") &&
                     current.MonthRate > 0)
                 {
                     //移徙由月利率控制期限
                     filteredList = filteredList.Where(p => (p.Remark.Replace("月", "")).ToInt() <= (int)currentObject.MonthRate).ToList();
                 }
-                else if (Configuration.DatabaseName.Contains("ixnevel"))
+                else if (AppConfiguration.DatabaseName.Contains("ixnevel"))
                 {
                     if (current.GoodsGroupID == 19)
                     {
@@ -238,7 +239,7 @@ namespace Super.Account.UI.Loan
                         filteredList = filteredList.Where(p => p.LoanDay == 3 || p.LoanDay == 10 || p.LoanDay == 15).ToList();
                     }
                 }
-                else if (Configuration.DatabaseName.Contains("valrivik"))
+                else if (AppConfiguration.DatabaseName.Contains("valrivik"))
                 {
                     if (current.LoanDay == 30)
                     {
@@ -250,7 +251,7 @@ namespace Super.Account.UI.Loan
 
                     }
                 }
-                else if (Configuration.DatabaseName.Contains("cyrorix"))
+                else if (AppConfiguration.DatabaseName.Contains("cyrorix"))
                 {
                     if (current.GoodsGroupID == 2 || current.GoodsGroupID == 12)
                     {
@@ -271,7 +272,7 @@ namespace Super.Account.UI.Loan
                 {
                     // The first filtered term becomes the default. It is looked up again in the
                     // full list so that the value set is an ID that is in the configuration.
-                    LoanTime time = Configuration.LoanTimes.Find(p => p.LoanTimeID == filteredList[0].LoanTimeID);
+                    LoanTime time = AppConfiguration.LoanTimes.Find(p => p.LoanTimeID == filteredList[0].LoanTimeID);
                     if (time != null)
                     {
                         TyhyDCDrBd.EditValue = time.LoanTimeID;
@@ -283,8 +284,8 @@ namespace Super.Account.UI.Loan
             }
             else
             {
-                List<LoanTime> allTimes = Configuration.LoanTimes;
-                if (Configuration.DatabaseName.Contains("telvaren"))
+                List<LoanTime> allTimes = AppConfiguration.LoanTimes;
+                if (AppConfiguration.DatabaseName.Contains("telvaren"))
                 {
                     allTimes = allTimes.Where(p => p.EntryArray.Count == 0).ToList();
                 }
@@ -294,9 +295,9 @@ namespace Super.Account.UI.Loan
             // This runs after the filtering above and replaces the term list completely, whether
             // or not a category matched. It excludes the day values of the category: 7/14/30 for
             // group 3, 15 for group 13, and otherwise 5/10/15. It also resets the selection to 0.
-            if (Configuration.DatabaseName.Contains("garrenor"))
+            if (AppConfiguration.DatabaseName.Contains("garrenor"))
             {
-                List<LoanTime> list0 = Configuration.LoanTimes;
+                List<LoanTime> list0 = AppConfiguration.LoanTimes;
                 int[] numArray = new int[3]
                 {
                     7,
@@ -325,7 +326,7 @@ namespace Super.Account.UI.Loan
             _saveGoodsGroup = current;
 
             //设置过期日期
-            SetLossDateEditValue(-1, -1);
+            SetInterest(-1, -1);
         }
 
         /// <summary>
@@ -346,7 +347,7 @@ namespace Super.Account.UI.Loan
                 DateTime borrowDate = kOxCmnU7PQ.DateTime;
                 int loanDay = SauthTime();
 
-                if (Configuration.DatabaseName.Contains("pelvirio"))
+                if (AppConfiguration.DatabaseName.Contains("pelvirio"))
                 {
                     // For this database the due date counts the borrow day itself, so the term is
                     // shortened by one day. Example: a 30-day term starting on the 1st falls due
@@ -355,21 +356,21 @@ namespace Super.Account.UI.Loan
                 }
                 p1jCs0iKOO.DateTime = borrowDate.AddDays(loanDay);
 
-                if (Configuration.LoanRateCalculateType == @"按押当金额")
+                if (AppConfiguration.LoanRateCalculateType == @"按押当金额")
                 {
                     decimal loanMoney = jnGVWVPG89.Value;
                     // Finds the first tier in list order whose ConfigLoanMoney is at least the
                     // loan amount. This assumes the tiers are ordered by amount in ascending
                     // order. If the amount is above every tier, the rate is left unchanged.
-                    InterestConfig id = Configuration.LoanInterestConfigs.Find(p => p.ConfigLoanMoney >= loanMoney);
+                    InterestConfig id = AppConfiguration.LoanInterestConfigs.Find(p => p.ConfigLoanMoney >= loanMoney);
                     if (id != null)
                     {
                         cACVxNWXBD.Value = id.InterestMonth;
                     }
                 }
-                else if (Configuration.LoanRateCalculateType == @"按押当期限")
+                else if (AppConfiguration.LoanRateCalculateType == @"按押当期限")
                 {
-                    LoanTime id = Configuration.LoanTimes.Find(
+                    LoanTime id = AppConfiguration.LoanTimes.Find(
                         p =>
                             p.LoanTimeID == (TyhyDCDrBd.EditValue is int ? (int)TyhyDCDrBd.EditValue : 0));
                     if (id != null)
@@ -382,7 +383,7 @@ namespace Super.Account.UI.Loan
                         cACVxNWXBD.Value = 0;
                     }
                 }
-                SetLossDateEditValue(-1, -1);
+                SetInterest(-1, -1);
             }
             catch
             {
@@ -416,9 +417,9 @@ namespace Super.Account.UI.Loan
                 return;
             }
 
-            if (Configuration.LoanRateCalculateType == @"按押当金额")
+            if (AppConfiguration.LoanRateCalculateType == @"按押当金额")
             {
-                InterestConfig id = Configuration.LoanInterestConfigs.Find(p => p.ConfigLoanMoney >= loanMoney);
+                InterestConfig id = AppConfiguration.LoanInterestConfigs.Find(p => p.ConfigLoanMoney >= loanMoney);
                 if (id != null)
                 {
                     // The flag is raised only around the rate assignment so that the rate editor's
@@ -428,9 +429,9 @@ namespace Super.Account.UI.Loan
                     _isSetTime = false;
                 }
             }
-            else if (Configuration.LoanRateCalculateType == @"按押当期限")
+            else if (AppConfiguration.LoanRateCalculateType == @"按押当期限")
             {
-                LoanTime id = Configuration.LoanTimes.Find(
+                LoanTime id = AppConfiguration.LoanTimes.Find(
                     p =>
                         p.LoanTimeID == (TyhyDCDrBd.EditValue is int ? (int)TyhyDCDrBd.EditValue : 0));
                 _isSetTime = true;
@@ -447,7 +448,7 @@ namespace Super.Account.UI.Loan
             }
             // e.NewValue is passed on because the editor's Value does not hold the new amount yet
             // while the Changing event is in progress.
-            SetLossDateEditValue(loanMoney, -1);
+            SetInterest(loanMoney, -1);
         }
 
         /// <summary>
@@ -457,7 +458,7 @@ namespace Super.Account.UI.Loan
         private int SauthTime()
         {
             int loanTimeId = Tools.ConvertUniversal<int>(TyhyDCDrBd.EditValue);
-            LoanTime currentObj = Configuration.LoanTimes.Find(p => p.LoanTimeID == loanTimeId);
+            LoanTime currentObj = AppConfiguration.LoanTimes.Find(p => p.LoanTimeID == loanTimeId);
             if (currentObj == null)
             {
                 // A missing or unselected term counts as 0 days, which makes the due date equal to

@@ -8,6 +8,7 @@ using Super.Account.Manager.BusinessLogic;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Columns;
 using Tools = Super.Base.Util.Tools;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -23,19 +24,19 @@ namespace Super.Account.UI.Loan
             if (loanAmount == -1)
                 loanAmount = this.jnGVWVPG89.Value;
 
-            if (Configuration.LoanRateCalculateType == "New")
+            if (AppConfiguration.LoanRateCalculateType == "New")
             {
                 // Find returns the first tier whose ToAmount is at or above the loan, so the tiers
                 // must be in ascending ToAmount order. If no tier matches, nothing on screen is
                 // updated.
-                InterestConfig interestConfig = Configuration.LoanInterestConfigs.Find(o => o.ToAmount >= loanAmount);
+                InterestConfig interestConfig = AppConfiguration.LoanInterestConfigs.Find(o => o.ToAmount >= loanAmount);
                 if (interestConfig != null)
                 {
                     if (fullRate == -1)
                         fullRate = this.cACVxNWXBD.Value;
                     decimal interestDayPercent = interestConfig.InterestDay;
-                    decimal lossPercent = Configuration.LoanLossPercent;
-                    int dayOfMonth = this.ElrgLWIxyS();
+                    decimal lossPercent = AppConfiguration.LoanLossPercent;
+                    int dayOfMonth = this.SauthTime();
 
                     bool isServiceCharge = false;
                     if (pNRyM9ZAUe != null && pNRyM9ZAUe.MonthRate > 0)
@@ -48,16 +49,16 @@ namespace Super.Account.UI.Loan
                         if (pNRyM9ZAUe.LossRate > 0)
                             lossPercent = pNRyM9ZAUe.LossRate;
 
-                        if (Configuration.DatabaseName.Contains("100481"))
+                        if (AppConfiguration.DatabaseName.Contains("100481"))
                         {
                             if (dayOfMonth == 7)
                             {
-                                if (Configuration.DatabaseName.Contains("100439"))
+                                if (AppConfiguration.DatabaseName.Contains("100439"))
                                     fullRate = 5;
                                 else fullRate = 4;
                             }
                         }
-                        else if (Configuration.DatabaseName.Contains("100316") && dayOfMonth == 7)
+                        else if (AppConfiguration.DatabaseName.Contains("100316") && dayOfMonth == 7)
                         {
                             fullRate = 4;
                         }
@@ -78,10 +79,10 @@ namespace Super.Account.UI.Loan
 
                     // These branch overrides run after the goods-group rate and replace it. For
                     // example, 7 divided by 30 gives a daily rate of 0.2333.
-                    if (Configuration.DatabaseName.Contains("100157") && this.kOxCmnU7PQ.DateTime > new DateTime(2017, 11, 1))
+                    if (AppConfiguration.DatabaseName.Contains("100157") && this.kOxCmnU7PQ.DateTime > new DateTime(2017, 11, 1))
                     {
                         int[] specialGoodsGroupIds = new int[] { 3, 18 };
-                        if (Configuration.DatabaseName.Contains("100465"))
+                        if (AppConfiguration.DatabaseName.Contains("100465"))
                             specialGoodsGroupIds = new int[] { 15, 16 };
 
                         if (pNRyM9ZAUe != null && specialGoodsGroupIds.Contains(pNRyM9ZAUe.GoodsGroupID))
@@ -94,7 +95,7 @@ namespace Super.Account.UI.Loan
 
                     // This branch and goods group charge nothing: rate, daily rate and loss are
                     // all zero.
-                    if (Configuration.DatabaseName.Contains("100313") && pNRyM9ZAUe != null && pNRyM9ZAUe.GoodsGroupID == 22)
+                    if (AppConfiguration.DatabaseName.Contains("100313") && pNRyM9ZAUe != null && pNRyM9ZAUe.GoodsGroupID == 22)
                     {
                         fullRate = 0;
                         interestDayPercent = 0;
@@ -102,7 +103,7 @@ namespace Super.Account.UI.Loan
                     }
 
                     this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(fullRate, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                    this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                    this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                     // Tag keeps the unformatted decimal so other code can read the exact rate
                     // without parsing the formatted label.
                     this.JQqyq2UZ30.Tag = interestDayPercent;
@@ -117,22 +118,22 @@ namespace Super.Account.UI.Loan
                         InterestValue = (loanAmount * fullRate / 100);
 
                     InterestValue = Math.Round(InterestValue);
-                    InterestValue = Super.Account.Manager.Common.Tools.AmountIncreaseTotal(InterestValue);
+                    InterestValue = Tools.AmountIncreaseTotal(InterestValue);
 
                     // The comparison is <=, so a fee equal to the minimum is also set to the
                     // minimum. A zero fee is lifted to the minimum too, except in the branch
                     // below, which forces it back to 0.
-                    if (InterestValue <= Configuration.MinInterestAmount)
+                    if (InterestValue <= AppConfiguration.MinInterestAmount)
                     {
-                        InterestValue = Configuration.MinInterestAmount;
-                        if (Configuration.DatabaseName.Contains("100313"))
+                        InterestValue = AppConfiguration.MinInterestAmount;
+                        if (AppConfiguration.DatabaseName.Contains("100313"))
                             InterestValue = 0;
                     }
                     this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
                     this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
                 }
             }
-            else if (Configuration.LoanRateCalculateType == "New2")
+            else if (AppConfiguration.LoanRateCalculateType == "New2")
             {
                 // Any exception in this path is swallowed by the empty catch, and the labels keep
                 // their previous values. For example, First throws when no LoanTime matches the
@@ -142,12 +143,12 @@ namespace Super.Account.UI.Loan
                     decimal InterestValue = 0;
                     decimal interestDayPercent = 0;
                     decimal interestMonthPercent = 0;
-                    decimal lossPercent = Configuration.LoanLossPercent;
+                    decimal lossPercent = AppConfiguration.LoanLossPercent;
                     // 30 is the default multiplier. It stays 30 unless a branch below sets it to
                     // the loan term.
                     int dayOfMonth = 30;
-                    int loanDay = this.ElrgLWIxyS();
-                    if (Configuration.DatabaseName.Contains("100091"))
+                    int loanDay = this.SauthTime();
+                    if (AppConfiguration.DatabaseName.Contains("100091"))
                     {
                         if (pNRyM9ZAUe != null)
                         {
@@ -164,14 +165,14 @@ namespace Super.Account.UI.Loan
                             //محاسبه کارمزد
                             InterestValue = (loanAmount * interestDayPercent / 100);
                             this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                            this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                            this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                             this.JQqyq2UZ30.Tag = interestDayPercent;
                             this.STrCAFQy9w.Tag = lossPercent;
                         }
                     }
                     else
                     {
-                        LoanTime selectedTime = Configuration.LoanTimes.First(p => p.Day == loanDay);
+                        LoanTime selectedTime = AppConfiguration.LoanTimes.First(p => p.Day == loanDay);
                         interestMonthPercent = this.cACVxNWXBD.Value;
 
                         if (fullRate != -1)
@@ -186,7 +187,7 @@ namespace Super.Account.UI.Loan
                                 this.cACVxNWXBD.Enabled = false;
                                 interestMonthPercent = pNRyM9ZAUe.MonthRate;
 
-                                if (Configuration.DatabaseName.Contains("100435"))
+                                if (AppConfiguration.DatabaseName.Contains("100435"))
                                 {
                                     if (pNRyM9ZAUe.GoodsGroupID == 6 && loanDay == 14)
                                         interestMonthPercent = 12;
@@ -201,7 +202,7 @@ namespace Super.Account.UI.Loan
                             }
                             else this.cACVxNWXBD.Enabled = true;
 
-                            if (Configuration.DatabaseName.Contains("100435"))
+                            if (AppConfiguration.DatabaseName.Contains("100435"))
                             {
                                 // This switch reads pNRyM9ZAUe without the null check used above.
                                 // Case 6 sets its own daily rate, but line 206 then overwrites it
@@ -237,7 +238,7 @@ namespace Super.Account.UI.Loan
                                 // switch left.
                                 interestDayPercent = interestMonthPercent / loanDay;
                             }
-                            else if (Configuration.DatabaseName.Contains("100483"))
+                            else if (AppConfiguration.DatabaseName.Contains("100483"))
                             {
                                 // Furniture fabric is excluded by matching the text inside the
                                 // group name, so renaming the group changes which rate applies.
@@ -255,11 +256,11 @@ namespace Super.Account.UI.Loan
                                 }
                             }
 
-                            if (Configuration.RateByHand)
+                            if (AppConfiguration.RateByHand)
                                 interestDayPercent = interestMonthPercent / loanDay;
 
                             this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                            this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                            this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                             this.JQqyq2UZ30.Tag = interestDayPercent;
                             this.STrCAFQy9w.Tag = lossPercent;
 
@@ -273,7 +274,7 @@ namespace Super.Account.UI.Loan
 
                             // All three known calculation types make the fee cover the loan term.
                             // Any other value keeps the 30-day multiplier.
-                            switch (Configuration.RateCalcType)
+                            switch (AppConfiguration.RateCalcType)
                             {
                                 case "کارمزد با سود":
                                     dayOfMonth = loanDay;
@@ -289,7 +290,7 @@ namespace Super.Account.UI.Loan
                         }
                     }
 
-                    if (Configuration.DatabaseName.Contains("100408"))
+                    if (AppConfiguration.DatabaseName.Contains("100408"))
                     {
                         // The test is whether goods group 8 exists at all, not whether the pledged
                         // item belongs to it.
@@ -311,12 +312,12 @@ namespace Super.Account.UI.Loan
                                     break;
                             }
                         }
-                        else interestMonthPercent = Configuration.LoanTimes.Where(o => o.Day == loanDay).OrderBy(o => o.InterestMonth).ToList()[0].InterestMonth;
+                        else interestMonthPercent = AppConfiguration.LoanTimes.Where(o => o.Day == loanDay).OrderBy(o => o.InterestMonth).ToList()[0].InterestMonth;
 
                         interestDayPercent = interestMonthPercent / loanDay;
 
                         this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                        this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                        this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                         this.JQqyq2UZ30.Tag = interestDayPercent;
                         this.STrCAFQy9w.Tag = lossPercent;
                     }
@@ -326,7 +327,7 @@ namespace Super.Account.UI.Loan
                     InterestValue = InterestValue * dayOfMonth;
                     InterestValue = Math.Round(InterestValue);
 
-                    if (Configuration.DatabaseName.Contains("100408"))
+                    if (AppConfiguration.DatabaseName.Contains("100408"))
                     {
                         // This branch replaces the day-based fee with the flat monthly rate and
                         // uses banker's rounding. For example, 2,000,000 at 7 gives 140,000.
@@ -334,9 +335,9 @@ namespace Super.Account.UI.Loan
                     }
 
                     //نحوه ی گرفتن کارمزدی که به صورت ماهانه است و به صورت روز شمار محاسبه می شود
-                    InterestValue = Super.Account.Manager.Common.Tools.AmountIncreaseTotal(InterestValue);
-                    if (InterestValue <= Configuration.MinInterestAmount)
-                        InterestValue = Configuration.MinInterestAmount;
+                    InterestValue = Tools.AmountIncreaseTotal(InterestValue);
+                    if (InterestValue <= AppConfiguration.MinInterestAmount)
+                        InterestValue = AppConfiguration.MinInterestAmount;
 
                     this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
                     this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
@@ -358,11 +359,11 @@ namespace Super.Account.UI.Loan
                 // The 4-place rounding is for display only. The fee on line 320 uses the unrounded
                 // monthly rate.
                 decimal interestDayPercent = Math.Round(interestMonthPercent / 30, 4);
-                decimal lossPercent = Configuration.LoanLossPercent;
-                int dayOfMonth = this.ElrgLWIxyS();
+                decimal lossPercent = AppConfiguration.LoanLossPercent;
+                int dayOfMonth = this.SauthTime();
 
                 this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), Configuration.LoanWaitDay);
+                this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                 this.JQqyq2UZ30.Tag = interestDayPercent;
                 this.STrCAFQy9w.Tag = lossPercent;
 
@@ -370,9 +371,9 @@ namespace Super.Account.UI.Loan
                 // 14 days, the fee is 14,000.
                 decimal InterestValue = (loanAmount * interestMonthPercent / 100) / 30 * dayOfMonth;
                 InterestValue = Math.Round(InterestValue);
-                InterestValue = Super.Account.Manager.Common.Tools.AmountIncreaseTotal(InterestValue);
-                if (InterestValue <= Configuration.MinInterestAmount)
-                    InterestValue = Configuration.MinInterestAmount;
+                InterestValue = Tools.AmountIncreaseTotal(InterestValue);
+                if (InterestValue <= AppConfiguration.MinInterestAmount)
+                    InterestValue = AppConfiguration.MinInterestAmount;
                 this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
                 this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
             }
@@ -419,19 +420,19 @@ namespace Super.Account.UI.Loan
 
                     // Subscribers receive the found borrower, or null so they can clear what they
                     // show.
-                    if (Y6ny1GevEQ != null)
-                        Y6ny1GevEQ(borrower, null);
+                    if (BorrowerCompleted != null)
+                        BorrowerCompleted(borrower, null);
                 }
                 else
                 {
-                    if (Y6ny1GevEQ != null)
-                        Y6ny1GevEQ(null, null);
+                    if (BorrowerCompleted != null)
+                        BorrowerCompleted(null, null);
                 }
 
                 return;
             }
-            if (Y6ny1GevEQ != null)
-                Y6ny1GevEQ(null, null);
+            if (BorrowerCompleted != null)
+                BorrowerCompleted(null, null);
         }
 
         /// <summary>
@@ -439,7 +440,7 @@ namespace Super.Account.UI.Loan
         /// </summary>
         private void loanTime_SelectedIndexChanged(object d, EventArgs e)
         {
-            POlg8mZ1yZ();
+            dateEditBorrowDate_EditValueChanged(d, e);
         }
 
         private bool ValidateInputs()

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -19,7 +20,7 @@ namespace Super.Account.UI.Loan
 		/// amount (type 2) for the loaded bill. Re-entry is blocked by isProcess, and the finally
 		/// block always clears it and closes the wait dialog, even on early return.
 		/// </summary>
-		private void ActionProc()
+		internal void ActionProc()
 		{
 			// Guards against a second click while a save is still running, so the same bill is not
 			// posted twice.
@@ -33,7 +34,7 @@ namespace Super.Account.UI.Loan
 				MessageInfo.ShowWait("«Ÿ˛Ï‹ı“ÌÂ–„÷, “®”√Ì¸µÍ““Õ‹π≤≈≈…™∆…Í‘‡œ÷‘ »’.", "Loading...");
 				if (tabMain.SelectedTabPage == buyPage)
 				{
-					if (!CheckValid())
+					if (!ValidateInputs())
 					{
 						MessageInfo.ShowWarning("Õ◊Ï÷».", "ÕÀπ◊Ï÷».");
 						return;
@@ -55,7 +56,7 @@ namespace Super.Account.UI.Loan
 					borrower.ContactPerson = string.Empty;
 					borrower.ContactPhone = string.Empty;
 					billHdr.GoodsGroupID = Super.Base.Util.Tools.ConvertUniversal<int>(this.cboGroup.EditValue);
-					billHdr.LoanDay = GetLoanDay();
+					billHdr.LoanDay = SauthTime();
 					billHdr.GoodsName = this.txtGoodsName.Text;
 					billHdr.GoodsStandart = this.txtBuyGoodsStandart.Value;
 					billHdr.GoodsWeight = this.txtBuyGoodsWeight.Value;
@@ -63,20 +64,20 @@ namespace Super.Account.UI.Loan
 					billHdr.Cost = this.numBuyAmount.Value;
 					billHdr.EndDate = this.dtpEndDate.DateTime;
 					billHdr.LoanAmount = this.numLoanAmount.Value;
-					billHdr.BillMoney = (decimal)Configuration.BillMoney;
-					billHdr.CalcType = Configuration.LoanRateCalculateType;
-					decimal percent = Configuration.LoanLossPercent;
-					// Rate selection depends on Configuration.LoanRateCalculateType: "mount",
+					billHdr.BillMoney = (decimal)AppConfiguration.BillMoney;
+					billHdr.CalcType = AppConfiguration.LoanRateCalculateType;
+					decimal percent = AppConfiguration.LoanLossPercent;
+					// Rate selection depends on AppConfiguration.LoanRateCalculateType: "mount",
 					// "random", or anything else (amount brackets). Each branch fills MonthRate
 					// and DayRate on billHdr; if a branch sets nothing they stay at their
 					// defaults.
-					if (Configuration.LoanRateCalculateType == "mount")
+					if (AppConfiguration.LoanRateCalculateType == "mount")
 					{
 						// Any exception while picking a rate is swallowed, and the bill is saved
 						// with whatever rates were set before the failure.
 						try
 						{
-							if (Configuration.RateByHand)
+							if (AppConfiguration.RateByHand)
 							{
 								// A hand-entered rate is taken as the rate for the whole loan
 								// term. Example: 6 over 14 days gives a DayRate of 0.42857143 and
@@ -87,7 +88,7 @@ namespace Super.Account.UI.Loan
 							}
 							else
 							{
-								if (Configuration.DatabaseName.Contains("sh_talvirix"))
+								if (AppConfiguration.DatabaseName.Contains("sh_talvirix"))
 								{
 									// The check for "talvirix_new" runs after "sh_talvirix" has
 									// already matched, so a name containing both uses groups 15
@@ -97,7 +98,7 @@ namespace Super.Account.UI.Loan
 										3,
 										18
 									};
-									if (Configuration.DatabaseName.Contains("talvirix_new"))
+									if (AppConfiguration.DatabaseName.Contains("talvirix_new"))
 									{
 										array = new int[]
 										{
@@ -121,7 +122,7 @@ namespace Super.Account.UI.Loan
 									// Uses the first configured bracket whose inclusive range
 									// holds the loan amount. If no bracket matches, the rates are
 									// left unset.
-									InterestConfig interestConfig = Configuration.LoanInterestConfigs.Find((InterestConfig m) => m.SumFromAmount <= billHdr.LoanAmount && m.SumToAmount >= billHdr.LoanAmount);
+									InterestConfig interestConfig = AppConfiguration.LoanInterestConfigs.Find((InterestConfig m) => m.SumFromAmount <= billHdr.LoanAmount && m.SumToAmount >= billHdr.LoanAmount);
 									if (interestConfig != null)
 									{
 										decimal num3 = interestConfig.InterestMonth;
@@ -156,9 +157,9 @@ namespace Super.Account.UI.Loan
 						{
 						}
 					}
-					else if (Configuration.LoanRateCalculateType == "random")
+					else if (AppConfiguration.LoanRateCalculateType == "random")
 					{
-						if (Configuration.DatabaseName.Contains("san_callatia"))
+						if (AppConfiguration.DatabaseName.Contains("san_callatia"))
 						{
 							// selectedBorrower is dereferenced without a null check in this
 							// branch. Group and term pairs not listed keep a MonthRate of 0.
@@ -203,13 +204,13 @@ namespace Super.Account.UI.Loan
 						{
 							try
 							{
-								if (Configuration.RateByHand)
+								if (AppConfiguration.RateByHand)
 								{
 									decimal num5 = decimal.Round(this.seInterestRate.Value / (decimal)billHdr.LoanDay, 8);
 									billHdr.DayRate = num5;
 									billHdr.MonthRate = decimal.Round(num5 * 30M, 2, MidpointRounding.AwayFromZero);
 								}
-								else if (Configuration.DatabaseName.Contains("elbenia_talvirix"))
+								else if (AppConfiguration.DatabaseName.Contains("elbenia_talvirix"))
 								{
 									// Only tests whether the borrower's group is among the known
 									// goods groups. Terms other than 7, 10, 14 or 30 give a rate
@@ -239,13 +240,13 @@ namespace Super.Account.UI.Loan
 										// First() throws if no configured LoanTime matches the
 										// term. The surrounding catch swallows that and leaves the
 										// rates unset.
-										num6 = Configuration.LoanTimes.First((LoanTime m) => m.Value == billHdr.LoanDay).InterestMonth;
+										num6 = AppConfiguration.LoanTimes.First((LoanTime m) => m.Value == billHdr.LoanDay).InterestMonth;
 									}
 									decimal d2 = num6 / billHdr.LoanDay;
 									billHdr.MonthRate = num6;
 									billHdr.DayRate = d2;
 								}
-								else if (Configuration.DatabaseName.Contains("elbenia_pelvatra") && this.selectedBorrower.GoodsGroupID != 3)
+								else if (AppConfiguration.DatabaseName.Contains("elbenia_pelvatra") && this.selectedBorrower.GoodsGroupID != 3)
 								{
 									// Only 7- and 14-day terms get a rate; every other term is
 									// saved with 0.
@@ -265,7 +266,7 @@ namespace Super.Account.UI.Loan
 								{
 									// First() throws rather than returning null when nothing
 									// matches, so the null check below never takes effect.
-									LoanTime loanTime = Configuration.LoanTimes.First((LoanTime m) => m.Value == billHdr.LoanDay);
+									LoanTime loanTime = AppConfiguration.LoanTimes.First((LoanTime m) => m.Value == billHdr.LoanDay);
 									if (loanTime != null)
 									{
 										decimal num8 = loanTime.InterestMonth;
@@ -318,13 +319,13 @@ namespace Super.Account.UI.Loan
 						}
 					}
 					billHdr.GiveAmount = 0M;
-					billHdr.GiveBillMoney = this.chkDirectGiveBillMoney.Checked ? (decimal)Configuration.BillMoney : 0M;
+					billHdr.GiveBillMoney = this.chkDirectGiveBillMoney.Checked ? (decimal)AppConfiguration.BillMoney : 0M;
 					billHdr.IsMultiGoods = 'N';
 					// This assignment replaces any LostDayRate set in the "random" branch above
 					// with the loss percent, which may come from the borrower's own LossRate.
 					billHdr.LostDayRate = percent;
-					billHdr.WaitDay = Configuration.LoanWaitDay;
-					if (Configuration.DatabaseName.Contains("evmenix_lombard") && billHdr.LoanDay != 30)
+					billHdr.WaitDay = AppConfiguration.LoanWaitDay;
+					if (AppConfiguration.DatabaseName.Contains("evmenix_lombard") && billHdr.LoanDay != 30)
 					{
 						billHdr.WaitDay = 14;
 					}
@@ -332,18 +333,18 @@ namespace Super.Account.UI.Loan
 					billHdr.LoanType = "buy";
 					// A borrower with a positive personal rate forces the "mount" calculation, and
 					// the database-specific checks below can then rename it.
-					billHdr.RateCalcType = ((this.selectedBorrower != null && this.selectedBorrower.MonthRate > 0M) ? "mount" : Configuration.RateCalcType);
-					if (Configuration.DatabaseName.Contains("elbenia_torvetec") && billHdr.RateCalcType == "mount")
+					billHdr.RateCalcType = ((this.selectedBorrower != null && this.selectedBorrower.MonthRate > 0M) ? "mount" : AppConfiguration.RateCalcType);
+					if (AppConfiguration.DatabaseName.Contains("elbenia_torvetec") && billHdr.RateCalcType == "mount")
 					{
 						billHdr.RateCalcType = "random";
 					}
-					if (Configuration.DatabaseName.Contains("san_callatia") && billHdr.RateCalcType == "mount")
+					if (AppConfiguration.DatabaseName.Contains("san_callatia") && billHdr.RateCalcType == "mount")
 					{
 						billHdr.RateCalcType = "random_ubmarket";
 					}
 					// The last argument tells whether the bill number is still the one the screen
 					// generated, as opposed to one the user typed.
-					LoanLogic.SetLoanBill(billHdr, null, borrower, this.ListBillPicture, this.generatedBillNo.Equals(billHdr.BillNo), this.BillGoods);
+					LoanLogic.SetLoanBill(billHdr, null, borrower, this.ListBillPicture, this.initialBillNo.Equals(billHdr.BillNo), this.BillGoods);
 					// Pictures are handed over with this bill, so a fresh list keeps them from
 					// being attached to the next one.
 					this.ListBillPicture = new List<BillPicture>();
@@ -354,7 +355,7 @@ namespace Super.Account.UI.Loan
 				{
 					// Once a bill has reached the configured extension limit, any process other
 					// than type 0 is refused. A limit of 0 turns the check off.
-					if (this.cboProcessType.SelectedIndex != 0 && Configuration.ExtendTime > 0 && Configuration.ExtendTime <= this.billInfo1.BillHdr.ExtendCount)
+					if (this.cboProcessType.SelectedIndex != 0 && AppConfiguration.ExtendTime > 0 && AppConfiguration.ExtendTime <= this.billInfo1.BillHdr.ExtendCount)
 					{
 						MessageInfo.ShowWarning("«Ï‹ı¿⁄Œﬁ…Ë√‚ÕÀ¿Ì(¿ÛÕˆ) ﬁ–ﬁµ¡ÜÍ∂ÓÒ¶∂ÓÒ▓œ“≥÷¡«Ÿ÷.", "ÕÀπ◊Ï÷».");
 						isProcess = false;
@@ -390,14 +391,14 @@ namespace Super.Account.UI.Loan
 					loanPaymentRequest.GoodsName = this.txtGoodsNameClose.Text;
 					loanPaymentRequest.Location = this.txtLocationClose.Text;
 					int extendDay = Super.Base.Util.Tools.ConvertUniversal<int>(this.cboExtendDay.EditValue);
-					if (Configuration.DatabaseName.Contains("sh_talvirix"))
+					if (AppConfiguration.DatabaseName.Contains("sh_talvirix"))
 					{
 						int[] array2 = new int[]
 						{
 							3,
 							18
 						};
-						if (Configuration.DatabaseName.Contains("talvirix_new"))
+						if (AppConfiguration.DatabaseName.Contains("talvirix_new"))
 						{
 							array2 = new int[]
 							{
@@ -414,7 +415,7 @@ namespace Super.Account.UI.Loan
 							loanPaymentRequest.MonthRate = 7M;
 						}
 					}
-					else if (Configuration.DatabaseName.Contains("san_callatia"))
+					else if (AppConfiguration.DatabaseName.Contains("san_callatia"))
 					{
 						if (this.billInfo1.BillHdr.BillDate > new DateTime(2019, 3, 31, 15, 30, 0))
 						{
@@ -469,7 +470,7 @@ namespace Super.Account.UI.Loan
 							}
 						}
 					}
-					else if (Configuration.DatabaseName.Contains("elbenia_talvirix"))
+					else if (AppConfiguration.DatabaseName.Contains("elbenia_talvirix"))
 					{
 						bool flag2 = LoanLogic.GetGoodsGroup().Count((GoodsGroup m) => m.GoodsGroupID == this.billInfo1.BillHdr.GoodsGroupID) > 0;
 						decimal d5 = 0M;
@@ -500,7 +501,7 @@ namespace Super.Account.UI.Loan
 						{
 							// Picks the shortest configured term at least as long as the requested
 							// extension. If no term is long enough, list[0] throws.
-							List<LoanTime> list = (from m in Configuration.LoanTimes.OrderBy((LoanTime m) => m.Value)
+							List<LoanTime> list = (from m in AppConfiguration.LoanTimes.OrderBy((LoanTime m) => m.Value)
 							where m.Value >= extendDay
 							select m).ToList<LoanTime>();
 							d5 = list[0].InterestMonth;
@@ -520,9 +521,9 @@ namespace Super.Account.UI.Loan
 						// CloseMoney, the user may close anyway and the shortfall is recorded as
 						// CloseMoney. Example: due 100500, paid 100000, CloseMoney 1000 leads to a
 						// prompt, and 500 is recorded.
-						if (mustLoanAmount > value && mustLoanAmount <= value + Configuration.CloseMoney)
+						if (mustLoanAmount > value && mustLoanAmount <= value + AppConfiguration.CloseMoney)
 						{
-							DialogResult dialogResult = MessageInfo.ShowQuestion("ŒÚ“ÌÂ◊                                                         \"≈‚¡Cë 📟\"‚Îlo¡" + Configuration.CloseMoney.ToString() + " ÚŒ‚ÒÓÈÕÀ ﬁ–ﬁ‹ı’ÈÛØÔ¡?", "∑œπÈÀ›÷».", MessageBoxButtons.YesNo);
+							DialogResult dialogResult = MessageInfo.ShowQuestion("ŒÚ“ÌÂ◊                                                         \"≈‚¡Cë 📟\"‚Îlo¡" + AppConfiguration.CloseMoney.ToString() + " ÚŒ‚ÒÓÈÕÀ ﬁ–ﬁ‹ı’ÈÛØÔ¡?", "∑œπÈÀ›÷».", MessageBoxButtons.YesNo);
 							flag3 = (dialogResult == DialogResult.Yes);
 							if (flag3)
 							{
@@ -550,14 +551,14 @@ namespace Super.Account.UI.Loan
 							// Paying short by more than PaymentMoney is refused, and differences
 							// of up to PaymentMoney in either direction count as zero.
 							decimal num13 = loanPaymentRequest.InterestAmount + this.billInfo1.LossAmount;
-							if (num13 - Configuration.PaymentMoney > value)
+							if (num13 - AppConfiguration.PaymentMoney > value)
 							{
-								MessageInfo.ShowWarning("Ó‚ÊÈØÌÚŒ‚ÒÓÈÕËÙ Ô˝(>" + Configuration.PaymentMoney.ToString() + ")Â–∏˚£÷Å¡ÍÀ ﬁı’ÈÛ¶§…Ï—Ãª.", "ÕÀπ◊Ï÷».");
+								MessageInfo.ShowWarning("Ó‚ÊÈØÌÚŒ‚ÒÓÈÕËÙ Ô˝(>" + AppConfiguration.PaymentMoney.ToString() + ")Â–∏˚£÷Å¡ÍÀ ﬁı’ÈÛ¶§…Ï—Ãª.", "ÕÀπ◊Ï÷».");
 								isProcess = false;
 								return;
 							}
 							decimal giveAmount = value - num13;
-							if (Math.Abs(giveAmount) <= Configuration.PaymentMoney)
+							if (Math.Abs(giveAmount) <= AppConfiguration.PaymentMoney)
 							{
 								giveAmount = 0M;
 							}
@@ -570,7 +571,7 @@ namespace Super.Account.UI.Loan
 									loanPaymentRequest.GiveBillMoney = this.billInfo1.BillHdr.BillMoney;
 									giveAmount = giveAmount - this.billInfo1.BillHdr.BillMoney;
 								}
-								else if (Configuration.IsLossBarimtMoneyWithBillMoney && this.billInfo1.BillHdr.GiveBillMoney == 0M)
+								else if (AppConfiguration.IsLossBarimtMoneyWithBillMoney && this.billInfo1.BillHdr.GiveBillMoney == 0M)
 								{
 									loanPaymentRequest.GiveBillMoney = this.billInfo1.BillHdr.BillMoney;
 									giveAmount = giveAmount - this.billInfo1.BillHdr.BillMoney;
@@ -587,7 +588,7 @@ namespace Super.Account.UI.Loan
 								isProcess = false;
 								return;
 							}
-							if (Configuration.DatabaseName.Contains("elbenia_pelvatra"))
+							if (AppConfiguration.DatabaseName.Contains("elbenia_pelvatra"))
 							{
 								int lastExtendCount = LoanLogic.GetLastExtendCount(this.billInfo1.BillHdr.BillHdrID);
 								// Every 4th extension (4, 8, …), or any principal repayment,
@@ -604,11 +605,11 @@ namespace Super.Account.UI.Loan
 									loanPaymentRequest.GiveBillMoney = this.billInfo1.BillHdr.BillMoney;
 								}
 							}
-							if (Configuration.DatabaseName.Contains("talvirix_lombard") && this.billInfo1.BillHdr.RateCalcType != "mount" || (Configuration.DatabaseName.Contains("elbenia_torvetec") && this.billInfo1.BillHdr.RateCalcType == "random_ubmarket"))
+							if (AppConfiguration.DatabaseName.Contains("talvirix_lombard") && this.billInfo1.BillHdr.RateCalcType != "mount" || (AppConfiguration.DatabaseName.Contains("elbenia_torvetec") && this.billInfo1.BillHdr.RateCalcType == "random_ubmarket"))
 							{
 								try
 								{
-									LoanTime loanTime2 = Configuration.LoanTimes.First((LoanTime m) => m.Value == extendDay);
+									LoanTime loanTime2 = AppConfiguration.LoanTimes.First((LoanTime m) => m.Value == extendDay);
 									if (loanTime2 != null)
 									{
 										decimal num17 = loanTime2.InterestMonth;
@@ -661,7 +662,7 @@ namespace Super.Account.UI.Loan
 							// Unless loss is billed together with bill money, the bill money is
 							// removed from both the total and the request.
 							decimal num19 = loanPaymentRequest.MustLoanAmount + this.billInfo1.BillHdr.BillMoneyLoss;
-							if (!Configuration.IsLossBarimtMoneyWithBillMoney)
+							if (!AppConfiguration.IsLossBarimtMoneyWithBillMoney)
 							{
 								num19 -= loanPaymentRequest.GiveBillMoney;
 								loanPaymentRequest.GiveBillMoney = 0M;
@@ -671,7 +672,7 @@ namespace Super.Account.UI.Loan
 								return;
 							}
 						}
-						if (Configuration.NoteRateAmount && this.chkRateAsOne.Checked)
+						if (AppConfiguration.NoteRateAmount && this.chkRateAsOne.Checked)
 						{
 							if (loanPaymentRequest.InterestAmount > 0M)
 							{
@@ -694,13 +695,13 @@ namespace Super.Account.UI.Loan
 							flag5 = LoanLogic.IsClosedDay(loanPaymentRequest.BillDate);
 							if (flag5)
 							{
-								if (Configuration.DatabaseName.Contains("sh_talvirix") && !StartupInfo.IsOwner)
+								if (AppConfiguration.DatabaseName.Contains("sh_talvirix") && !StartupInfo.IsOwner)
 								{
 									MessageInfo.ShowWarning("μÃÈ◊◊ŒÛÔ≈eÀÈÛØÔ¡ÛÚı…÷Õ¿“¯’‘Áæ‘¡¶àFÍı∞Èı«∆.", "ÕÀπ◊Ï÷».");
 									isProcess = false;
 									return;
 								}
-								if (Configuration.IsBeforeDateDisable && Math.Abs(num20) > 3)
+								if (AppConfiguration.IsBeforeDateDisable && Math.Abs(num20) > 3)
 								{
 									MessageInfo.ShowWarning("Á∆œ‚ªÕ≠ﬂ«–ıÚ◊‹…£÷Åıﬂ«…¸∂ÈÔ˝–‹—“¯’‘Áæ‘¡?", "ÕÀπ◊Ï÷».");
 									isProcess = false;
@@ -718,13 +719,13 @@ namespace Super.Account.UI.Loan
 						// saved. It is null when nothing was recorded, and the e-receipt call
 						// below uses it without checking.
 						PaymentHistory loanPaymentHistoryClose = LoanLogic.GetLoanPaymentHistoryClose(this.billInfo1.BillHdr.BillHdrID);
-						if (loanPaymentHistoryClose != null && Configuration.IsPrintExtendClose)
+						if (loanPaymentHistoryClose != null && AppConfiguration.IsPrintExtendClose)
 						{
 							Super.Account.UI.Loan.Report.ReportViewer.PrintBillClose(this.billInfo1.BillHdr.BillNo, loanPaymentHistoryClose);
 						}
-						if (loanPaymentRequest.IsCompleted && Configuration.IsEBarimtClose)
+						if (loanPaymentRequest.IsCompleted && AppConfiguration.IsEBarimtClose)
 						{
-							if (Configuration.IsEBarimtCloseDialog)
+							if (AppConfiguration.IsEBarimtCloseDialog)
 							{
 								if (MessageInfo.ShowQuestion(string.Format("ÀiÌÏÏÕ”◊˜˙(ÃÛ«¥…Ï—…◊“ÛØÔ‚Û!) ÔÍı‚◊√»ÚÚŒ‚ÒÓÈÕËÙ Ô˝–ıûÛ«◊ı¡?", new object[0]), "∑œπÈÀ›÷».", MessageBoxButtons.YesNo) == DialogResult.Yes)
 								{
@@ -753,7 +754,7 @@ namespace Super.Account.UI.Loan
 						decimal num23 = Super.Base.Util.Tools.ConvertUniversal<decimal>(this.lblTotalLossAmount.Tag);
 						loanPaymentRequest.InterestAmount = num22;
 						loanPaymentRequest.LossAmount = num23;
-						if (Configuration.DatabaseName.Contains("evmenix_lombard"))
+						if (AppConfiguration.DatabaseName.Contains("evmenix_lombard"))
 						{
 							// An addition made on the bill's own date carries no interest or loss.
 							if (this.billInfo1.BillHdr.BillDate.Year == this.dtpLoanDate.DateTime.Year && this.billInfo1.BillHdr.BillDate.Month == this.dtpLoanDate.DateTime.Month && this.billInfo1.BillHdr.BillDate.Day == this.dtpLoanDate.DateTime.Day)
@@ -763,7 +764,7 @@ namespace Super.Account.UI.Loan
 								loanPaymentRequest.InterestDay = 0;
 							}
 						}
-						if (Configuration.DatabaseName.Contains("elbenia_pelvatra"))
+						if (AppConfiguration.DatabaseName.Contains("elbenia_pelvatra"))
 						{
 							int lastExtendCount3 = LoanLogic.GetLastExtendCount(this.billInfo1.BillHdr.BillHdrID);
 							// This uses modulo 5, while the payment path above uses modulo 4, and
@@ -783,7 +784,7 @@ namespace Super.Account.UI.Loan
 				}
 				// Once the save succeeds, the extension history is shown for the loaded bill. The
 				// wait dialog is closed first so it does not cover the modal dialog.
-				if (tabMain.SelectedTabPage == this.tabPageReport && this.cboProcessType.SelectedIndex != 0 && (Configuration.IsCalcRateAddedLoan || this.cboProcessType.SelectedIndex == 1))
+				if (tabMain.SelectedTabPage == this.tabPageReport && this.cboProcessType.SelectedIndex != 0 && (AppConfiguration.IsCalcRateAddedLoan || this.cboProcessType.SelectedIndex == 1))
 				{
 					List<Super.Account.Manager.PaymentHistory> list3 = LoanLogic.GetLoanPaymentHistoryExtend(this.billInfo1.BillHdr.BillHdrID);
 					decimal loanAmount2 = LoanLogic.GetLoanAmount(this.billInfo1.BillHdr.BillHdrID);
@@ -797,7 +798,7 @@ namespace Super.Account.UI.Loan
 					this.isFirstLoad = false;
 				}
 				this.RefreshData(true);
-				this.LoadPrice();
+				this.LoadAlertInfo();
 				if (this.AfterProccessData != null)
 				{
 					this.AfterProccessData(this, null);

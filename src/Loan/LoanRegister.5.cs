@@ -11,6 +11,7 @@ using Super.Account.Manager.Data.Loan;
 using Super.Account.Manager.Entity;
 using Super.Base.Controls.Design;
 using Super.Base.Util;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -32,23 +33,23 @@ namespace Super.Account.UI.Loan
 
             var loanAmount = e.NewValue.ConvertUniversal<decimal>();
             calLoanAmount.Value = loanAmount;
-            if (Configuration.LoanRateCalculateType == LoanRateCalculateType.Amount)
+            if (AppConfiguration.LoanRateCalculateType == LoanRateCalculateType.Amount)
             {
                 // The first config in list order whose range holds the amount wins, and EndAmount
                 // 0 means no upper bound. Example: ranges 0–5000 and 5000–0 both hold 5000, so the
                 // first one listed is used.
-                var lic = Configuration.LoanInterestConfigs.Find(m => m.StartAmount <= loanAmount && (m.EndAmount == 0 || m.EndAmount >= loanAmount));
+                var lic = AppConfiguration.LoanInterestConfigs.Find(m => m.StartAmount <= loanAmount && (m.EndAmount == 0 || m.EndAmount >= loanAmount));
 
                 if (lic != null)
                 {
                     calEditRate.Value = lic.InterestMonth;
                 }
             }
-            else if (Configuration.LoanRateCalculateType == LoanRateCalculateType.Time)
+            else if (AppConfiguration.LoanRateCalculateType == LoanRateCalculateType.Time)
             {
                 // In time mode an amount change takes the entry that starts at day zero or
                 // earlier, and falls back to a rate of 0 when there is none.
-                var lt = Configuration.LoanTimes.Find(m => m.StartDay <= 0);
+                var lt = AppConfiguration.LoanTimes.Find(m => m.StartDay <= 0);
                 if (lt != null)
                 {
                     var rate = lt.InterestMonth;
@@ -62,7 +63,7 @@ namespace Super.Account.UI.Loan
 
             // The rate handler runs directly so that values which depend on the rate follow the
             // new amount.
-            calEditRate_EditValueChanging(calLoanAmount.Value, -1);
+            SetInterest(calLoanAmount.Value, -1);
 
             disposeLoanChange = false;
         }
@@ -132,7 +133,7 @@ namespace Super.Account.UI.Loan
                         // default date so the next ticket is not searched with it.
                         if (currentBillNoIsAdjustMaturityDay)
                         {
-                            var month = Configuration.DatabaseName.Contains("当铺") ? 9 : Configuration.DatabaseName.Contains("个体") ? 0 : 4;
+                            var month = AppConfiguration.DatabaseName.Contains("当铺") ? 9 : AppConfiguration.DatabaseName.Contains("个体") ? 0 : 4;
                             deStart.EditValue = Tools.GetNowDate(month);
                             currentBillNoIsAdjustMaturityDay = false;
                         }
@@ -149,7 +150,7 @@ namespace Super.Account.UI.Loan
                             MessageInfo.ShowWarning("请检查借出卷当是否存在或者该卷当在本地并未进出警总则无法借出。", "提示");
                             if (currentBillNoIsAdjustMaturityDay)
                             {
-                                var month = Configuration.DatabaseName.Contains("当铺") ? 9 : Configuration.DatabaseName.Contains("个体") ? 0 : 4;
+                                var month = AppConfiguration.DatabaseName.Contains("当铺") ? 9 : AppConfiguration.DatabaseName.Contains("个体") ? 0 : 4;
                                 deStart.EditValue = Tools.GetNowDate(month);
                                 currentBillNoIsAdjustMaturityDay = false;
                             }
@@ -160,7 +161,7 @@ namespace Super.Account.UI.Loan
                         // At or below FullInterestDayMinAmount the start date is aligned to the
                         // due date. Example: start on the 1st and EndDate on the 10th gives 9
                         // days, so the start becomes the 10th and the next pass gets 0 and breaks.
-                        if (info.BillHdr.LoanAmount <= Configuration.FullInterestDayMinAmount)
+                        if (info.BillHdr.LoanAmount <= AppConfiguration.FullInterestDayMinAmount)
                         {
                             //需要判断是否满一天
                             var fdays = Tools.DateDiffDay(deStart.DateTime, info.BillHdr.EndDate);
@@ -181,7 +182,7 @@ namespace Super.Account.UI.Loan
                             // In every other case it is shown as is.
                             if (currentBillNoIsAdjustMaturityDay && !notFullInteresMinTermAdjust)
                             {
-                                var month = Configuration.DatabaseName.Contains("当铺") ? 9 : Configuration.DatabaseName.Contains("个体") ? 0 : 4;
+                                var month = AppConfiguration.DatabaseName.Contains("当铺") ? 9 : AppConfiguration.DatabaseName.Contains("个体") ? 0 : 4;
                                 deStart.EditValue = Tools.GetNowDate(month);
                                 currentBillNoIsAdjustMaturityDay = false;
                             }
@@ -206,7 +207,7 @@ namespace Super.Account.UI.Loan
                             var loans2 = LoanLogic.SearchLoanRegister(BillType.SAbb, li.BillHdr.BillNo, deStart.DateTime, false);
                             li = loans2[0];
 
-                            if (li.BillHdr.LoanAmount <= Configuration.FullInterestDayMinAmount)
+                            if (li.BillHdr.LoanAmount <= AppConfiguration.FullInterestDayMinAmount)
                             {
                                 var fullDay = Tools.DateDiffDay(deStart.DateTime, li.BillHdr.EndDate);
                                 if (fullDay != 0)
@@ -216,13 +217,13 @@ namespace Super.Account.UI.Loan
                                 }
                             }
 
-                            ShowLoanInfo(loans2[0]);
+                            ControlStatus(loans2[0]);
                         }
                         return;
                     }
                 }
 
-                ShowLoanInfo(loans[0]);
+                ControlStatus(loans[0]);
             }
             catch (Exception ex)
             {

@@ -21,6 +21,7 @@ using Super.Account.UI.Test;
 using Super.Account.UI.Customer.Human;
 using Super.Account.UI.DailyWork;
 using Super.Account.UI.Query.Customer;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan {
     public partial class LoanRegister : UserControl {
@@ -32,13 +33,13 @@ namespace Super.Account.UI.Loan {
         /// takes that shorter rule.
         /// </summary>
         private void ControlStatus(LoanPaymentInfo paymentInfo) {
-            radSpecify.Visible = StartupInfo.IsOwner && Configuration.NoteRateAmount;
+            radSpecify.Visible = StartupInfo.IsOwner && AppConfiguration.NoteRateAmount;
             radSpecify.Checked = false;
             nowPayInfo = paymentInfo;
             LossDay = paymentInfo.LossDay;
             // For this shop the first two characters of the bill number are a prefix, shown on
             // their own. The number must be at least two characters long, or Substring throws.
-            if (Configuration.DatabaseName.Contains("huizhou")) {
+            if (AppConfiguration.DatabaseName.Contains("huizhou")) {
                 txtBillNo.Text = paymentInfo.BillHdr.BillNo.Substring(2);
                 txtPrefixNo.Text = "编号" + paymentInfo.BillHdr.BillNo.Substring(0, 2);
             } else {
@@ -57,7 +58,7 @@ namespace Super.Account.UI.Loan {
             txtReceiveAmount.Text = Tools.NumberToStringFormat(paymentInfo.BillHdr.LoanAmount - paymentInfo.BillHdr.GiveAmount);
             // The extra day is added before ctDay is taken, so every tier test below for this shop
             // sees one more day. Tickets rated by the minute are left out.
-            if (Configuration.DatabaseName.Contains("jinlian4") && nowPayInfo.BillHdr.RateCalcType != "minute") {
+            if (AppConfiguration.DatabaseName.Contains("jinlian4") && nowPayInfo.BillHdr.RateCalcType != "minute") {
                 paymentInfo.LoanDay += 1;
             }
             // ctDay keeps the day count as it stands before the branches below change
@@ -67,7 +68,7 @@ namespace Super.Account.UI.Loan {
             decimal monDay = 0;
             decimal intrestDay;
             if (nowPayInfo.BillHdr.CalcType == "month") {
-                if (Configuration.DatabaseName.Contains("shangheng4")) {
+                if (AppConfiguration.DatabaseName.Contains("shangheng4")) {
                     intrestDay = paymentInfo.BillHdr.MonthRate / 30;
                     intrestDay = Math.Round(intrestDay, 4);
                     // Tickets that begin after this date use fixed daily rates, tiered by the days
@@ -75,7 +76,7 @@ namespace Super.Account.UI.Loan {
                     // days on a goods group in the list gives 0.4.
                     if (paymentInfo.BillHdr.BeginDate > new DateTime(2017, 11, 1)) {
                         int[] goodsGroupIds = new int[] { 3, 18 };
-                        if (Configuration.DatabaseName.Contains("hengqin5")) {
+                        if (AppConfiguration.DatabaseName.Contains("hengqin5")) {
                             goodsGroupIds = new int[] { 15, 16 };
                         }
                         if (goodsGroupIds.Contains(paymentInfo.BillHdr.GoodsGroupID)) {
@@ -125,18 +126,18 @@ namespace Super.Account.UI.Loan {
                     // further on uses it.
                     paymentInfo.BillHdr.DayRate = intrestDay;
                 } else {
-                    List<LoanTime> loanTimes = Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => e.IsMonthCount)
+                    List<LoanTime> loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.IsMonthCount)
                         .ToList();
                     if (paymentInfo.BillHdr.RateCalcType != "month") {
                         //当保单的天小于在计算日期范围，取保单的天
                         if (ctDay < paymentInfo.BillHdr.LoanDay) {
                             paymentInfo.LoanDay = loanTimes.Count > 0 ? loanTimes[0].Value : paymentInfo.BillHdr.LoanDay;
                             if (paymentInfo.BillHdr.RateCalcType == "fixtime") {
-                                if (Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => !e.IsMonthCount).Count() > 0) {
+                                if (AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => !e.IsMonthCount).Count() > 0) {
                                     paymentInfo.LoanDay = ctDay;
                                 }
                             } else {
-                                if ((Configuration.DatabaseName.Contains("jinlian4") || Configuration.DatabaseName.Contains("tianhong")) && paymentInfo.BillHdr.LoanDay != 30) {
+                                if ((AppConfiguration.DatabaseName.Contains("jinlian4") || AppConfiguration.DatabaseName.Contains("tianhong")) && paymentInfo.BillHdr.LoanDay != 30) {
                                     paymentInfo.LoanDay = 7;
                                     if (paymentInfo.BillHdr.LoanDay == 14) {
                                         paymentInfo.BillHdr.MonthRate = 5;
@@ -153,12 +154,12 @@ namespace Super.Account.UI.Loan {
                             if (lostDay > 0) {
                                 paymentInfo.AddDay = lostDay;
                             }
-                        } else if (!Configuration.DatabaseName.Contains("huizhou4") && paymentInfo.BillHdr.LostDayRate > 0) {
+                        } else if (!AppConfiguration.DatabaseName.Contains("huizhou4") && paymentInfo.BillHdr.LostDayRate > 0) {
                             paymentInfo.LoanDay = paymentInfo.BillHdr.LoanDay;
                         }
                     }
                 }
-                if (Configuration.DatabaseName.Contains("tianhong4")) {
+                if (AppConfiguration.DatabaseName.Contains("tianhong4")) {
                     if (paymentInfo.BillHdr.LoanDay == 30) {
                         // For 30-day tickets in this shop, up to 7 overdue days move into the
                         // charged days. Beyond 7, the charged days are fixed at 37 and only the
@@ -177,16 +178,16 @@ namespace Super.Account.UI.Loan {
                 // of interest.
                 if (paymentInfo.LoanDay == 0) {
                     paymentInfo.LoanDay = 1;
-                } else if (Configuration.DatabaseName.Contains("huarili4") && paymentInfo.LoanDay < 10 && paymentInfo.BillHdr.ExtendCount == 0) {
+                } else if (AppConfiguration.DatabaseName.Contains("huarili4") && paymentInfo.LoanDay < 10 && paymentInfo.BillHdr.ExtendCount == 0) {
                     paymentInfo.LoanDay = 10;
                 }
 
-                if (Configuration.DatabaseName.Contains("hong3") && paymentInfo.BillHdr.MonthRate == 5) {
+                if (AppConfiguration.DatabaseName.Contains("hong3") && paymentInfo.BillHdr.MonthRate == 5) {
                     // With a month rate of 5 this shop uses 5/30 as the daily rate.
                     paymentInfo.BillHdr.DayRate = 0.16666666666666666666666666666667M;
                 }
-                decimal minInterestAmount = Configuration.MinInterestAmount;
-                if (Configuration.DatabaseName.Contains("shangmei4") || Configuration.DatabaseName.Contains("shangmei5")) {
+                decimal minInterestAmount = AppConfiguration.MinInterestAmount;
+                if (AppConfiguration.DatabaseName.Contains("shangmei4") || AppConfiguration.DatabaseName.Contains("shangmei5")) {
                     if (paymentInfo.BillHdr.LoanDay == 15) {
                         minInterestAmount = 1000;
                     }
@@ -196,8 +197,8 @@ namespace Super.Account.UI.Loan {
                 // MinInterestAmountFirst set, an extended ticket (ExtendCount > 0) keeps its real
                 // amount instead.
                 if (paymentInfo.LoanDay == 0 || paymentInfo.InterestAmount <= minInterestAmount) {
-                    if (!Configuration.MinInterestAmountFirst || paymentInfo.BillHdr.ExtendCount <= 0) {
-                        if (Configuration.DatabaseName.Contains("shangeng4") && paymentInfo.InterestAmount == 0) {
+                    if (!AppConfiguration.MinInterestAmountFirst || paymentInfo.BillHdr.ExtendCount <= 0) {
+                        if (AppConfiguration.DatabaseName.Contains("shangeng4") && paymentInfo.InterestAmount == 0) {
                             txtInterest.Text = "免收";
                             txtInterest.Tag = 0;
                         } else {
@@ -213,7 +214,7 @@ namespace Super.Account.UI.Loan {
                     txtInterest.Text = Tools.NumberToStringFormat(paymentInfo.InterestAmount);
                 }
             } else if (nowPayInfo.BillHdr.CalcType == "day") {
-                if (Configuration.DatabaseName.Contains("jieyang4")) {
+                if (AppConfiguration.DatabaseName.Contains("jieyang4")) {
                     // ctDay / 7 is integer division, so Floor does nothing here. The weeks are
                     // rounded up: 9 days gives 2 weeks. Odd week counts cost 5 + 4 per extra week
                     // (3 weeks gives 13) and even counts cost 4 per week (2 weeks gives 8).
@@ -245,7 +246,7 @@ namespace Super.Account.UI.Loan {
                     if (lostDay > 0) {
                         paymentInfo.AddDay = lostDay;
                     }
-                } else if (Configuration.DatabaseName.Contains("anli5") && paymentInfo.BillHdr.GoodsGroupID != 3) {
+                } else if (AppConfiguration.DatabaseName.Contains("anli5") && paymentInfo.BillHdr.GoodsGroupID != 3) {
                     if (paymentInfo.BillHdr.LoanDay == 14) {
                         if (paymentInfo.LoanDay <= 7) {
                             paymentInfo.LoanDay = 7;
@@ -260,33 +261,33 @@ namespace Super.Account.UI.Loan {
                     } else {
                         paymentInfo.LoanDay = paymentInfo.BillHdr.LoanDay;
                     }
-                } else if (Configuration.DatabaseName.Contains("huizhou4") && paymentInfo.BillHdr.BillDate > new DateTime(2019, 3, 31, 15, 30, 00)) {
+                } else if (AppConfiguration.DatabaseName.Contains("huizhou4") && paymentInfo.BillHdr.BillDate > new DateTime(2019, 3, 31, 15, 30, 00)) {
                     paymentInfo.BillHdr.LostDayRate = paymentInfo.BillHdr.DayRate;
                     if (paymentInfo.BillHdr.RateCalcType == "minute") {
                         paymentInfo.LoanDay = paymentInfo.BillHdr.LoanDay;
                     }
                 } else {
-                    List<LoanTime> loanTimes = Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => e.IsDayCount).ToList();
-                    if (!Configuration.DatabaseName.Contains("shangmei")) {
+                    List<LoanTime> loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.IsDayCount).ToList();
+                    if (!AppConfiguration.DatabaseName.Contains("shangmei")) {
                         // This reads loanTimes[0], so it needs at least one day-counted term. The
                         // Count check guards it, but the MinLoanDayOther filter just below can
                         // leave the list empty again.
                         if (paymentInfo.BillHdr.RateCalcType != "fixtime" && loanTimes != null && loanTimes.Count > 0) {
-                            if (Configuration.MinLoanDayOther != 0 && Configuration.MinLoanDayOther < paymentInfo.BillHdr.LoanDay) {
-                                loanTimes = Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => e.IsDayCount && e.Value > Configuration.MinLoanDayOther).ToList();
+                            if (AppConfiguration.MinLoanDayOther != 0 && AppConfiguration.MinLoanDayOther < paymentInfo.BillHdr.LoanDay) {
+                                loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.IsDayCount && e.Value > AppConfiguration.MinLoanDayOther).ToList();
                             }
-                            if (!Configuration.DatabaseName.Contains("huahu4") && !Configuration.DatabaseName.Contains("tianquan4")) {
+                            if (!AppConfiguration.DatabaseName.Contains("huahu4") && !AppConfiguration.DatabaseName.Contains("tianquan4")) {
                                 paymentInfo.BillHdr.MonthRate = loanTimes[0].InterestMonth;
                                 paymentInfo.BillHdr.DayRate = loanTimes[0].InterestDay;
                             }
                             if (paymentInfo.BillHdr.RateCalcType != "month") {
                                 paymentInfo.LoanDay = loanTimes[0].Value;
                                 if (paymentInfo.BillHdr.RateCalcType == "fixtime") {
-                                    if (Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => !e.IsDayCount).Count() > 0 && !Configuration.DatabaseName.Contains("shangheng4")) {
+                                    if (AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => !e.IsDayCount).Count() > 0 && !AppConfiguration.DatabaseName.Contains("shangheng4")) {
                                         paymentInfo.LoanDay = ctDay;
                                     }
-                                } else if (paymentInfo.BillHdr.RateCalcType == "minute" && !Configuration.IsTimeDays) {
-                                    if (Configuration.DatabaseName.Contains("anli5")) {
+                                } else if (paymentInfo.BillHdr.RateCalcType == "minute" && !AppConfiguration.IsTimeDays) {
+                                    if (AppConfiguration.DatabaseName.Contains("anli5")) {
                                         if (ctDay <= 7) {
                                             paymentInfo.LoanDay = 7;
                                         } else if (ctDay <= 14) {
@@ -299,11 +300,11 @@ namespace Super.Account.UI.Loan {
                                         // The terms are cut to those at least as long as the
                                         // charged days; loanTimes[0] then needs a term of that
                                         // length or longer to exist.
-                                        loanTimes = Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => e.Value >= paymentInfo.LoanDay).ToList();
+                                        loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.Value >= paymentInfo.LoanDay).ToList();
                                         paymentInfo.BillHdr.MonthRate = loanTimes[0].InterestMonth;
                                         paymentInfo.BillHdr.DayRate = loanTimes[0].InterestDay;
-                                    } else if (!Configuration.DatabaseName.Contains("huizhou4") && !Configuration.DatabaseName.Contains("ouyi5") && !Configuration.DatabaseName.Contains("jieqian4")) {
-                                        loanTimes = Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => e.Value >= paymentInfo.BillHdr.LoanDay).ToList();
+                                    } else if (!AppConfiguration.DatabaseName.Contains("huizhou4") && !AppConfiguration.DatabaseName.Contains("ouyi5") && !AppConfiguration.DatabaseName.Contains("jieqian4")) {
+                                        loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.Value >= paymentInfo.BillHdr.LoanDay).ToList();
                                         paymentInfo.BillHdr.MonthRate = loanTimes[0].InterestMonth;
                                         paymentInfo.BillHdr.DayRate = loanTimes[0].InterestDay;
                                         paymentInfo.LoanDay = loanTimes[0].Value;
@@ -319,15 +320,15 @@ namespace Super.Account.UI.Loan {
                             // With no day-counted terms, the rates come from the longest
                             // configured term that is still shorter than the ticket term. When no
                             // such term exists, the ticket's own rates stay.
-                            loanTimes = Configuration.LoanTimes.OrderByDescending(e => e.Value).Where(e => e.Value < paymentInfo.BillHdr.LoanDay).ToList();
+                            loanTimes = AppConfiguration.LoanTimes.OrderByDescending(e => e.Value).Where(e => e.Value < paymentInfo.BillHdr.LoanDay).ToList();
                             if (loanTimes.Count > 0) {
                                 paymentInfo.BillHdr.MonthRate = loanTimes[0].InterestMonth;
                                 paymentInfo.BillHdr.DayRate = loanTimes[0].InterestDay;
                             }
                         } else if (paymentInfo.BillHdr.RateCalcType == "fixtime") {
-                            if (Configuration.RateCalcType == "minute" || Configuration.DatabaseName.Contains("huizhou4")) {
+                            if (AppConfiguration.RateCalcType == "minute" || AppConfiguration.DatabaseName.Contains("huizhou4")) {
                                 if (paymentInfo.LoanDay <= paymentInfo.BillHdr.LoanDay) {
-                                    if (Configuration.DatabaseName.Contains("anli5")) {
+                                    if (AppConfiguration.DatabaseName.Contains("anli5")) {
                                         if (paymentInfo.LoanDay <= 7) {
                                             paymentInfo.LoanDay = 7;
                                             paymentInfo.BillHdr.MonthRate = 5;
@@ -342,22 +343,22 @@ namespace Super.Account.UI.Loan {
                                     }
                                 }
                             } else {
-                                if (Configuration.DatabaseName.Contains("yangchun3")) {
-                                    List<LoanTime> lt = Configuration.LoanTimes.OrderBy(e => e.Value).ToList();
+                                if (AppConfiguration.DatabaseName.Contains("yangchun3")) {
+                                    List<LoanTime> lt = AppConfiguration.LoanTimes.OrderBy(e => e.Value).ToList();
                                     if (lt != null && lt.Count > 0 && lt[0].Value > ctDay) {
                                         paymentInfo.LoanDay = lt[0].Value;
                                     }
-                                } else if (Configuration.DatabaseName.Contains("ouyi5")) {
+                                } else if (AppConfiguration.DatabaseName.Contains("ouyi5")) {
                                     paymentInfo.LoanDay = paymentInfo.BillHdr.LoanDay;
                                 }
                             }
                         }
                     }
                     // Zero charged days become one, except for the shop that is left out here.
-                    if (paymentInfo.LoanDay == 0 && !Configuration.DatabaseName.Contains("chuniu")) {
+                    if (paymentInfo.LoanDay == 0 && !AppConfiguration.DatabaseName.Contains("chuniu")) {
                         paymentInfo.LoanDay = 1;
                     }
-                    if (Configuration.DatabaseName.Contains("jinchenyingbix")) {
+                    if (AppConfiguration.DatabaseName.Contains("jinchenyingbix")) {
                         if (!paymentInfo.GoodsGroupName.Contains("回购")) {
                             // For this shop, goods outside the buy-back group carry no overdue
                             // days for the first 60 days; after that, every day past 60 is
@@ -368,7 +369,7 @@ namespace Super.Account.UI.Loan {
                                 paymentInfo.LossDay = paymentInfo.LoanDay - 60;
                             }
                         }
-                    } else if (Configuration.DatabaseName.Contains("tianhong4")) {
+                    } else if (AppConfiguration.DatabaseName.Contains("tianhong4")) {
                         if (paymentInfo.BillHdr.LoanDay < 30) {
                             // A short ticket held past its term is charged only its term, and the
                             // extra days become overdue days. Within the term, the charge moves up
@@ -377,7 +378,7 @@ namespace Super.Account.UI.Loan {
                                 paymentInfo.LossDay = paymentInfo.LoanDay - paymentInfo.BillHdr.LoanDay;
                                 paymentInfo.LoanDay = paymentInfo.BillHdr.LoanDay;
                             } else {
-                                loanTimes = Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => e.Value >= paymentInfo.LoanDay).ToList();
+                                loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.Value >= paymentInfo.LoanDay).ToList();
                                 if (loanTimes.Count > 0) {
                                     paymentInfo.BillHdr.MonthRate = loanTimes[0].InterestMonth;
                                     paymentInfo.BillHdr.DayRate = loanTimes[0].InterestDay;
@@ -396,7 +397,7 @@ namespace Super.Account.UI.Loan {
                             }
                         }
                     }
-                    if (Configuration.DatabaseName.Contains("cubiao") && paymentInfo.BillHdr.BillDate > new DateTime(2018, 2, 1, 0, 0, 1)) {
+                    if (AppConfiguration.DatabaseName.Contains("cubiao") && paymentInfo.BillHdr.BillDate > new DateTime(2018, 2, 1, 0, 0, 1)) {
                         paymentInfo.LoanDay = ctDay;
                         if (paymentInfo.LossDay <= 5) {
                             paymentInfo.LossDay = 0;
@@ -410,7 +411,7 @@ namespace Super.Account.UI.Loan {
                         }
                     }
                     //贷款30天日利率用0.23
-                    if (Configuration.DatabaseName.Contains("jinchenyingbix") && paymentInfo.BillHdr.BillDate <= new DateTime(2023, 06, 03, 23, 59, 00)) {
+                    if (AppConfiguration.DatabaseName.Contains("jinchenyingbix") && paymentInfo.BillHdr.BillDate <= new DateTime(2023, 06, 03, 23, 59, 00)) {
                         int loanday = paymentInfo.BillHdr.LoanDay;
                         int huishouday = 5;
                         // huishouday is a goods group ID that is kept out of the tiered 30-day
@@ -432,7 +433,7 @@ namespace Super.Account.UI.Loan {
                         }
                     }
                 }
-                if (Configuration.DatabaseName.Contains("anli5")) {
+                if (AppConfiguration.DatabaseName.Contains("anli5")) {
                     bool hasBuyBack = LoanLogic.GetGoodsGroup().Count(e => e.GroupName.Contains("回购转当商品")) > 0;
                     int halfmon = hasBuyBack ? 30 : 14;
                     int paymentLoanday = 7;
@@ -478,16 +479,16 @@ namespace Super.Account.UI.Loan {
                     } else {
                         // loanTimes[0] needs a configured term of at least paymentLoanday. With an
                         // odd part over 30 the value stays at 7.
-                        List<LoanTime> loanTimes = Configuration.LoanTimes.OrderBy(e => e.Value).Where(e => e.Value >= paymentLoanday).ToList();
+                        List<LoanTime> loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.Value >= paymentLoanday).ToList();
                         paymentInfo.BillHdr.MonthRate = loanTimes[0].InterestMonth + (monthCount * 8);
                         paymentInfo.BillHdr.DayRate = loanTimes[0].InterestDay;
                     }
                     paymentInfo.LoanDay = ctDay;
                 }
-                if (paymentInfo.InterestAmount <= Configuration.MinInterestAmount) {
-                    if (!Configuration.MinInterestAmountFirst || paymentInfo.BillHdr.ExtendCount <= 0) {
-                        txtInterest.Text = Tools.NumberToStringFormat(Configuration.MinInterestAmount);
-                        txtInterest.Tag = Configuration.MinInterestAmount;
+                if (paymentInfo.InterestAmount <= AppConfiguration.MinInterestAmount) {
+                    if (!AppConfiguration.MinInterestAmountFirst || paymentInfo.BillHdr.ExtendCount <= 0) {
+                        txtInterest.Text = Tools.NumberToStringFormat(AppConfiguration.MinInterestAmount);
+                        txtInterest.Tag = AppConfiguration.MinInterestAmount;
                     } else {
                         txtInterest.Tag = paymentInfo.InterestAmount;
                         txtInterest.Text = Tools.NumberToStringFormat(paymentInfo.InterestAmount); ;
@@ -539,9 +540,9 @@ namespace Super.Account.UI.Loan {
                 // Because of && precedence this reads (LoanDay == 0 && LoanAmount < 1000000) ||
                 // interest at or below the minimum. LoanDay was just raised from 0, so in practice
                 // only the minimum test decides.
-                if (paymentInfo.LoanDay == 0 && paymentInfo.BillHdr.LoanAmount < 1000000 || paymentInfo.InterestAmount <= Configuration.MinInterestAmount) {
-                    txtInterest.Text = Tools.NumberToStringFormat(Configuration.MinInterestAmount);
-                    txtInterest.Tag = Configuration.MinInterestAmount;
+                if (paymentInfo.LoanDay == 0 && paymentInfo.BillHdr.LoanAmount < 1000000 || paymentInfo.InterestAmount <= AppConfiguration.MinInterestAmount) {
+                    txtInterest.Text = Tools.NumberToStringFormat(AppConfiguration.MinInterestAmount);
+                    txtInterest.Tag = AppConfiguration.MinInterestAmount;
                 } else {
                     txtInterest.Tag = paymentInfo.InterestAmount;
                     txtInterest.Text = Tools.NumberToStringFormat(paymentInfo.InterestAmount);
@@ -580,7 +581,7 @@ namespace Super.Account.UI.Loan {
             labRateMessage.Text = string.Format("利率 【{0}天 月{1}%】", paymentInfo.LoanDay, Tools.NumberToStringFormat(nowPayInfo.BillHdr.CalcType == "day" ? monDay : paymentInfo.BillHdr.MonthRate, 4, false));
             labLostRateMessage.Text = string.Format("利率 【{0}天 月{1}%】", paymentInfo.LossDay, Tools.NumberToStringFormat(paymentInfo.BillHdr.LostDayRate, 4, false));
             labLostRateMessage.Visible = paymentInfo.LossDay > 0;
-            if (labLostRateMessage.Visible && Configuration.DatabaseName.Contains("huizhou4")) {
+            if (labLostRateMessage.Visible && AppConfiguration.DatabaseName.Contains("huizhou4")) {
                 labLostRateMessage.Visible = StartupInfo.IsOwner;
             }
             labDescribe.Text = string.Format("当金额:{0}没还:{1}", Tools.NumberToStringFormat(paymentInfo.BillHdr.BillMoney), Tools.NumberToStringFormat(paymentInfo.BillHdr.GiveBillMoney));
@@ -590,12 +591,12 @@ namespace Super.Account.UI.Loan {
             txtEmployees.Focus();
             Borrower borrower = LoanLogic.GetBorrowerInfo(paymentInfo.BillHdr.RegisterNo);
 
-            DisplayBorrowerInfo?.Invoke(borrower, null);
-            LoadPaymentData?.Invoke(nowPayInfo.BillHdr.BillHdrID, null);
+            BorrowerCompleted?.Invoke(borrower, null);
+            LoanFillCompleted?.Invoke(nowPayInfo.BillHdr.BillHdrID, null);
 
             sidePanel5.Visible = true;
-            if (Configuration.DatabaseName.Contains("jinlian4")) {
-                List<LoanTime> hqloanTimes = Configuration.LoanTimes;
+            if (AppConfiguration.DatabaseName.Contains("jinlian4")) {
+                List<LoanTime> hqloanTimes = AppConfiguration.LoanTimes;
                 int[] otherDay = new int[] { 5, 10, 15 };
                 int[] xinheDay = new int[] { 7, 14, 30 };
                 if (paymentInfo.BillHdr.GoodsGroupID == 3) {
@@ -605,8 +606,8 @@ namespace Super.Account.UI.Loan {
                 }
                 hqloanTimes = hqloanTimes.Where(e => otherDay.Contains(e.Value)).ToList();
                 ltPerioidDay.Properties.DataSource = hqloanTimes;
-            } else if (Configuration.DatabaseName.Contains("shangmei4")) {
-                List<LoanTime> loanTimes = Configuration.LoanTimes;
+            } else if (AppConfiguration.DatabaseName.Contains("shangmei4")) {
+                List<LoanTime> loanTimes = AppConfiguration.LoanTimes;
                 if (paymentInfo.BillHdr.RateCalcType == "minute") {
                     loanTimes = loanTimes.Where(e => e.IsMinuteCount).ToList();
                 } else if (paymentInfo.BillHdr.RateCalcType == "day") {
@@ -617,8 +618,8 @@ namespace Super.Account.UI.Loan {
                 if (loanTimes.Count == 1) {
                     ltPerioidDay.EditValue = loanTimes[0].Value;
                 }
-            } else if (Configuration.DatabaseName.Contains("tianhong4")) {
-                List<LoanTime> lsLoanTimes = Configuration.LoanTimes;
+            } else if (AppConfiguration.DatabaseName.Contains("tianhong4")) {
+                List<LoanTime> lsLoanTimes = AppConfiguration.LoanTimes;
                 if (paymentInfo.BillHdr.GoodsGroupID == 19) {
                     lsLoanTimes = lsLoanTimes.Where(e => e.Value > 30).ToList();
                 } else {
@@ -628,8 +629,8 @@ namespace Super.Account.UI.Loan {
                 if (lsLoanTimes.Count == 1) {
                     ltPerioidDay.EditValue = lsLoanTimes[0].Value;
                 }
-            } else if (Configuration.DatabaseName.Contains("huarili4")) {
-                List<LoanTime> lsLoanTimes = Configuration.LoanTimes;
+            } else if (AppConfiguration.DatabaseName.Contains("huarili4")) {
+                List<LoanTime> lsLoanTimes = AppConfiguration.LoanTimes;
                 if (paymentInfo.BillHdr.LoanDay == 30) {
                     lsLoanTimes = lsLoanTimes.Where(e => e.Value == 30).ToList();
                 } else {
@@ -640,9 +641,9 @@ namespace Super.Account.UI.Loan {
                     // The last entry in the filtered list is selected by default.
                     ltPerioidDay.EditValue = lsLoanTimes[lsLoanTimes.Count - 1].Value;
                 }
-            } else if (Configuration.DatabaseName.Contains("huizhou4")) {
+            } else if (AppConfiguration.DatabaseName.Contains("huizhou4")) {
                 if (paymentInfo.BillHdr.BillDate > new DateTime(2019, 3, 31, 15, 30, 00)) {
-                    List<LoanTime> lsLoanTimes = Configuration.LoanTimes;
+                    List<LoanTime> lsLoanTimes = AppConfiguration.LoanTimes;
                     if (paymentInfo.BillHdr.GoodsGroupID == 2 || paymentInfo.BillHdr.GoodsGroupID == 12) {
                         lsLoanTimes = lsLoanTimes.Where(e => e.Value < 30).ToList();
                     } else if (paymentInfo.BillHdr.GoodsGroupID == 3) {
@@ -655,8 +656,8 @@ namespace Super.Account.UI.Loan {
                         ltPerioidDay.EditValue = lsLoanTimes[lsLoanTimes.Count - 1].Value;
                     }
                 }
-            } else if (Configuration.DatabaseName.Contains("anli5")) {
-                List<LoanTime> lsLoanTimes = Configuration.LoanTimes;
+            } else if (AppConfiguration.DatabaseName.Contains("anli5")) {
+                List<LoanTime> lsLoanTimes = AppConfiguration.LoanTimes;
                 if (paymentInfo.BillHdr.LoanDay == 30) {
                     lsLoanTimes = lsLoanTimes.Where(e => e.Value == 7 || e.Value == 14 || e.Value == 30).ToList();
                 } else {
@@ -673,7 +674,7 @@ namespace Super.Account.UI.Loan {
             ltPerioidDay.EditValue = paymentInfo.BillHdr.LoanDay;
             PaymentBillGoods = LoanLogic.GetBillGoods(paymentInfo.BillHdr.BillHdrID);
             linkGoods.Text = PaymentBillGoods.Count.ToString();
-            DisplayReceiveMethond();
+            RedemptionBuyButton_OnRedeem(null, null);
         }
     }
 }

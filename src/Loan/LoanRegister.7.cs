@@ -19,6 +19,7 @@ using Super.Account.Manager.Common;
 using Super.Account.Manager.Data.Loan;
 using Super.Base.Controls;
 using Super.Base.Util;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -57,7 +58,7 @@ namespace Super.Account.UI.Loan
                     // Find returns null when the ticket's LoanTimeID is not in the configured
                     // list; the next line then throws, and the catch below reports it as a failed
                     // load.
-                    var loanTime = Configuration.LoanTimes.Find((m) => m.LoanTimeID == res.BillHdr.LoanTimeID);
+                    var loanTime = AppConfiguration.LoanTimes.Find((m) => m.LoanTimeID == res.BillHdr.LoanTimeID);
                     TyhyDCDrBd.EditValue = loanTime.LoanTimeID;
                     VoeyNJR3XI.Text = res.BillHdr.GoodsName;
                     KUrVCv6ILf.Value = res.BillHdr.GoodsQty;
@@ -118,7 +119,7 @@ namespace Super.Account.UI.Loan
                 }
                 // Runs while the guard flag is still set, after all fields are filled, so the
                 // option view matches the loaded ticket.
-                ProcCombineBillOptionEvent(true);
+                RedemptionBuyButton_OnRedeem(null, null);
             }
             catch (Exception ex)
             {
@@ -134,9 +135,9 @@ namespace Super.Account.UI.Loan
 
         private void RedemptionCloseButton_OnClose(object sender, EventArgs e)
         {
-            if (yJ8yLxGBX3 != null)
+            if (CloseCompleted != null)
             {
-                yJ8yLxGBX3(this, e);
+                CloseCompleted(this, e);
             }
         }
 
@@ -146,15 +147,15 @@ namespace Super.Account.UI.Loan
         {
             if (e.KeyCode == Keys.Return)
             {
-                RedemptionCloseButton_OnBuy(false);
+                isEnter(false);
             }
         }
 
         private void txtBillCode_TextChanged(object d, EventArgs e)
         {
             bool isEnterSt = !string.IsNullOrEmpty(BkVCId4hrR.Text);
-            RedemptionCloseButton_OnBuy(isEnterSt);
-            ProcCompensationCalc();
+            isEnter(isEnterSt);
+            txtRedeemAmount_TextChanged(d, e);
         }
 
         private void tabMain_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
@@ -165,7 +166,7 @@ namespace Super.Account.UI.Loan
                 // Page switch resets the option controls and then reapplies the layout for the
                 // current option, with the guard flag set so change handlers don't recalculate
                 // meanwhile.
-                ResetOptionControl(true); 
+                SetBillData(true); 
                 RedemptionBuyButton_OnRedeem(null, null);
             }
             catch (Exception)
@@ -223,13 +224,13 @@ namespace Super.Account.UI.Loan
                     {
                         e.Cancel = true;
                     }
-                    else if (Configuration.IsCalcRateAddedLoan)
+                    else if (AppConfiguration.IsCalcRateAddedLoan)
                     {
                         var moneyRate = Tools.ConvertUniversal<decimal>(LmLVLmbpSM.Tag);
                         // For a database whose name contains "kunming", adding to a loan on the
                         // same calendar day as the ticket date charges no interest or penalty, so
                         // the full entered amount becomes the difference.
-                        if (Configuration.DatabaseName.Contains("kunming"))
+                        if (AppConfiguration.DatabaseName.Contains("kunming"))
                         {
                             if (nRiy8Snmeo.BillHdr.BillDate.Year == ydUCZl8Uie.DateTime.Year &&
                                 nRiy8Snmeo.BillHdr.BillDate.Month == ydUCZl8Uie.DateTime.Month &&
@@ -283,11 +284,11 @@ namespace Super.Account.UI.Loan
         {
             // Ignored while the form is being filled or when the configuration's IsNotClose is
             // set.
-            if (kImyj1cryU || Configuration.IsNotClose)
+            if (kImyj1cryU || AppConfiguration.IsNotClose)
             {
                 return;
             }
-            RedemptionCloseButton_OnBuy(true);
+            isEnter(true);
         }
 
         /// <summary>
@@ -362,7 +363,7 @@ namespace Super.Account.UI.Loan
                 }
                 // Without the rate-on-added-loan setting no fee difference is charged, so its
                 // label and field are hidden.
-                if (!Configuration.IsCalcRateAddedLoan)
+                if (!AppConfiguration.IsCalcRateAddedLoan)
                 {
                     VBmC2Hnud3.Visible = UQHVHo1Oda.Visible = false;
                 } 

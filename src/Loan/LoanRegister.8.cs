@@ -28,7 +28,7 @@ namespace Super.Account.UI.Loan
     public partial class LoanRegister : UserControl
     {
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void PrintBill(BillHdr prmBillHdr)
+		internal void PrintBill(BillHdr prmBillHdr)
 		{
 			if (this.isBusy)
 			{
@@ -92,7 +92,7 @@ namespace Super.Account.UI.Loan
 				// and the configured amount is positive; zero or negative leaves just the given
 				// amount.
 				loanBillContract.LoanGiveAmount = this.LoanTxtGiveAmount.Text + ((this.LoanCheckPrintEnvestors.Checked || AppConfiguration.BillMoney <= 0) ? "" : (" + veresija " + Tools.NumberToStringFormat(AppConfiguration.BillMoney, 0, true)));
-				loanBillContract.LoanDay = this.CalculateLoanDayCount();
+				loanBillContract.LoanDay = this.SauthTime();
 				loanBillContract.LoanRateAmount = this.LoanTxtRate.Text;
 				// Both placeholders are filled from the rate text box and MonthRate, not DayRate,
 				// so the "daily" figure shows the header's MonthRate, rounded to 2 places here and
@@ -173,7 +173,7 @@ namespace Super.Account.UI.Loan
 			{
 				this.isBusy = true;
 				this._selectedBillHdr = null;
-				this.WaitDayClear(false);
+				this.SetBillData(false);
 				this.isBusy = false;
 			}
 		}
@@ -190,7 +190,7 @@ namespace Super.Account.UI.Loan
 			{
 				this.isBusy = true;
 				this._selectedBillHdr = null;
-				this.WaitDayClear(false);
+				this.SetBillData(false);
 				this.isBusy = false;
 			}
 		}
@@ -204,7 +204,7 @@ namespace Super.Account.UI.Loan
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CalculateInterestCountDay()
 		{
-			this.WaitDayClear(true);
+			this.SetBillData(true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -256,7 +256,7 @@ namespace Super.Account.UI.Loan
 		private void InterestCountDayCalculateLable(object sender, EventArgs e)
 		{
 			DateTime dateTime = this.LoanTxtBeginDate.DateTime;
-			int num = this.CalculateLoanDayCount();
+			int num = this.SauthTime();
 			// Vega databases count the begin day as day one, so the end date falls a day earlier.
 			// For example, a 30-day loan starting on the 1st ends on the 30th instead of the 31st.
 			if (AppConfiguration.DatabaseName.Contains("Vega"))
@@ -267,7 +267,7 @@ namespace Super.Account.UI.Loan
 			// Passing -1 for both arguments presumably asks the loss label to use the current
 			// editor values; this only holds if InterestCountLossCalculateLabel treats -1 that
 			// way.
-			this.InterestCountLossCalculateLabel(decimal.MinusOne, decimal.MinusOne);
+			this.SetInterest(decimal.MinusOne, decimal.MinusOne);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -281,7 +281,7 @@ namespace Super.Account.UI.Loan
 				// dialog is opened.
 				int num = this.ConstDecreaseLossDay;
 				this._selectedBillHdr.LossDay = loanLossDayDecrease.LossDay;
-				this.FormFromEntity(this._selectedBillHdr);
+				this.ControlStatus(this._selectedBillHdr);
 				this.ConstDecreaseLossDay = num;
 				this.CurrentLossLabelControl.Visible = true;
 				this.ConstDecreaseLossNote = loanLossDayDecrease.DecreaseLossNote;
@@ -377,7 +377,7 @@ namespace Super.Account.UI.Loan
 			// change, so the editor keeps its old value.
 			if (decimal.TryParse((e.NewValue != null) ? e.NewValue.ToString() : "", out num))
 			{
-				this.InterestCountLossCalculateLabel(-1m, num);
+				this.SetInterest(-1m, num);
 				return;
 			}
 			e.Cancel = true;
@@ -414,7 +414,7 @@ namespace Super.Account.UI.Loan
 				int maxBillNo = LoanLogic.GetMaxBillNo();
 				if (new BillNoConfiguration(num, maxBillNo, num2).ShowDialog() == DialogResult.OK)
 				{
-					this.CalculateInvoice();
+					this.LoadBillNumber();
 				}
 			}
 			finally

@@ -49,10 +49,10 @@ namespace Super.Account.UI.Loan
         {
 
             // Components are released only on an explicit dispose, never from the finalizer path.
-            if (disposing && (tDhyZxIClN != null))
+            if (disposing && (components != null))
             {
 
-                tDhyZxIClN.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

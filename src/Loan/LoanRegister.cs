@@ -16,6 +16,7 @@ using Super.Account.Manager.Common;
 using Super.Account.Manager.Data.Loan;
 using Super.Account.Manager.Entity.Loan;
 using Super.Base.Util;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -441,7 +442,7 @@ namespace Super.Account.UI.Loan
             // InitializeControls must run before zifgntNUoy and LoadAlertInfo so the lookups and
             // loan date are set before any later step reads them.
             InitializeControls();
-            zifgntNUoy(true);
+            SetBillData(true);
             LoadAlertInfo();
         }
 
@@ -457,7 +458,7 @@ namespace Super.Account.UI.Loan
             {
                 ParentControl.RowSelected += ParentControl_RowSelected;
             }
-            printBillCheckEdit.Checked = Configuration.IsPrintBill;
+            printBillCheckEdit.Checked = AppConfiguration.IsPrintBill;
             // Starts the background worker on every Load. RunWorkerAsync throws
             // InvalidOperationException if the worker is still busy, so Load must not fire again
             // while it runs.
@@ -479,15 +480,15 @@ namespace Super.Account.UI.Loan
         public void InitializeControls()
         {
             List<GoodsGroup> goodsGroups = LoanLogic.GetGoodsGroup();
-            List<LoanTime> loanTimes = Configuration.LoanTimes;
+            List<LoanTime> loanTimes = AppConfiguration.LoanTimes;
             // The database name selects the shop variant. One name restricts goods groups and loan
             // periods to entries marked IsSpecial, and another sets a branch caption instead.
-            if (Configuration.DatabaseName.Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84798)))
+            if (AppConfiguration.DatabaseName.Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84798)))
             {
                 goodsGroups = goodsGroups.Where(g => g.IsSpecial).ToList();
                 loanTimes = loanTimes.Where(t => t.IsSpecial).ToList();
             }
-            else if (Configuration.DatabaseName.Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84818)))
+            else if (AppConfiguration.DatabaseName.Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84818)))
             {
                 branchLabel.Text = AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84840) + GetBranchSuffix();
             }
@@ -502,15 +503,15 @@ namespace Super.Account.UI.Loan
             loanTimeLookUpEdit.Properties.DataSource = loanTimes;
             // The date mode passed to Tools.GetNowDate also depends on the database name: one
             // match gives 9, another gives 0, and anything else gives 4.
-            int dateMode = Configuration.DatabaseName.Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84872)) ? 9 : (Configuration.DatabaseName.Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84898)) ? 0 : 4);
+            int dateMode = AppConfiguration.DatabaseName.Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84872)) ? 9 : (AppConfiguration.DatabaseName.Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84898)) ? 0 : 4);
             loanDateEdit.DateTime = Tools.GetNowDate(dateMode);
-            billMoneyCheckEdit.Text = string.Format(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84914), Configuration.BillMoney);
+            billMoneyCheckEdit.Text = string.Format(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84914), AppConfiguration.BillMoney);
             // The manual rate editor is shown only when the settings allow the rate to be entered
             // by hand.
-            rateCalcEdit.Visible = Configuration.RateByHand;
+            rateCalcEdit.Visible = AppConfiguration.RateByHand;
             // The bill number can be typed only when the settings allow it. Otherwise it comes
             // solely from LoadBillNumber.
-            billNoTextEdit.ReadOnly = !Configuration.IsEditBillNo;
+            billNoTextEdit.ReadOnly = !AppConfiguration.IsEditBillNo;
         }
 
         /// <summary>
@@ -519,7 +520,7 @@ namespace Super.Account.UI.Loan
         /// </summary>
         private string GetBranchSuffix()
         {
-            return Configuration.DatabaseName.Replace(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84818), "");
+            return AppConfiguration.DatabaseName.Replace(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84818), "");
         }
 
         /// <summary>
@@ -539,11 +540,11 @@ namespace Super.Account.UI.Loan
             // The 30-day and 60-day overdue counters appear only when the configured wait period
             // is longer than that many days. With LoanWaitDay 45, only the 30-day counter shows.
             // Nothing here hides them again if the setting later drops.
-            if (Configuration.LoanWaitDay > 30)
+            if (AppConfiguration.LoanWaitDay > 30)
             {
                 end30CountLabel.Visible = end30CaptionLabel.Visible = true;
                 end30CountLabel.Text = string.Empty + alertInfo.End30Count.ToString();
-                if (Configuration.LoanWaitDay > 60)
+                if (AppConfiguration.LoanWaitDay > 60)
                 {
                     end60CountLabel.Visible = end60CaptionLabel.Visible = true;
                     end60CountLabel.Text = string.Empty + alertInfo.End60Count.ToString();

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -63,7 +64,7 @@ namespace Super.Account.UI.Loan
             MessageInfo.ShowWait("Е-баримт илгээж байна...", SuperMobil.translate("income.loan.msgPartner"));
             // The district code is the two configured codes joined as strings, not added as
             // numbers.
-            input.districtCode = Configuration.DistrictCode + Configuration.SubDistrictCode;
+            input.districtCode = AppConfiguration.DistrictCode + AppConfiguration.SubDistrictCode;
             PosApiResult posApiResult = null;
             try
             {
@@ -105,11 +106,11 @@ namespace Super.Account.UI.Loan
             {
                 MessageInfo.ShowWait("Баримт хэвлэж байна...!", SuperMobil.translate("income.loan.msgPartner"));
                 // An empty EBarimtTitle or EBarimtAAN falls back to the organization name.
-                string title = string.IsNullOrEmpty(Configuration.EBarimtTitle) ? Configuration.OrganizationName : Configuration.EBarimtTitle;
-                string orgName = string.IsNullOrEmpty(Configuration.EBarimtAAN) ? Configuration.OrganizationName : Configuration.EBarimtAAN;
+                string title = string.IsNullOrEmpty(AppConfiguration.EBarimtTitle) ? AppConfiguration.OrganizationName : AppConfiguration.EBarimtTitle;
+                string orgName = string.IsNullOrEmpty(AppConfiguration.EBarimtAAN) ? AppConfiguration.OrganizationName : AppConfiguration.EBarimtAAN;
                 // Interest and penalty are passed separately here, while the tax service received
                 // only their sum.
-                ReportViewer.PrintBillNoat(billNo, Configuration.EBarimtRegNo, title, orgName, rateAmount, lossAmount, posApiResult.billId,
+                ReportViewer.PrintBillNoat(billNo, AppConfiguration.EBarimtRegNo, title, orgName, rateAmount, lossAmount, posApiResult.billId,
                     posApiResult.lottery, posApiResult.qrData);
             }
             catch
@@ -129,7 +130,7 @@ namespace Super.Account.UI.Loan
         /// </summary>
         public static void SendData(bool noWarningMessage = false)
         {
-            if (Configuration.IsEBarimt)
+            if (AppConfiguration.IsEBarimt)
             {
                 if (Tools.CheckForInternetConnection() == true)
                 {
@@ -165,7 +166,7 @@ namespace Super.Account.UI.Loan
         /// </summary>
         public static void CheckInfo()
         {
-            if (Configuration.IsEBarimt)
+            if (AppConfiguration.IsEBarimt)
             {
                 PosApiResult posApiResult = Super.Account.Manager.BusinessLogic.PosApiLogic.SendRequest(new PosApiRequest()
                 {

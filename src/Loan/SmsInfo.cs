@@ -6,6 +6,7 @@ using DevExpress.XtraEditors.Controls;
 using Super.Base.Util;
 using Super.Account.Manager.Common;
 using Super.Account.Manager.BusinessLogic;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -88,7 +89,7 @@ namespace Super.Account.UI.Loan
                     string.Format(
                     @"<S:{0}> [{1}] @{2} {3}",
                     seiralNo,
-                    Configuration.DatabaseName,
+                    AppConfiguration.DatabaseName,
                     _packetNo,
                     textSupportMobile.Text)
                 );

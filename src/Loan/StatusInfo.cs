@@ -15,6 +15,7 @@ using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -57,7 +58,7 @@ namespace Super.Account.UI.Loan
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ApplyConfiguration()
 		{
-			bool isEBarimt = Configuration.IsEBarimt;
+			bool isEBarimt = AppConfiguration.IsEBarimt;
 			Color foreColor = Color.Black;
 			if (isEBarimt)
 			{
@@ -69,8 +70,8 @@ namespace Super.Account.UI.Loan
 			((Control)labelControl3).ForeColor = foreColor;
 			((Control)labelControl4).ForeColor = foreColor;
 			((Control)labelControl5).ForeColor = foreColor;
-			((Control)labelControl2).Enabled = Configuration.IsPrintBill;
-			((Control)labelControl2).ForeColor = (Configuration.IsPrintBill ? Color.Blue : Color.Black);
+			((Control)labelControl2).Enabled = AppConfiguration.IsPrintBill;
+			((Control)labelControl2).ForeColor = (AppConfiguration.IsPrintBill ? Color.Blue : Color.Black);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -108,7 +109,7 @@ namespace Super.Account.UI.Loan
 				// element is printed, so an empty array throws IndexOutOfRangeException, which the
 				// catch below reports as a failed print test.
 				int[] invoiceNumberLoan = SystemLogic.GetInvoiceNumberLoan1(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(8386));
-				ReportViewer.DemoBill(Configuration.ReportBillType, Configuration.OrganizationName, Configuration.OrganizationPhone, Configuration.OrganizationAddress, string.Empty + invoiceNumberLoan[0].ToString(), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(17256), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56760), Tools.NumberToStringFormat(Configuration.LoanLossPercent, 2, true), (decimal)Configuration.BillMoney, 5000m, Configuration.ReportBillRule, Configuration.LombarTimeSheet, Configuration.ReportBillTitle, Configuration.ReportBillWarning, Configuration.BillMarginLeft, Configuration.BillMarginTop);
+				ReportViewer.DemoBill(AppConfiguration.ReportBillType, AppConfiguration.OrganizationName, AppConfiguration.OrganizationPhone, AppConfiguration.OrganizationAddress, string.Empty + invoiceNumberLoan[0].ToString(), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(17256), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56760), Tools.NumberToStringFormat(AppConfiguration.LoanLossPercent, 2, true), (decimal)AppConfiguration.BillMoney, 5000m, AppConfiguration.ReportBillRule, AppConfiguration.LombarTimeSheet, AppConfiguration.ReportBillTitle, AppConfiguration.ReportBillWarning, AppConfiguration.BillMarginLeft, AppConfiguration.BillMarginTop);
 				chkCheckPrinter.Checked = true;
 			}
 			catch (Exception ex)
@@ -136,11 +137,11 @@ namespace Super.Account.UI.Loan
 			{
 				isActive = true;
 				MessageInfo.ShowWait(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(6402), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(1936));
-				string eBarimtPrinter = Configuration.EBarimtPrinter;
+				string eBarimtPrinter = AppConfiguration.EBarimtPrinter;
 				// Only for the server URLs matched here is the configured printer name treated as
 				// a fragment and widened to an installed printer containing it; if several contain
 				// it, the last one enumerated wins.
-				if (Configuration.ServerURL.ToLower().Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56850).ToLower()) || Configuration.ServerURL.ToLower().Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56882).ToLower()))
+				if (AppConfiguration.ServerURL.ToLower().Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56850).ToLower()) || AppConfiguration.ServerURL.ToLower().Contains(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56882).ToLower()))
 				{
 					foreach (string text in PrinterSettings.InstalledPrinters)
 					{
@@ -154,7 +155,7 @@ namespace Super.Account.UI.Loan
 				{
 					chkCheckEBarimt.Checked = false;
 					// The message names the configured printer, not any widened name found above.
-					MessageInfo.ShowError(string.Format(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56916), Configuration.EBarimtPrinter), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(5758));
+					MessageInfo.ShowError(string.Format(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56916), AppConfiguration.EBarimtPrinter), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(5758));
 					return;
 				}
 				ReportViewer.PrintBillNoatDemo();

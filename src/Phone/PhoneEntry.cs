@@ -148,6 +148,29 @@ namespace Super.Account.UI.Phone
 			try
 			{
 				m_saved = true;
+				// The phone is stored as a row of order m_orderID (0: not yet on an order).
+				int.TryParse(lueSupplier.EditValue?.ToString(), out int supplierID);
+				var item = new Account.Manager.Entity.Phone.PhoneOrderList
+				{
+					PhoneOrderListID = m_itemID,
+					PhoneOrderID = m_orderID,
+					Brand = lueBrand.Text,
+					Name = lueMark.Text,
+					Model = txtModel.Text,
+					Color = lueColor.EditValue?.ToString(),
+					Memory = lueMemory.EditValue?.ToString(),
+					State = rgIntact.EditValue?.ToString(),
+					Note = rgEntryType.EditValue + "; " + lnkFault.Text + "; " + lnkRestore.Text + "; " + txtFH.Text,
+					SupplierID = supplierID,
+					Supplier = lueSupplier.Text,
+					Quantity = 1,
+					Price = calcPurchasePrice.Value,
+					Amount = calcOrderAmount.Value,
+					AmountFcy = calcOrderAmount.Value
+				};
+				Account.Manager.BusinessLogic.PhoneLogic.SetPhoneOrderItem(item);
+				DialogResult = DialogResult.OK;
+				Close();
 			}
 			catch (Exception ex)
 			{

@@ -26,7 +26,7 @@ namespace Super.Account.UI.Phone
 
 		bool stop_events;
 		string currenebt_folder;
-		private Base.Util.Enums.WorkMode mode;
+		private Super.Base.Util.Enums.WorkMode mode;
 		string invcode;
 		decimal total_income;
 		decimal total_item_income;
@@ -77,7 +77,7 @@ namespace Super.Account.UI.Phone
 		private GridColumn colSupplier;
 		private DevExpress.XtraEditors.SimpleButton simpleButton1;
 
-		public Base.Util.Enums.WorkMode Mode
+		public Super.Base.Util.Enums.WorkMode Mode
 		{
 			get => mode;
 			set => mode = value;
@@ -101,7 +101,7 @@ namespace Super.Account.UI.Phone
 		{
 			try
 			{
-				Mode = Base.Util.Enums.WorkMode.Edit;
+				Mode = Super.Base.Util.Enums.WorkMode.Edit;
 
 				var list = PhoneLogic.GetPhoneOrderItems(orderID);
 				gridControl1.DataSource = list;
@@ -371,7 +371,9 @@ namespace Super.Account.UI.Phone
 				stop_events = true;
 				MessageInfo.ShowWait(Strings.Уншиж_байна_, Strings._Новш_);
 				PhoneEntry form = new PhoneEntry();
-				form.ShowDialog();
+				// A saved phone waits on order 0 until this order is saved, so the list shows it.
+				if (form.ShowDialog() == DialogResult.OK)
+					gridControl1.DataSource = PhoneLogic.GetPhoneOrderItems(orderNo);
 			}
 			catch (Exception ex)
 			{
@@ -510,6 +512,7 @@ namespace Super.Account.UI.Phone
 			btn_add.TabIndex = 5;
 			btn_add.Text = "Add";
 			btn_add.Visible = false;
+			btn_add.Click += new EventHandler(btn_add_Click);
 			// 
 			// pnl_top
 			// 
@@ -689,6 +692,7 @@ namespace Super.Account.UI.Phone
 			gridView1.OptionsView.ColumnAutoWidth = false;
 			gridView1.OptionsView.ShowFooter = true;
 			gridView1.OptionsView.ShowGroupPanel = false;
+			gridView1.Click += new EventHandler(gridView1_Click);
 			// 
 			// colModel
 			// 

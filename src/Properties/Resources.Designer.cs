@@ -258,6 +258,60 @@ namespace Super.Account.UI.Properties
 			}
 		}
 
+		internal static global::System.Drawing.Bitmap Minimize
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Minimize", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Maximize
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Maximize", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Restore
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Restore", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Close
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Close", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap PosBackground
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("PosBackground", resourceCulture);
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap PosApi
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("PosApi", resourceCulture);
+			}
+		}
+
 		internal static global::System.Drawing.Bitmap ReleaseNote
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

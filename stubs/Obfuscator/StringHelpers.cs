@@ -20,3 +20,37 @@ namespace AGHjAsiTr98TseVr7H
         }
     }
 }
+
+/// <summary>
+/// The obfuscator's other string helpers, called without a namespace; each returns the same marker.
+/// </summary>
+public static class ProtectedStrings
+{
+    public static string Get(int id)
+    {
+        return StringSupport.StringTable.Get(id);
+    }
+}
+
+public static class StringResources
+{
+    public static string Get(int id)
+    {
+        return StringSupport.StringTable.Get(id);
+    }
+}
+
+namespace Super.Base
+{
+    /// <summary>
+    /// The obfuscator's resource-string helper: it decodes nothing and returns a marker that names
+    /// the hidden string by its length.
+    /// </summary>
+    public static class ObfuscatedResourceString
+    {
+        public static string zAw9JbvcPuqLtdL4xA(string hidden)
+        {
+            return "#res" + (hidden == null ? 0 : hidden.Length);
+        }
+    }
+}

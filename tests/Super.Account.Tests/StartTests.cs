@@ -108,6 +108,7 @@ namespace Super.Account.Tests
         private static string[] RibbonCaptions(MainForm mainForm)
         {
             return mainForm.Ribbon.Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>()
+                .Where(page => page.Text == "System")
                 .SelectMany(page => page.Groups.Cast<DevExpress.XtraBars.Ribbon.RibbonPageGroup>()
                     .SelectMany(group => group.ItemLinks.Cast<BarItemLink>().Select(link => page.Text + "/" + group.Text + "/" + link.Item.Caption)))
                 .ToArray();

@@ -1014,6 +1014,7 @@ namespace Super.Account.UI.Loan.Auto
             this.simpleButton_ShowPrint.Size = new System.Drawing.Size(98, 32);
             this.simpleButton_ShowPrint.TabIndex = 23;
             this.simpleButton_ShowPrint.Text = "Print";
+            this.simpleButton_ShowPrint.Click += new System.EventHandler(this.simpleButton_ShowPrint_Click);
             // 
             // simpleButton_SaveChanges
             // 

@@ -11,6 +11,7 @@ using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager.Common;
 using Super.Account.Manager.Data.Loan.Report;
 using Super.Base.Util;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan.Report
 {
@@ -52,7 +53,7 @@ namespace Super.Account.UI.Loan.Report
 
                 System.Windows.Forms.SaveFileDialog saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
                 saveFileDialog1.Filter = "Excel files(*.xlsx)|*.xlsx|Excel files(*.xls)|*.xls|AllFiles(*.*)|*.*";
-                saveFileDialog1.FileName = Configuration.DatabaseName + "_" + this._strDateRange + "_" + DateTime.Today.ToString("yyyy-MM-dd");
+                saveFileDialog1.FileName = AppConfiguration.DatabaseName + "_" + this._strDateRange + "_" + DateTime.Today.ToString("yyyy-MM-dd");
                 if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     if (saveFileDialog1.FileName.EndsWith(".xlsx"))
                     {
@@ -134,10 +135,8 @@ namespace Super.Account.UI.Loan.Report
                     // are ignored until it closes.
                     _isProcess = true;
 
-                    // The focused row is cast to ReportIncomeData, while the grid is bound to
-                    // ReportCashDetailData; if that cast yields null, reading BillHdrID throws and
-                    // the catch below shows the error.
-                    LoanEntryInfo frmLoanEntryInfo = new LoanEntryInfo((this._gvAll.GetFocusedRow() as ReportIncomeData).BillHdrID);
+                    // The focused row is a ReportCashDetailData, the type the grid is bound to.
+                    LoanEntryInfo frmLoanEntryInfo = new LoanEntryInfo((this._gvAll.GetFocusedRow() as ReportCashDetailData).BillHdrID);
                     frmLoanEntryInfo.ShowDialog();
                 }
             }
@@ -184,26 +183,26 @@ namespace Super.Account.UI.Loan.Report
                 }
                 List<ReportCashDetailDataInfo> m_ReportExpendDataInfos = new List<ReportCashDetailDataInfo>();
                 ReportCashDetailDataInfo m_DataInfo = new ReportCashDetailDataInfo();
-                m_DataInfo.OrganizationName = "机构名称：" + Configuration.OrganizationName;
+                m_DataInfo.OrganizationName = "机构名称：" + AppConfiguration.OrganizationName;
                 m_DataInfo.ReportCashDetailDatas = m_ProductionLispLocationDatas;
                 m_ReportExpendDataInfos.Add(m_DataInfo);
 
                 MessageInfo.ShowWait("系统正在生成Excel文件,请稍后...", "請等待");
 
-                ReportCashDetailDesign m_ReportDesign = new ReportCashDetailDesign();
+                ReportCashDetailDesignNew m_ReportDesign = new ReportCashDetailDesignNew();
                 m_ReportDesign.DataSource = m_ReportExpendDataInfos;
                 // The file lands in the application folder under the same name pattern as a manual
                 // export, so a second send on the same day writes over the same path.
-                string strExcelFile = string.Format(@"{0}\{1}_{2}_{3}.xlsx", Application.StartupPath, Configuration.DatabaseName, this._strDateRange, DateTime.Today.ToString("yyyy-MM-dd"));
+                string strExcelFile = string.Format(@"{0}\{1}_{2}_{3}.xlsx", Application.StartupPath, AppConfiguration.DatabaseName, this._strDateRange, DateTime.Today.ToString("yyyy-MM-dd"));
                 m_ReportDesign.ExportToXlsx(strExcelFile);
                 // The same wait form is reused, and each ShowWait call swaps its text to the
                 // current step.
                 MessageInfo.ShowWait("邮件发送中...", "請等待");
-                String m_strEMailTitles = string.Format("【{0}】 {1} 现金对帐表邮件 {2}", Configuration.DatabaseName, Configuration.OrganizationName, DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
+                String m_strEMailTitles = string.Format("【{0}】 {1} 现金对帐表邮件 {2}", AppConfiguration.DatabaseName, AppConfiguration.OrganizationName, DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                 String m_strEMailInformations = string.Format("公司名称:{0}\r\n发送时间:{1}\r\n发送员工:{2}\r\n",
-                                                              Configuration.OrganizationName, DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"), StartupInfo.CurrentUser.Name);
+                                                              AppConfiguration.OrganizationName, DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"), StartupInfo.CurrentUser.Name);
 
-                Tools.SendEmail("cash-report@mail.example", Configuration.OrganizationName, m_strEMailTitles, m_strEMailInformations, strExcelFile);
+                Tools.SendEmail("cash-report@mail.example", AppConfiguration.OrganizationName, m_strEMailTitles, m_strEMailInformations, strExcelFile);
                 //附件文件发送后，删除本地临时文件
                 FileInfo m_FileInfo = new FileInfo(strExcelFile);
                 // The attachment is deleted only after SendEmail returns; if sending throws, the

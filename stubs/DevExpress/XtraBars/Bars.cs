@@ -571,7 +571,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A popup menu of bar item links, shown as a Windows Forms context menu.</summary>
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         private ContextMenuStrip _menu;
 
@@ -667,6 +667,14 @@ namespace DevExpress.XtraBars
         public void HidePopup()
         {
             _menu?.Close();
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }

@@ -297,6 +297,16 @@ namespace DevExpress.XtraEditors
 
         public Locations CaptionLocation { get; set; }
         public Image CaptionImage { get; set; }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control != _caption && _caption != null)
+            {
+                // Docked children added later dock further out; the caption stays outermost.
+                _caption.SendToBack();
+            }
+        }
     }
 
     public enum Locations

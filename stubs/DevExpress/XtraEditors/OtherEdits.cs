@@ -541,6 +541,33 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The selected item (a data source row when DataSource is set); setting it selects the matching item.</summary>
+        public object SelectedItem
+        {
+            get { return GetItem(_list.SelectedIndex); }
+            set
+            {
+                object key = value != null && !string.IsNullOrEmpty(ValueMember) ? DevExpress.Data.Helpers.ListHelper.GetValue(value, ValueMember) : null;
+                for (int i = 0; i < _rows.Count; i++)
+                {
+                    if (Equals(_rows[i], value) || (key != null && DevExpress.Data.Helpers.ListHelper.ValuesEqual(GetItemValue(i), key)))
+                    {
+                        _list.SelectedIndex = i;
+                        return;
+                    }
+                }
+            }
+        }
+
+        /// <summary>Checks the selected items.</summary>
+        public void CheckSelectedItems()
+        {
+            foreach (int index in _list.SelectedIndices)
+            {
+                _list.SetItemChecked(index, true);
+            }
+        }
+
         public object GetItem(int index)
         {
             if (index < 0 || index >= _rows.Count)

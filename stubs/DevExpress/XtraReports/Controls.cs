@@ -252,14 +252,6 @@ namespace DevExpress.XtraReports.UI
         {
         }
 
-        /// <summary>
-        /// Whether the printed text of this control is kept in the rendered document.
-        /// </summary>
-        protected internal virtual bool HasText
-        {
-            get { return true; }
-        }
-
         protected virtual void OnBeforePrint(PrintEventArgs e)
         {
             BeforePrint?.Invoke(this, e);
@@ -445,14 +437,9 @@ namespace DevExpress.XtraReports.UI
     {
         public LineDirection LineDirection { get; set; }
 
-        public int LineWidth { get; set; } = 1;
+        public float LineWidth { get; set; } = 1f;
 
         public DashStyle LineStyle { get; set; }
-
-        protected internal override bool HasText
-        {
-            get { return false; }
-        }
     }
 
     public class XRShape : XRControl
@@ -466,11 +453,6 @@ namespace DevExpress.XtraReports.UI
         public int LineWidth { get; set; } = 1;
 
         public bool Stretch { get; set; }
-
-        protected internal override bool HasText
-        {
-            get { return false; }
-        }
     }
 
     public class XRBarCode : XRControl

@@ -200,7 +200,8 @@ namespace DevExpress.XtraReports.UI
         internal override int PrintOrder => -1;
 
         /// <summary>
-        /// What the last <see cref="CreateDocument"/> printed, in print order.
+        /// What the last <see cref="CreateDocument"/> printed, in print order: one entry for each
+        /// control printed (lines and shapes with an empty text).
         /// </summary>
         public IList<RenderedText> RenderedTexts
         {
@@ -227,6 +228,20 @@ namespace DevExpress.XtraReports.UI
         public string GetRenderedDocument()
         {
             return string.Join(Environment.NewLine, _rendered.Select(t => t.Text));
+        }
+
+        /// <summary>
+        /// Renders the report and writes its printed texts to an xlsx workbook, one a row.
+        /// </summary>
+        public void ExportToXlsx(string path)
+        {
+            CreateDocument();
+            var workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet("Report");
+            for (int i = 0; i < _rendered.Count; i++)
+                sheet.CreateRow(i).CreateCell(0).SetCellValue(_rendered[i].Text);
+            using (var stream = new System.IO.FileStream(path, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+                workbook.Write(stream);
         }
 
         public int RowCount
@@ -322,7 +337,7 @@ namespace DevExpress.XtraReports.UI
             {
                 return;
             }
-            if (!(control is Band) && control.HasText)
+            if (!(control is Band))
             {
                 _rendered.Add(new RenderedText { BandName = band.Name, ControlName = control.Name, RowIndex = _rowIndex, Text = control.Text ?? string.Empty });
             }
@@ -447,6 +462,12 @@ namespace DevExpress.XtraReports.UI
             if (dataSource == null)
             {
                 return new object[] { null };
+            }
+            DevExpress.DataAccess.ObjectBinding.ObjectDataSource objectDataSource = dataSource as DevExpress.DataAccess.ObjectBinding.ObjectDataSource;
+            if (objectDataSource != null)
+            {
+                // A designer source that only names the row type holds no rows.
+                return objectDataSource.DataSource == null || objectDataSource.DataSource is Type ? new object[0] : GetRows(objectDataSource.DataSource, objectDataSource.DataMember);
             }
             IListSource listSource = dataSource as IListSource;
             if (listSource != null)

@@ -108,7 +108,7 @@ namespace Super.Account.UI.Loan.Report.Bill
             this.TopMargin = new TopMarginBand();
             this.BottomMargin = new BottomMarginBand();
             this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
-            this.bindingSource1.BeginInit();
+            ((ISupportInitialize)this.bindingSource1).BeginInit();
             this.BeginInit();
             this.Detail.Controls.AddRange(new XRControl[] { 
                 this.xrLastCzy, this.xrFhr, this.xrFdydm, this.OperatorName, this.xrCount, this.rrCurrencyName, this.xrTitle, this.rCheckSum, this.rGrantUser, this.rAuthorizer,
@@ -634,7 +634,7 @@ namespace Super.Account.UI.Loan.Report.Bill
             base.SnapGridSize = 25f;
             base.StyleSheet.AddRange(new XRControlStyle[] { this.Title, this.FieldCaption, this.PageInfo, this.DataField });
             base.Version = "12.1";
-            this.bindingSource1.EndInit();
+            ((ISupportInitialize)this.bindingSource1).EndInit();
             this.EndInit();
         }
     }

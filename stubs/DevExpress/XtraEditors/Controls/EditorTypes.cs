@@ -201,7 +201,25 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButtonCollection : CollectionBase
     {
+        private EditorButton _defaultButton;
+
         internal event EventHandler CollectionChanged;
+
+        /// <summary>Adds the button an editor has by itself; buttons added later replace it.</summary>
+        internal void AddDefault(EditorButton button)
+        {
+            List.Add(button);
+            _defaultButton = button;
+        }
+
+        private void DropDefault()
+        {
+            if (_defaultButton != null)
+            {
+                List.Remove(_defaultButton);
+                _defaultButton = null;
+            }
+        }
 
         public EditorButton this[int index]
         {
@@ -210,6 +228,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public int Add(EditorButton button)
         {
+            DropDefault();
             button.Index = List.Count;
             int index = List.Add(button);
             CollectionChanged?.Invoke(this, EventArgs.Empty);
@@ -218,6 +237,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public void AddRange(EditorButton[] buttons)
         {
+            DropDefault();
             foreach (EditorButton button in buttons)
             {
                 button.Index = List.Count;

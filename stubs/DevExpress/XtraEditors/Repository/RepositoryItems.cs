@@ -14,6 +14,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         private bool _readOnly;
 
+        /// <summary>Set through the base type by some designers; the editors that show a null text declare their own.</summary>
+        public string NullText { get; set; }
+
         public RepositoryItem()
         {
             Appearance = NewAppearance();
@@ -239,7 +242,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; } = true;
         public bool UseSystemPasswordChar { get; set; }
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
         public DefaultBoolean AllowNullInputEx { get; set; }
 
         public char PasswordChar
@@ -373,7 +376,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemPopupBase()
         {
             AppearanceDropDown = new AppearanceObject();
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
+            Buttons.AddDefault(new EditorButton(ButtonPredefines.Combo));
         }
 
         public AppearanceObject AppearanceDropDown { get; private set; }
@@ -428,6 +431,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
+        public DevExpress.Utils.KeyShortcut CloseUpKey { get; set; }
+
+        public PopupBorderStyles PopupBorderStyle { get; set; }
+
         public override BaseEdit CreateEditor()
         {
             return new TimeEdit();
@@ -503,7 +510,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemSpinEdit()
         {
-            Buttons.Add(new EditorButton(ButtonPredefines.SpinUp));
+            Buttons.AddDefault(new EditorButton(ButtonPredefines.SpinUp));
         }
 
         public decimal MinValue { get; set; }

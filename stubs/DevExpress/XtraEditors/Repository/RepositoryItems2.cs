@@ -121,13 +121,13 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemBlobBaseEdit : RepositoryItemPopupBase
     {
+        public bool ShowIcon { get; set; } = true;
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemBlobBaseEdit
     {
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
-        public bool ShowIcon { get; set; } = true;
 
         public override BaseEdit CreateEditor()
         {
@@ -163,12 +163,12 @@ namespace DevExpress.XtraEditors.Repository
             }
         }
 
-        public int ZoomAccelerationFactor { get; set; } = 1;
+        public double ZoomAccelerationFactor { get; set; } = 1;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public DefaultBoolean ShowZoomSubMenu { get; set; }
         public bool ShowMenu { get; set; } = true;
         public DefaultBoolean AllowZoomOnMouseWheel { get; set; }
-        public DefaultBoolean AllowScrollViaMouseDrag { get; set; }
+        public bool AllowScrollViaMouseDrag { get; set; }
         public ZoomingOperationMode ZoomingOperationMode { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;

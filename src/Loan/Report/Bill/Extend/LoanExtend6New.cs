@@ -10,6 +10,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan.Report.Bill.Extend
 {
@@ -92,7 +93,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                         float currentPositionX = beginPosition;
                     // Databases whose name contains "AB" use a ticket whose columns start 170
                     // units further left. The same shift is repeated below for the blank row.
-                    if (Configuration.DatabaseName.Contains("AB"))
+                    if (AppConfiguration.DatabaseName.Contains("AB"))
                     {
                         currentPositionX = currentPositionX - 170;
                     }
@@ -116,7 +117,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                         positionX = GetAmountRowPosition(count - 1, startPosition, lineWidth);
 
                        currentPositionX = beginPosition;
-                    if (Configuration.DatabaseName.Contains("AB"))
+                    if (AppConfiguration.DatabaseName.Contains("AB"))
                     {
                         currentPositionX = currentPositionX - 170;
                     }
@@ -156,7 +157,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     float lastPositionX = beginPosition;
                 // "AB" tickets also shift the history row 120 units left and 100 units down, which
                 // differs from the shift used for the principal rows.
-                if (Configuration.DatabaseName.Contains("AB"))
+                if (AppConfiguration.DatabaseName.Contains("AB"))
                 {
                     lastPositionX = lastPositionX - 120;
                     lastPositionY = lastPositionY + 100;

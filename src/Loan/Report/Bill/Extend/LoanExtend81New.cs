@@ -146,7 +146,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                             0, true);
                 }
 
-                var totalAmount =
+                var totalAmountText =
                     Tools.NumberToStringFormat(lastPayment.TotalAmount,
                         0, true);
                 // Each period moves the row down one line height. For example, 4 periods at 45
@@ -173,7 +173,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 num2 = (float)(num2 + xrLabel3.SizeF.Width);
                 var xrLabel4 = GetLabel(
                     AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(
-                        14540), totalAmount, TextAlignment.MiddleLeft, 203f,
+                        14540), totalAmountText, TextAlignment.MiddleLeft, 203f,
                     lineHeight, num2, posY, fs);
                 num2 = (float)(num2 + xrLabel3.SizeF.Width);
                 var xrLabel5 = GetLabel(

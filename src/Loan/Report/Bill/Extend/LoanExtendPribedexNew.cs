@@ -8,9 +8,12 @@ using Super.Account.Manager;
 using Super.Base.Util;
 using Data = Super.Base.Util.Data;
 using StartupInfo = Super.Account.Manager.Common.StartupInfo;
+using HistoryType = Super.Account.Manager.Common.HistoryType;
 
 namespace Super.Account.UI.Loan.Report.Bill.Extend
 {
+// Inside the namespace, so that it is not hidden by Super.Account.UI.Loan.Report.Data.
+using Data = Super.Base.Util.Data;
 public class LoanExtendPribedexNew : XtraReport
 {
     private DetailBand detailBand;

@@ -12,6 +12,8 @@ using DevExpress.XtraPrinting;
 
 namespace Super.Account.UI.Loan.Report.Bill.Extend
 {
+    // Base.Util below means Super.Base.Util, not the namespace Super.Account.Base.
+    using Base = Super.Base;
     public class LoanExtendZov : DevExpress.XtraReports.UI.XtraReport
     {
         private const string PrincipalIncludedHistoryType = "HISTORY_TYPE_PLACEHOLDER";

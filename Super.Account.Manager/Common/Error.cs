@@ -1,0 +1,8 @@
+namespace Super.Account.Manager.Common
+{
+    /// <summary>Messages of errors that callers recognise by their text.</summary>
+    public static class Error
+    {
+        public const string DuplicateError = "DUPLICATE";
+    }
+}

@@ -1,0 +1,9 @@
+namespace Super.Account.Manager
+{
+    public class Customer
+    {
+        public int CustomerID { get; set; }
+
+        public string Name { get; set; }
+    }
+}

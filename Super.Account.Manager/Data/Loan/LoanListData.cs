@@ -1,0 +1,32 @@
+namespace Super.Account.Manager.Data.Loan
+{
+    /// <summary>A row of a loan list: a bill with its borrower and balances.</summary>
+    public class LoanListData
+    {
+        public BillHdr BillHdr { get; set; }
+
+        public int BillHdrID { get; set; }
+
+        /// <summary>The payment row of the bill the list row stands for (0 for the bill itself).</summary>
+        public int BillDtlID { get; set; }
+
+        public string BillNo { get; set; }
+
+        /// <summary>"buy" for the bill itself, another value for a payment on it.</summary>
+        public string LoanType { get; set; }
+
+        public string GoodsGroupName { get; set; }
+
+        public string BorrowerName { get; set; }
+
+        public string Phone { get; set; }
+
+        public decimal LoanAmount { get; set; }
+
+        public decimal BalanceAmount { get; set; }
+
+        public decimal TotalBalanceAmount { get; set; }
+
+        public decimal CalcTotalRateAmount { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Super.Account.Manager.Data.Loan
+{
+    /// <summary>
+    /// A bill as found for a payment: the bill, its borrower and what is owed on the search date.
+    /// </summary>
+    public class LoanPaymentInfo
+    {
+        public BillHdr BillHdr { get; set; }
+
+        public string BorrowerName { get; set; }
+
+        public string BorrowerPhone { get; set; }
+
+        public string GoodsGroupName { get; set; }
+
+        /// <summary>The days charged at the bill's day rate.</summary>
+        public int LoanDay { get; set; }
+
+        /// <summary>The days past the term, charged at the loss rate.</summary>
+        public int LossDay { get; set; }
+
+        public int AddDay { get; set; }
+
+        public decimal InterestAmount { get; set; }
+
+        public decimal LossAmount { get; set; }
+    }
+}

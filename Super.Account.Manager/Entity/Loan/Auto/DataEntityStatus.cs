@@ -1,0 +1,9 @@
+namespace Super.Account.Manager.Entity.Loan.Auto
+{
+    public enum DataEntityStatus
+    {
+        Active,
+        InActive,
+        Modified
+    }
+}

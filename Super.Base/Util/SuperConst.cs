@@ -1,0 +1,9 @@
+namespace Super.Base.Util
+{
+    public static class SuperConst
+    {
+        public const string StringEmpty = "";
+
+        public const string ZERO_STRING = "0";
+    }
+}

@@ -1,0 +1,687 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraTab;
+using Super.Account.Manager;
+using Super.Account.Manager.Data.Loan;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
+
+namespace Super.Account.UI.Loan
+{
+    /// <summary>
+    /// The designer half of LoanRegister: the controls its pieces use, under the names they use. The
+    /// pieces come from several hands and name one control in several ways; those names are given the
+    /// same control here, so that what one piece writes the next one reads.
+    /// </summary>
+    public partial class LoanRegister
+    {
+        private TextEdit txtLoanNo;
+        private TextEdit WUlCYG3TgV;
+        private TextEdit LoanTxtBillNo;
+        private DateEdit dtpBuyDate;
+        private DateEdit kOxCmnU7PQ;
+        private DateEdit LoanTxtBeginDate;
+        private DateEdit LoanBeginDate;
+        private TextEdit txtBuyRegNo;
+        private TextEdit ABtC5tbPQa;
+        private TextEdit LoanTxtBorrRegNo;
+        private TextEdit txtLastName;
+        private TextEdit JnxVAJrc5q;
+        private TextEdit LoanTxtLastName;
+        private TextEdit txtFirstName;
+        private TextEdit EFoy9qAVLp;
+        private TextEdit LoanTxtFirstName;
+        private TextEdit txtPhoneMobile;
+        private TextEdit rdeyUHbvfE;
+        private TextEdit LoanTxtPhone1;
+        private TextEdit txtPhoneWork;
+        private TextEdit j5tykSliEl;
+        private TextEdit LoanTxtPhone2;
+        private TextEdit txtAddress;
+        private TextEdit EwQVGIovoE;
+        private TextEdit LoanTxtAddress;
+        private GridLookUpEdit cboGroup;
+        private GridLookUpEdit NCsyeHZWXJ;
+        private GridLookUpEdit LoanLookGroup;
+        private HyperLinkEdit LoanLookGoods;
+        private LabelControl CountPanel;
+        private TextEdit txtGoodsName;
+        private TextEdit VoeyNJR3XI;
+        private TextEdit LoanTxtGoodsName;
+        private SpinEdit numBuyQty;
+        private SpinEdit KUrVCv6ILf;
+        private SpinEdit LoanTxtCount;
+        private SpinEdit txtBuyGoodsWeight;
+        private SpinEdit DTcVgZX8OH;
+        private SpinEdit LoanTxtGramm;
+        private SpinEdit txtBuyGoodsStandart;
+        private SpinEdit TZiVygdp1E;
+        private SpinEdit LoanTxtStandart;
+        private SpinEdit numBuyAmount;
+        private SpinEdit wUXydvR5JY;
+        private SpinEdit LoanTxtLoanCost;
+        private LookUpEdit TyhyDCDrBd;
+        private SpinEdit LoanDurationDay;
+        private DateEdit dtpEndDate;
+        private DateEdit p1jCs0iKOO;
+        private DateEdit LoanTxtEndDate;
+        private DateEdit LoanEndDate;
+        private SpinEdit numLoanAmount;
+        private SpinEdit jnGVWVPG89;
+        private SpinEdit LoanTxtLoanAmount;
+        private SpinEdit LoanTxtGiveAmount;
+        private CalcEdit calLoanAmount;
+        private CalcEdit cACVxNWXBD;
+        private CalcEdit seInterestRate;
+        private CalcEdit calEditRate;
+        private LabelControl JQqyq2UZ30;
+        private LabelControl LoanTxtRate;
+        private LabelControl STrCAFQy9w;
+        private LabelControl BeHCPt5esL;
+        private LabelControl gOaC7MOSu2;
+        private CheckEdit cm3yWP2jNN;
+        private CheckEdit chkDirectGiveBillMoney;
+        private TextEdit txtLocation;
+        private TextEdit Yr4VPerX1D;
+        private TextEdit TxtNote;
+        private CheckEdit LoanPrintBill;
+        private CheckEdit LoanCheckPrintEnvestors;
+        private LabelControl gMXVcpnuo5;
+        private SimpleButton LoanPhotoButton;
+        private SimpleButton LoanGoodsButton;
+        private TextEdit teSAbb;
+        private TextEdit BkVCId4hrR;
+        private TextEdit PaymentTxtBillNo;
+        private TextEdit PaymentEdit1;
+        private TextEdit teNo;
+        private TextEdit v6tCKAKn3t;
+        private TextEdit PaymentEdit2;
+        private DateEdit deStart;
+        private DateEdit dtpLoanDate;
+        private DateEdit ydUCZl8Uie;
+        private DateEdit PaymentEdit3;
+        private ComboBoxEdit cboProcessType;
+        private ComboBoxEdit comboBoxEditPayType;
+        private ComboBoxEdit Vo3VBV4tRo;
+        private LabelControl txtPrefixNo;
+        private LabelControl txtBillNo;
+        private LabelControl txtRegister;
+        private LabelControl txtBillTime;
+        private LabelControl txtBorrower;
+        private LabelControl txtCategory;
+        private TextEdit txtGoodsNameClose;
+        private TextEdit KD4CWcgxNG;
+        private TextEdit PaymentEdit4;
+        private TextEdit txtLocationClose;
+        private TextEdit w2sCqOe0gk;
+        private TextEdit PaymentEdit5;
+        private LabelControl txtCost;
+        private LabelControl dygC98LMer;
+        private LabelControl txtDay;
+        private LabelControl lhxCzkYRqR;
+        private LabelControl txtLoanAmount;
+        private LabelControl pDPVbvqXsM;
+        private LabelControl txtReceiveAmount;
+        private LabelControl TpVV5daWAd;
+        private LabelControl txtInterest;
+        private LabelControl lblTotalInterestAmount;
+        private LabelControl mNmVOySmZH;
+        private LabelControl labRateMessage;
+        private LabelControl T3pCamqhx6;
+        private LabelControl txtLossAmount;
+        private LabelControl lblTotalLossAmount;
+        private LabelControl rSwVmi7BLn;
+        private LabelControl labLostRateMessage;
+        private LabelControl qpiCfKVZmN;
+        private LabelControl CurrentLossLabelControl;
+        private SimpleButton LossDayButton;
+        private LabelControl txtTotalInterest;
+        private LabelControl lblTotalExtend;
+        private LabelControl LmLVLmbpSM;
+        private LabelControl txtTotalBillAmount;
+        private LabelControl labBillMoney;
+        private LabelControl labDescribe;
+        private LabelControl JH4VvNXast;
+        private TextEdit txtTrueReceiveAmount;
+        private TextEdit lblMustLoanAmount;
+        private TextEdit ib1VYWPTiW;
+        private SpinEdit numGiveAmount;
+        private SpinEdit G1UCp1aWwm;
+        private SpinEdit PaymentEdit6;
+        private LookUpEdit cboExtendDay;
+        private LookUpEdit O38V4lKyvV;
+        private LookUpEdit ltPerioidDay;
+        private LabelControl memVnJHfvI;
+        private LabelControl mvBVNpDtlX;
+        private CheckEdit chkLoanClose;
+        private CheckEdit chkRateAsOne;
+        private CheckEdit radSpecify;
+        private CheckEdit QvYCruTKl6;
+        private CheckEdit chkUseOtherPerson;
+        private CheckEdit z2xCkVNmNg;
+        private TextEdit txtOtherPersonName;
+        private TextEdit jgiVhYSZCm;
+        private TextEdit PaymentEdit7;
+        private TextEdit txtOtherPersonRegNo;
+        private TextEdit GRcClF7CCV;
+        private TextEdit PaymentEdit8;
+        private LabelControl ksgCUHCc9s;
+        private LabelControl OgTCSmJ0wI;
+        private LabelControl CWdVRcnQ7s;
+        private CheckEdit chkLose;
+        private LabelControl lblLoseName;
+        private TextEdit txtLoseName;
+        private LabelControl lblLoseCardId;
+        private TextEdit txtLoseCardId;
+        private LabelControl qlMCxviY3u;
+        private LabelControl HsICNEYsns;
+        private LabelControl VBmC2Hnud3;
+        private LabelControl UQHVHo1Oda;
+        private LabelControl BfyVtmdDg1;
+        private LabelControl OakC05qaKq;
+        private LabelControl AS4CJQiOMG;
+        private LabelControl W3xVe2mqiM;
+        private HyperLinkEdit linkGoods;
+        private SimpleButton LoanPhotoEditButton;
+        private LabelControl PhoneLoss1LabelControl;
+        private LabelControl PhoneLoss2LabelControl;
+        private LabelControl PhoneLossFreeLabelControl;
+        private SpinEdit LoanTxtLossDay;
+        private PanelControl sidePanel5;
+        private PanelControl oSUVdFJNUZ;
+        private TextEdit txtEmployees;
+        private SimpleButton EditActionButton;
+        private SimpleButton LoanSettingsButton;
+        private SimpleButton LoanStatusButton;
+        private SimpleButton CloseButton;
+
+        private XtraTabControl yqFCoIaA4X;
+        private XtraTabControl tabMain;
+        private XtraTabControl LoanTabControl;
+        private XtraTabPage vVlCwFhndC;
+        private XtraTabPage buyPage;
+        private XtraTabPage LoanTabPage;
+        private XtraTabPage tabPageReport;
+
+        /// <summary>Rate label format: month rate, day rate.</summary>
+        private string ETey7BNsxm = "Month {0}% / day {1}%";
+
+        /// <summary>Loss label format: loss rate, wait days.</summary>
+        private string cN6yAHAU5x = "Loss {0}% / wait {1} days";
+
+        private bool isProcess;
+
+        private bool isBusy;
+
+        private bool isFirstLoad = true;
+
+        private bool disposeLoanChange;
+
+        private bool currentBillNoIsAdjustMaturityDay;
+
+        private bool notFullInteresMinTermAdjust;
+
+        private string strDecreaseLossNote;
+
+        /// <summary>The loss days of the loaded bill as found, before any decrease.</summary>
+        private int LossDay;
+
+        private Borrower selectedBorrower;
+
+        private LoanPaymentInfo nowPayInfo;
+
+        public event EventHandler AfterProccessData;
+
+        /// <summary>Raised when a new bill has been saved; the sender is the saved BillHdr.</summary>
+        public event EventHandler LoanSaved;
+
+        private bool kImyj1cryU
+        {
+            get { return isFilling; }
+            set { isFilling = value; }
+        }
+
+        private LoanPaymentInfo billInfo1
+        {
+            get { return nowPayInfo; }
+            set { nowPayInfo = value; }
+        }
+
+        private LoanPaymentInfo nRiy8Snmeo
+        {
+            get { return nowPayInfo; }
+            set { nowPayInfo = value; }
+        }
+
+        private LoanPaymentInfo _selectedBillHdr
+        {
+            get { return nowPayInfo; }
+            set { nowPayInfo = value; }
+        }
+
+        private Borrower pNRyM9ZAUe
+        {
+            get { return selectedBorrower; }
+        }
+
+        private int intLossDay
+        {
+            get { return LossDay; }
+        }
+
+        private int ConstDecreaseLossDay
+        {
+            get { return LossDay; }
+            set { LossDay = value; }
+        }
+
+        private string ConstDecreaseLossNote
+        {
+            get { return strDecreaseLossNote; }
+            set { strDecreaseLossNote = value; }
+        }
+
+        private void ubbyOB26tr()
+        {
+            components = new Container();
+            splashScreenManager = new DevExpress.XtraSplashScreen.SplashScreenManager(this, null, true, true);
+            backgroundWorker = new BackgroundWorker();
+            panel4 = new Panel();
+            panel1 = new Panel();
+            tabControl = new XtraTabControl();
+            loanTabPage = new XtraTabPage();
+            detailTabPage = new XtraTabPage();
+            yqFCoIaA4X = tabMain = LoanTabControl = tabControl;
+            vVlCwFhndC = buyPage = LoanTabPage = loanTabPage;
+            tabPageReport = detailTabPage;
+            cashAmountLabel = new LabelControl();
+            endCountLabel = new LabelControl();
+            waitDayEndCountLabel = new LabelControl();
+            lossCountLabel = new LabelControl();
+            end30CountLabel = new LabelControl();
+            end60CountLabel = new LabelControl();
+            end30CaptionLabel = new LabelControl();
+            end60CaptionLabel = new LabelControl();
+            branchLabel = new LabelControl();
+            txtLoanNo = new TextEdit();
+            WUlCYG3TgV = LoanTxtBillNo = billNoTextEdit = txtLoanNo;
+            dtpBuyDate = new DateEdit();
+            kOxCmnU7PQ = LoanTxtBeginDate = LoanBeginDate = loanDateEdit = dtpBuyDate;
+            txtBuyRegNo = new TextEdit();
+            ABtC5tbPQa = LoanTxtBorrRegNo = textEdit5 = txtBuyRegNo;
+            txtLastName = new TextEdit();
+            JnxVAJrc5q = LoanTxtLastName = txtLastName;
+            txtFirstName = new TextEdit();
+            EFoy9qAVLp = LoanTxtFirstName = txtFirstName;
+            txtPhoneMobile = new TextEdit();
+            rdeyUHbvfE = LoanTxtPhone1 = txtPhoneMobile;
+            txtPhoneWork = new TextEdit();
+            j5tykSliEl = LoanTxtPhone2 = txtPhoneWork;
+            txtAddress = new TextEdit();
+            EwQVGIovoE = LoanTxtAddress = txtAddress;
+            cboGroup = new GridLookUpEdit();
+            NCsyeHZWXJ = LoanLookGroup = goodsGroupLookUpEdit = cboGroup;
+            LoanLookGoods = new HyperLinkEdit();
+            CountPanel = new LabelControl();
+            txtGoodsName = new TextEdit();
+            VoeyNJR3XI = LoanTxtGoodsName = txtGoodsName;
+            numBuyQty = new SpinEdit();
+            KUrVCv6ILf = LoanTxtCount = numBuyQty;
+            txtBuyGoodsWeight = new SpinEdit();
+            DTcVgZX8OH = LoanTxtGramm = txtBuyGoodsWeight;
+            txtBuyGoodsStandart = new SpinEdit();
+            TZiVygdp1E = LoanTxtStandart = txtBuyGoodsStandart;
+            numBuyAmount = new SpinEdit();
+            wUXydvR5JY = LoanTxtLoanCost = numBuyAmount;
+            TyhyDCDrBd = new LookUpEdit();
+            loanTimeLookUpEdit = TyhyDCDrBd;
+            LoanDurationDay = new SpinEdit();
+            dtpEndDate = new DateEdit();
+            p1jCs0iKOO = LoanTxtEndDate = LoanEndDate = dtpEndDate;
+            numLoanAmount = new SpinEdit();
+            jnGVWVPG89 = LoanTxtLoanAmount = LoanTxtGiveAmount = numLoanAmount;
+            calLoanAmount = new CalcEdit();
+            cACVxNWXBD = new CalcEdit();
+            seInterestRate = rateCalcEdit = calEditRate = cACVxNWXBD;
+            JQqyq2UZ30 = new LabelControl();
+            LoanTxtRate = JQqyq2UZ30;
+            STrCAFQy9w = new LabelControl();
+            BeHCPt5esL = new LabelControl();
+            gOaC7MOSu2 = new LabelControl();
+            cm3yWP2jNN = new CheckEdit();
+            chkDirectGiveBillMoney = billMoneyCheckEdit = cm3yWP2jNN;
+            txtLocation = new TextEdit();
+            Yr4VPerX1D = txtLocation;
+            TxtNote = new TextEdit();
+            LoanPrintBill = new CheckEdit();
+            printBillCheckEdit = LoanPrintBill;
+            LoanCheckPrintEnvestors = new CheckEdit();
+            gMXVcpnuo5 = new LabelControl();
+            LoanPhotoButton = new SimpleButton();
+            LoanGoodsButton = new SimpleButton();
+            teSAbb = new TextEdit();
+            BkVCId4hrR = PaymentTxtBillNo = PaymentEdit1 = teSAbb;
+            teNo = new TextEdit();
+            v6tCKAKn3t = PaymentEdit2 = teNo;
+            deStart = new DateEdit();
+            dtpLoanDate = ydUCZl8Uie = PaymentEdit3 = deStart;
+            cboProcessType = new ComboBoxEdit();
+            comboBoxEditPayType = Vo3VBV4tRo = cboProcessType;
+            txtPrefixNo = new LabelControl();
+            txtBillNo = new LabelControl();
+            txtRegister = new LabelControl();
+            txtBillTime = new LabelControl();
+            txtBorrower = new LabelControl();
+            txtCategory = new LabelControl();
+            txtGoodsNameClose = new TextEdit();
+            KD4CWcgxNG = PaymentEdit4 = txtGoodsNameClose;
+            txtLocationClose = new TextEdit();
+            w2sCqOe0gk = PaymentEdit5 = txtLocationClose;
+            txtCost = new LabelControl();
+            dygC98LMer = txtCost;
+            txtDay = new LabelControl();
+            lhxCzkYRqR = txtDay;
+            txtLoanAmount = new LabelControl();
+            pDPVbvqXsM = txtLoanAmount;
+            txtReceiveAmount = new LabelControl();
+            TpVV5daWAd = txtReceiveAmount;
+            txtInterest = new LabelControl();
+            lblTotalInterestAmount = mNmVOySmZH = txtInterest;
+            labRateMessage = new LabelControl();
+            T3pCamqhx6 = labRateMessage;
+            txtLossAmount = new LabelControl();
+            lblTotalLossAmount = rSwVmi7BLn = txtLossAmount;
+            labLostRateMessage = new LabelControl();
+            qpiCfKVZmN = CurrentLossLabelControl = labLostRateMessage;
+            LossDayButton = new SimpleButton();
+            txtTotalInterest = new LabelControl();
+            lblTotalExtend = LmLVLmbpSM = txtTotalInterest;
+            txtTotalBillAmount = new LabelControl();
+            labBillMoney = new LabelControl();
+            labDescribe = new LabelControl();
+            JH4VvNXast = labDescribe;
+            txtTrueReceiveAmount = new TextEdit();
+            lblMustLoanAmount = ib1VYWPTiW = txtTrueReceiveAmount;
+            numGiveAmount = new SpinEdit();
+            G1UCp1aWwm = PaymentEdit6 = numGiveAmount;
+            cboExtendDay = new LookUpEdit();
+            O38V4lKyvV = ltPerioidDay = cboExtendDay;
+            memVnJHfvI = new LabelControl();
+            mvBVNpDtlX = memVnJHfvI;
+            chkLoanClose = new CheckEdit();
+            chkRateAsOne = new CheckEdit();
+            radSpecify = chkRateAsOne;
+            QvYCruTKl6 = new CheckEdit();
+            chkUseOtherPerson = new CheckEdit();
+            z2xCkVNmNg = chkUseOtherPerson;
+            txtOtherPersonName = new TextEdit();
+            jgiVhYSZCm = PaymentEdit7 = txtOtherPersonName;
+            txtOtherPersonRegNo = new TextEdit();
+            GRcClF7CCV = PaymentEdit8 = txtOtherPersonRegNo;
+            ksgCUHCc9s = new LabelControl();
+            OgTCSmJ0wI = CWdVRcnQ7s = ksgCUHCc9s;
+            chkLose = new CheckEdit();
+            lblLoseName = new LabelControl();
+            txtLoseName = new TextEdit();
+            lblLoseCardId = new LabelControl();
+            txtLoseCardId = new TextEdit();
+            qlMCxviY3u = new LabelControl();
+            HsICNEYsns = VBmC2Hnud3 = qlMCxviY3u;
+            UQHVHo1Oda = new LabelControl();
+            BfyVtmdDg1 = new LabelControl();
+            OakC05qaKq = AS4CJQiOMG = W3xVe2mqiM = BfyVtmdDg1;
+            linkGoods = new HyperLinkEdit();
+            LoanPhotoEditButton = new SimpleButton();
+            PhoneLoss1LabelControl = new LabelControl();
+            PhoneLoss2LabelControl = PhoneLossFreeLabelControl = PhoneLoss1LabelControl;
+            LoanTxtLossDay = new SpinEdit();
+            sidePanel5 = new PanelControl();
+            oSUVdFJNUZ = sidePanel5;
+            txtEmployees = new TextEdit();
+            EditActionButton = new SimpleButton();
+            LoanSettingsButton = new SimpleButton();
+            LoanStatusButton = new SimpleButton();
+            CloseButton = new SimpleButton();
+            SuspendLayout();
+
+            // The day's counters across the top; each opens the list of its loans.
+            panel4.Dock = DockStyle.Top;
+            panel4.Height = 32;
+            Place(panel4, "Cash today", cashAmountLabel, 8, 6, 70);
+            Place(panel4, "Due", endCountLabel, 178, 6, 70);
+            Place(panel4, "Wait days end", waitDayEndCountLabel, 348, 6, 70);
+            Place(panel4, "Lost", lossCountLabel, 518, 6, 70);
+            Place(panel4, "30+ days", end30CountLabel, 688, 6, 70);
+            Place(panel4, "60+ days", end60CountLabel, 858, 6, 70);
+            branchLabel.Location = new Point(1028, 8);
+            panel4.Controls.Add(branchLabel);
+            end30CaptionLabel = end30CountLabel;
+            end60CaptionLabel = end60CountLabel;
+            end30CountLabel.Visible = end60CountLabel.Visible = false;
+            endCountLabel.Tag = "End";
+            waitDayEndCountLabel.Tag = "WaitDayEnd";
+            lossCountLabel.Tag = "Loss";
+            endCountLabel.Click += VanishServiceTypeChoice;
+            waitDayEndCountLabel.Click += VanishServiceTypeChoice;
+            lossCountLabel.Click += VanishServiceTypeChoice;
+
+            tabControl.Dock = DockStyle.Fill;
+            tabControl.TabPages.Add(loanTabPage);
+            tabControl.TabPages.Add(detailTabPage);
+            loanTabPage.Text = "New loan";
+            detailTabPage.Text = "Payment";
+            loanTabPage.AutoScroll = detailTabPage.AutoScroll = true;
+            Place(loanTabPage, "Bill no", txtLoanNo, 8, 8, 200);
+            Place(loanTabPage, "Loan date", dtpBuyDate, 8, 36, 200);
+            Place(loanTabPage, "Register no", txtBuyRegNo, 8, 64, 200);
+            Place(loanTabPage, "Last name", txtLastName, 8, 92, 200);
+            Place(loanTabPage, "First name", txtFirstName, 8, 120, 200);
+            Place(loanTabPage, "Phone", txtPhoneMobile, 8, 148, 200);
+            Place(loanTabPage, "Phone 2", txtPhoneWork, 8, 176, 200);
+            Place(loanTabPage, "Address", txtAddress, 8, 204, 200);
+            Place(loanTabPage, "Goods group", cboGroup, 8, 232, 200);
+            Place(loanTabPage, "Goods details", LoanLookGoods, 8, 260, 200);
+            Place(loanTabPage, "Goods count", CountPanel, 8, 288, 200);
+            Place(loanTabPage, "Goods", txtGoodsName, 8, 316, 200);
+            Place(loanTabPage, "Quantity", numBuyQty, 8, 344, 200);
+            Place(loanTabPage, "Weight", txtBuyGoodsWeight, 8, 372, 200);
+            Place(loanTabPage, "Standard", txtBuyGoodsStandart, 8, 400, 200);
+            Place(loanTabPage, "Valuation", numBuyAmount, 8, 428, 200);
+            Place(loanTabPage, "Term", TyhyDCDrBd, 8, 456, 200);
+            Place(loanTabPage, "Term (days)", LoanDurationDay, 448, 8, 200);
+            Place(loanTabPage, "End date", dtpEndDate, 448, 36, 200);
+            Place(loanTabPage, "Loan amount", numLoanAmount, 448, 64, 200);
+            Place(loanTabPage, "Amount for the rate", calLoanAmount, 448, 92, 200);
+            Place(loanTabPage, "Month rate", cACVxNWXBD, 448, 120, 200);
+            Place(loanTabPage, "Rate", JQqyq2UZ30, 448, 148, 200);
+            Place(loanTabPage, "Loss rate", STrCAFQy9w, 448, 176, 200);
+            Place(loanTabPage, "Interest", BeHCPt5esL, 448, 204, 200);
+            Place(loanTabPage, "Total to repay", gOaC7MOSu2, 448, 232, 200);
+            Place(loanTabPage, "Bill money paid now", cm3yWP2jNN, 448, 260, 200);
+            Place(loanTabPage, "Location", txtLocation, 448, 288, 200);
+            Place(loanTabPage, "Note", TxtNote, 448, 316, 200);
+            Place(loanTabPage, "Print the bill", LoanPrintBill, 448, 344, 200);
+            Place(loanTabPage, "Leave bill money off the bill", LoanCheckPrintEnvestors, 448, 372, 200);
+            Place(loanTabPage, "", gMXVcpnuo5, 448, 400, 200);
+            Place(loanTabPage, "Photos...", LoanPhotoButton, 448, 428, 200);
+            Place(loanTabPage, "Goods...", LoanGoodsButton, 448, 456, 200);
+            Place(detailTabPage, "Bill no (Enter)", teSAbb, 8, 8, 200);
+            Place(detailTabPage, "Register no (Enter)", teNo, 8, 36, 200);
+            Place(detailTabPage, "Payment date", deStart, 8, 64, 200);
+            Place(detailTabPage, "Action", cboProcessType, 8, 92, 200);
+            Place(detailTabPage, " ", txtPrefixNo, 8, 120, 200);
+            Place(detailTabPage, "Bill", txtBillNo, 8, 148, 200);
+            Place(detailTabPage, "Register no", txtRegister, 8, 176, 200);
+            Place(detailTabPage, "Term", txtBillTime, 8, 204, 200);
+            Place(detailTabPage, "Borrower", txtBorrower, 8, 232, 200);
+            Place(detailTabPage, "Goods group", txtCategory, 8, 260, 200);
+            Place(detailTabPage, "Goods", txtGoodsNameClose, 8, 288, 200);
+            Place(detailTabPage, "Location", txtLocationClose, 8, 316, 200);
+            Place(detailTabPage, "Valuation", txtCost, 8, 344, 200);
+            Place(detailTabPage, "Days", txtDay, 8, 372, 200);
+            Place(detailTabPage, "Loan amount", txtLoanAmount, 8, 400, 200);
+            Place(detailTabPage, "Loan left", txtReceiveAmount, 8, 428, 200);
+            Place(detailTabPage, "Interest", txtInterest, 8, 456, 200);
+            Place(detailTabPage, "", labRateMessage, 8, 484, 200);
+            Place(detailTabPage, "Loss amount", txtLossAmount, 8, 512, 200);
+            Place(detailTabPage, "", labLostRateMessage, 8, 540, 200);
+            Place(detailTabPage, "Decrease loss days...", LossDayButton, 8, 568, 200);
+            Place(detailTabPage, "Interest + loss", txtTotalInterest, 8, 596, 200);
+            Place(detailTabPage, "With bill money", txtTotalBillAmount, 8, 624, 200);
+            Place(detailTabPage, "", labBillMoney, 8, 652, 200);
+            Place(detailTabPage, "Bill money", labDescribe, 8, 680, 200);
+            Place(detailTabPage, "To close", txtTrueReceiveAmount, 448, 8, 200);
+            Place(detailTabPage, "Amount paid", numGiveAmount, 448, 36, 200);
+            Place(detailTabPage, "Extend by", cboExtendDay, 448, 64, 200);
+            Place(detailTabPage, "", memVnJHfvI, 448, 92, 200);
+            Place(detailTabPage, "Save as extension", chkLoanClose, 448, 120, 200);
+            Place(detailTabPage, "Note rates as one", chkRateAsOne, 448, 148, 200);
+            Place(detailTabPage, "Full fee", QvYCruTKl6, 448, 176, 200);
+            Place(detailTabPage, "Paid by another person", chkUseOtherPerson, 448, 204, 200);
+            Place(detailTabPage, "Other person", txtOtherPersonName, 448, 232, 200);
+            Place(detailTabPage, "Other register no", txtOtherPersonRegNo, 448, 260, 200);
+            Place(detailTabPage, "", ksgCUHCc9s, 448, 288, 200);
+            Place(detailTabPage, "Lost bill", chkLose, 448, 316, 200);
+            Place(detailTabPage, "Name", lblLoseName, 448, 344, 200);
+            Place(detailTabPage, "", txtLoseName, 448, 372, 200);
+            Place(detailTabPage, "Card id", lblLoseCardId, 448, 400, 200);
+            Place(detailTabPage, "", txtLoseCardId, 448, 428, 200);
+            Place(detailTabPage, "", qlMCxviY3u, 448, 456, 200);
+            Place(detailTabPage, "Fee difference", UQHVHo1Oda, 448, 484, 200);
+            Place(detailTabPage, "", BfyVtmdDg1, 448, 512, 200);
+            Place(detailTabPage, "Pledged goods", linkGoods, 448, 540, 200);
+            Place(detailTabPage, "Photos of the bill...", LoanPhotoEditButton, 448, 568, 200);
+            Place(detailTabPage, "", PhoneLoss1LabelControl, 448, 596, 200);
+            Place(detailTabPage, "Loss days", LoanTxtLossDay, 448, 624, 200);
+            Place(detailTabPage, "", sidePanel5, 448, 652, 200);
+            Place(detailTabPage, "Employee", txtEmployees, 448, 680, 200);
+
+            panel1.Dock = DockStyle.Bottom;
+            panel1.Height = 40;
+            EditActionButton.Text = "Save";
+            EditActionButton.SetBounds(8, 6, 150, 28);
+            panel1.Controls.Add(EditActionButton);
+            LoanSettingsButton.Text = "Settings...";
+            LoanSettingsButton.SetBounds(168, 6, 150, 28);
+            panel1.Controls.Add(LoanSettingsButton);
+            LoanStatusButton.Text = "Status...";
+            LoanStatusButton.SetBounds(328, 6, 150, 28);
+            panel1.Controls.Add(LoanStatusButton);
+            CloseButton.Text = "Close";
+            CloseButton.SetBounds(488, 6, 150, 28);
+            panel1.Controls.Add(CloseButton);
+
+            // Editors, lists and wiring.
+            cboProcessType.Properties.Items.AddRange(new object[] { "Pay / close", "Extend", "Add to the loan" });
+            cboProcessType.SelectedIndex = 0;
+            goodsGroupLookUpEdit.Properties.ValueMember = "GoodsGroupID";
+            goodsGroupLookUpEdit.Properties.DisplayMember = "Name";
+            loanTimeLookUpEdit.Properties.ValueMember = "LoanTimeID";
+            loanTimeLookUpEdit.Properties.DisplayMember = "Name";
+            cboExtendDay.Properties.ValueMember = "Value";
+            cboExtendDay.Properties.DisplayMember = "Name";
+            cboExtendDay.Properties.DataSource = AppConfiguration.LoanTimes;
+            numLoanAmount.Properties.MaxValue = numBuyAmount.Properties.MaxValue = numGiveAmount.Properties.MaxValue = 1000000000m;
+            LoanTxtLossDay.Properties.MaxValue = 10000m;
+            LoanDurationDay.Properties.MaxValue = 10000m;
+            numBuyQty.Properties.MaxValue = txtBuyGoodsWeight.Properties.MaxValue = txtBuyGoodsStandart.Properties.MaxValue = 1000000m;
+            LoanLookGoods.Text = "0";
+            linkGoods.Text = "0";
+            chkLose.Checked = false;
+            lblLoseName.Visible = lblLoseCardId.Visible = txtLoseName.Visible = txtLoseCardId.Visible = false;
+
+            NCsyeHZWXJ.EditValueChanged += lookUpEditType_EditValueChanged;
+            kOxCmnU7PQ.EditValueChanged += dateEditBorrowDate_EditValueChanged;
+            TyhyDCDrBd.EditValueChanged += loanTime_SelectedIndexChanged;
+            jnGVWVPG89.EditValueChanging += spinEditMoney_EditValueChanging;
+            jnGVWVPG89.EditValueChanging += le_Amount_EditValueChanging;
+            wUXydvR5JY.EditValueChanged += valueEdit_EditValueChanging;
+            ABtC5tbPQa.EditValueChanged += registerNo_Changed;
+            ABtC5tbPQa.Enter += LoanTxtBorrRegNo_Enter;
+            LoanTxtLastName.EditValueChanging += LoanTxtLastName_EditValueChanging;
+            LoanDurationDay.EditValueChanged += LoanDurationDay_EditValueChanged;
+            LoanLookGroup.EditValueChanged += LoanLookGroup_EditValueChanged;
+            LoanLookGoods.OpenLink += LoanLookGoods_OpenLink;
+            LoanGoodsButton.Click += (s, e) => LoanLookGoods_OpenLink(s, null);
+            LoanPhotoButton.Click += LoanPhotoInfo_ImageClick;
+            LoanTxtBillNo.DoubleClick += TxtBillNo_Click;
+            chkLose.EditValueChanged += chkLose_EditValueChanged;
+            teSAbb.KeyDown += KeyTrigger_KeyDown;
+            teNo.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Enter)
+                    ShowBillData(false);
+            };
+            BkVCId4hrR.KeyUp += RedemptionLoad_KeyUp;
+            BkVCId4hrR.TextChanged += txtBillCode_TextChanged;
+            tabMain.SelectedPageChanged += tabMain_SelectedPageChanged;
+            G1UCp1aWwm.EditValueChanging += txtHistoryMoney_EditValueChanging;
+            G1UCp1aWwm.TextChanged += txtRedeemAmount_TextChanged;
+            QvYCruTKl6.CheckedChanged += ckFullFeeBill_CheckedChanged;
+            Vo3VBV4tRo.SelectedIndexChanged += RedemptionBuyButton_OnRedeem;
+            linkGoods.OpenLink += OpenExtraBilGoods_OpenLink;
+            LoanPhotoEditButton.Click += LoanXtraTabBox_Click;
+            LossDayButton.Click += LossDayRecalculate;
+            LoanTxtLossDay.EditValueChanging += LoanTxtLossDay_EditValueChanging;
+            PhoneLoss1LabelControl.Click += PhoneLoss1LabelControl_Click;
+            CurrentLossLabelControl.MouseMove += LossDayLabelControl_MouseMove;
+            CurrentLossLabelControl.MouseLeave += LossDayLabelControl_MouseLeave;
+            LoanSettingsButton.Click += (s, e) => LoanSettings_OpenLink(s, null);
+            LoanStatusButton.Click += LoanBillStatus_Click;
+            CloseButton.Click += RedemptionCloseButton_OnClose;
+            backgroundWorker.DoWork += PosApiCheck_DoWork;
+            backgroundWorker.RunWorkerCompleted += PosApiCheck_Completed;
+            BorrowerCompleted += (s, e) => selectedBorrower = s as Borrower;
+
+            Controls.Add(tabControl);
+            Controls.Add(panel4);
+            Controls.Add(panel1);
+            Name = "LoanRegister";
+            Size = new Size(900, 640);
+            ResumeLayout(false);
+        }
+
+        /// <summary>Puts a captioned editor on a page at (x, y); the editor is width wide.</summary>
+        private static void Place(Control parent, string caption, Control editor, int x, int y, int width)
+        {
+            if (!string.IsNullOrEmpty(caption))
+            {
+                var label = new Label { Text = caption, AutoSize = false, Location = new Point(x, y + 3), Size = new Size(150, 20) };
+                parent.Controls.Add(label);
+                editor.VisibleChanged += (s, e) => label.Visible = editor.Visible;
+            }
+            editor.Location = new Point(x + 155, y);
+            editor.Width = width;
+            parent.Controls.Add(editor);
+        }
+
+        /// <summary>Marks whether a bill has been entered (set after a clear and on a bill number).</summary>
+        private void isEnter(bool isEntered)
+        {
+            isEditMode = isEntered;
+        }
+
+        /// <summary>The default goods group of a new bill: the only one there is, else none.</summary>
+        private void GetBillMaxPopedomValue()
+        {
+            _maxPopedomValue = goodsGroupId;
+        }
+
+        /// <summary>After a new bill is saved: tells the host, which shows it and prints it.</summary>
+        private void ShowLoanHistory(BillHdr billHdr)
+        {
+            LoanSaved?.Invoke(billHdr, EventArgs.Empty);
+        }
+
+        /// <summary>After an action: clears the page and takes the next bill number.</summary>
+        private void RefreshData(bool isClear)
+        {
+            nowPayInfo = null;
+            SetBillData(isClear);
+            LoadBillNumber();
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Super.Account.DAL.SQLite;
+using Super.Account.Manager;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.Entity;
+using Super.Account.Manager.Entity.Loan.Auto;
+using Super.Account.UI.Info;
+using Super.Account.UI.Loan.Auto;
+using Xunit;
+
+namespace Super.Account.Tests
+{
+    public class CarLoanTests : IDisposable
+    {
+        private readonly TestSupport support = new TestSupport();
+
+        public CarLoanTests()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+        }
+
+        public void Dispose()
+        {
+            support.Dispose();
+        }
+
+        [Fact]
+        public void ManufacturerDialogAddsOnceAndRefusesAUsedCode()
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                using (var dialog = new ManufacturerEntry())
+                {
+                    TestSupport.Field<TextEdit>(dialog, "txtS1").Text = "KIA";
+                    TestSupport.Field<TextEdit>(dialog, "txtS2").Text = "Kia Motors";
+                    TestSupport.Field<SimpleButton>(dialog, "btnSave").PerformClick();
+                    Assert.Equal(i == 0 ? DialogResult.OK : DialogResult.None, dialog.DialogResult);
+                }
+            }
+            Assert.Single(support.Messages);
+            Assert.Equal(1L, SQLiteHelper.Scalar("SELECT COUNT(*) FROM Manufacturer WHERE Id = 'KIA'"));
+        }
+
+        [Fact]
+        public void AssetDialogFillsANewAsset()
+        {
+            using (var dialog = new AssetEntry())
+            {
+                TestSupport.Field<TextEdit>(dialog, "txtAssetType").Text = "Орон сууц";
+                TestSupport.Field<CalcEdit>(dialog, "txtAmount").Value = 12.75m;
+                TestSupport.Field<TextEdit>(dialog, "txtGerchilgeeNo").Text = "G-1";
+                TestSupport.Field<SimpleButton>(dialog, "btnSave").PerformClick();
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                Assert.Equal("Орон сууц", dialog.CurrentObject.AssetTypeName);
+                Assert.Equal(12m, dialog.CurrentObject.AssetAmount);
+                Assert.Equal("A", dialog.CurrentObject.EntityStatus);
+                Assert.Equal(Resource.AssetAdd, dialog.Text);
+            }
+        }
+
+        private static int CreateLoan(string billNo)
+        {
+            DateTime day = new DateTime(2024, 1, 10);
+            var hdr = new BillHdr { BillNo = billNo, BillDate = day, BeginDate = day, EndDate = day.AddMonths(3), RegisterNo = "УБ90010101", GoodsGroupID = 4, GoodsQty = 1, Cost = 10000000m, LoanAmount = 9000000m, MonthRate = 3m, DayRate = 0.1m, Status = LoanStatus.Waiting, LoanType = "Auto" };
+            var contract = new BillContract { ContractDate = day, LoanAmount = 9000000m, DurationMonth = 3, PaymentFrequency = AppConst.PAY_WEEK, RateDay = AppConst.PAY_WEEK, IsBankCalculation = "N", IsAmountRound = "N", IsMonthLastDay = "N" };
+            var schedules = new List<PaymentSchedule> { new PaymentSchedule { ScheduleDate = day, LoanAmount = 9000000m } };
+            for (int i = 1; i <= 3; i++)
+            {
+                schedules.Add(new PaymentSchedule { ScheduleDate = day.AddMonths(i), LoanAmount = 9000000m - 3000000m * (i - 1), LoanDay = 30, GiveLoanAmount = 3000000m, RateLoanAmount = 270000m, TotalAmount = 3270000m });
+            }
+            AutoLogic.CreateRequest(new BillHdrRequest { RequestNo = billNo, RegisterNo = hdr.RegisterNo, RequestDate = day },
+                new Borrower { RegNo = hdr.RegisterNo, Name = "Бат", LastName = "Дорж" }, true, true, new List<BillHdrContact>(), null,
+                hdr, contract, new BillCar { CarNo = "1234УБА" }, schedules, new List<BillAsset> { new BillAsset { AssetTypeName = "Газар", AssetAmount = 5000000m } });
+            return hdr.BillHdrID;
+        }
+
+        [Fact]
+        public void ScheduleChangeRebuildsTheUnpaidRows()
+        {
+            int id = CreateLoan("000001");
+            LoanRequestInfo saved = AutoLogic.GetLoanInfo(id);
+            Assert.Equal(4, saved.PaymentSchedules.Count);
+            Assert.Single(saved.BillAssets);
+
+            int shown;
+            using (var viewer = new GraphicChangeViewer(id))
+            {
+                TestSupport.Call(viewer, "LoadData");
+                TestSupport.Field<SpinEdit>(viewer, "spinEdit_PaymentPeriod").EditValue = 6;
+                TestSupport.Call(viewer, "ChangeSchedule");
+                var rows = TestSupport.Field<DevExpress.XtraGrid.GridControl>(viewer, "grid_Schedule").DataSource as List<PaymentSchedule>;
+                shown = rows.Count;
+                Assert.True(shown > 4);
+                TestSupport.Call(viewer, "SaveChanges");
+                Assert.Equal(DialogResult.OK, viewer.DialogResult);
+            }
+            LoanRequestInfo changed = AutoLogic.GetLoanInfo(id);
+            Assert.Equal("7 rows, 6 months", shown + " rows, " + changed.BillContract.DurationMonth + " months");
+            Assert.Equal(shown, changed.PaymentSchedules.Count);
+            Assert.Empty(support.Messages);
+        }
+
+        [Fact]
+        public void ScheduleChangeIsRefusedWhenALaterRowIsPaid()
+        {
+            int id = CreateLoan("000002");
+            SQLiteHelper.Execute("UPDATE PaymentSchedule SET Status = @Status WHERE BillHdrID = @Id AND LoanDay = 30", new { Status = AppConst.PaymentSchedule_Status, Id = id });
+            var error = Assert.Throws<Exception>(() => AutoLogic.ChangeGraphicSchedule(id, new BillContract { BillHdrID = id }, new List<PaymentSchedule>(), 0m, new DateTime(2024, 1, 20), false));
+            Assert.Equal(AutoConst.Error_PaymentHasBeenPaid, error.Message);
+        }
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using System.IO;
+using System.Linq;
+using Super.Account.DAL.SQLite;
+using Super.Account.Manager;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.Data;
+using Super.Base.Util;
+using Xunit;
+
+namespace Super.Account.Tests
+{
+    public class DayCloseTests : IDisposable
+    {
+        private readonly TestSupport support = new TestSupport();
+        private readonly DateTime today = DateTime.Today;
+
+        public DayCloseTests()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+            LoanLogic.SetLoanDefaultValues();
+        }
+
+        public void Dispose()
+        {
+            support.Dispose();
+        }
+
+        private static void AddLoan(string billNo, DateTime date, decimal amount)
+        {
+            SQLiteHelper.Execute("INSERT INTO BillHdr (BillNo, BillDate, EndDate, RegisterNo, LoanAmount) VALUES (@BillNo, @BillDate, @EndDate, 'AA00000000', @LoanAmount)",
+                new { BillNo = billNo, BillDate = date, EndDate = date.AddDays(30), LoanAmount = amount });
+        }
+
+        private static void AddPayment(string billNo, string type, DateTime date, decimal principal, decimal interest)
+        {
+            SQLiteHelper.Execute("INSERT INTO PaymentHistory (BillHdrID, HistoryType, HistoryDate, PaymentAmount, PaymentInterestAmount) " +
+                "SELECT BillHdrID, @HistoryType, @HistoryDate, @PaymentAmount, @PaymentInterestAmount FROM BillHdr WHERE BillNo = @BillNo",
+                new { BillNo = billNo, HistoryType = type, HistoryDate = date, PaymentAmount = principal, PaymentInterestAmount = interest });
+        }
+
+        [Fact]
+        public void DayFiguresCloseAndCarryTheBalance()
+        {
+            AddLoan("B1", today.AddDays(-1), 1000);
+            AddLoan("B2", today, 400);
+            AddPayment("B1", "PAY", today, 1000, 50);
+            AddPayment("B2", "EXTEND", today, 0, 20);
+
+            var day = LoanLogic.GetDailyInfoClose(today);
+            Assert.Equal(-1000, day.BeginBalance);
+            Assert.Equal(1070, day.TotalIncome);
+            Assert.Equal(400, day.TotalOutcome);
+            Assert.Equal(-330, day.EndBalance);
+            Assert.Equal(1, day.ExtendLoanCount);
+            Assert.Equal(1, day.CloseLoanCount);
+            Assert.Equal('N', day.DailyInfo.IsCloseDay);
+            Assert.Null(LoanLogic.GetDailyInfoClose(today.AddDays(1)).DailyInfo);
+
+            LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(-1), CloseNote = "closed yesterday" });
+            LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today, CloseNote = "closed today" });
+            var closed = LoanLogic.GetDailyInfoClose(today);
+            Assert.Equal('Y', closed.DailyInfo.IsCloseDay);
+            Assert.Equal("closed today", closed.DailyInfo.CloseNote);
+            Assert.Equal(-330, closed.EndBalance);
+            Assert.Equal(2, LoanLogic.GetDailyInfoList(today.AddDays(-1), today).Count(d => d.DailyInfo.IsCloseDay == 'Y'));
+
+            Assert.Throws<Exception>(() => LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today, CloseNote = "again" }));
+            Assert.Throws<Exception>(() => LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(1), CloseNote = "tomorrow" }));
+        }
+
+        [Fact]
+        public void ReCloseReopensAndRecalculates()
+        {
+            AddLoan("B1", today.AddDays(-1), 1000);
+            LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(-1), CloseNote = "closed yesterday" });
+            LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today, CloseNote = "closed today" });
+            Assert.Equal(-1000, LoanLogic.GetDailyInfoClose(today).BeginBalance);
+
+            LoanLogic.SetReClose(false, today.AddDays(-1));
+            var reopened = LoanLogic.GetDailyInfoClose(today.AddDays(-1)).DailyInfo;
+            Assert.Equal('N', reopened.IsCloseDay);
+            Assert.Equal('Y', reopened.IsReClose);
+
+            AddPayment("B1", "PAY", today.AddDays(-1), 1000, 100);
+            LoanLogic.SetReClose(true, today.AddDays(-1));
+            LoanLogic.CalcProcedure(today.AddDays(-1));
+            Assert.Equal('N', LoanLogic.GetDailyInfoClose(today.AddDays(-1)).DailyInfo.IsReClose);
+            // Today stays closed and now begins with the recalculated cash of yesterday.
+            Assert.Equal(100, LoanLogic.GetDailyInfoClose(today).BeginBalance);
+        }
+
+        [Fact]
+        public void CoinsAreSavedForAnOpenDayOnly()
+        {
+            LoanLogic.SetDailyInfoCoins(today, -50, new[] { new DailyInfoCoin { CoinAmount = 500, CoinQty = 3 }, new DailyInfoCoin { CoinAmount = 20, CoinQty = 5 } }.ToList());
+            var coins = LoanLogic.GetDailyInfoCoins(today);
+            Assert.Equal(new[] { 500m, 20m }, coins.Select(c => c.CoinAmount));
+            Assert.Equal(1600, coins.Sum(c => c.TotalAmount));
+
+            LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today, CloseNote = "closed today" });
+            Assert.Equal(-50, LoanLogic.GetDailyInfoClose(today).DailyInfo.CoinDifference);
+            Assert.Throws<Exception>(() => LoanLogic.SetDailyInfoCoins(today, 0, coins));
+        }
+
+        [Fact]
+        public void BackupIsCompressedAndRecordedForTheMail()
+        {
+            string backup = SystemLogic.BackupDB(Path.Combine(support.Folder, "backups"));
+            Assert.True(File.Exists(backup));
+            string archive = Tools.CompressFile(backup, backup.Replace("bak", "7z"), "secret");
+            Assert.True(File.Exists(archive));
+            Assert.Equal("erro", Tools.CompressFile(Path.Combine(support.Folder, "missing.bak"), Path.Combine(support.Folder, "missing.7z"), "secret"));
+
+            SystemLogic.SaveMailInfo(today, archive);
+            MailInfo mail = SystemLogic.SendMailInfo();
+            Assert.Equal(archive, mail.FileName);
+            Assert.Null(SystemLogic.SendMailInfo());
+        }
+
+        [Fact]
+        public void DashboardAndCashListsReadTheLoans()
+        {
+            AddLoan("B1", today.AddDays(-40), 1000);
+            AddLoan("B2", today, 400);
+            AddLoan("B3", today, 300);
+            AddPayment("B2", "EXTEND", today, 0, 20);
+            AddPayment("B3", "PAY", today, 300, 30);
+
+            var pie = LoanLogic.GetDashboardPieChartData(today);
+            Assert.Equal(1000, pie.Single(p => p.ArgumentId == "NORMAL_PLOAN").ArgumentValue);
+            Assert.Equal(400, pie.Single(p => p.ArgumentId == "NOMAL_EXTEND").ArgumentValue);
+            Assert.DoesNotContain(pie, p => p.ArgumentId == "NORMAL");
+
+            CustomCollection line = LoanLogic.GetDashboardLineChartData(today);
+            Assert.Equal(1400m, line.GetListObject<Manager.Data.Loan.DashboardInfo>(0).Last().AccumulateArgumentValue);
+            Assert.Equal(300m, ((HashMap)line.GetObject(0)).Get("REPAYMENTMONTH"));
+
+            var bars = LoanLogic.GetDashboardBarChartData("INTERESTAMOUNT", "M");
+            Assert.Equal(50m, bars.Single(b => b.ArgumentName == today.ToString("yyyy-MM")).ArgumentValue);
+
+            Assert.Equal(5, LoanLogic.GetReportCashList().Count);
+            Assert.Equal(4, LoanLogic.GetReportCashList(today, today).Count);
+            Assert.Equal(2, CashLogic.GetCashListData().Rows.Count);
+        }
+    }
+}

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.Data.Pos;
+using Super.Account.Manager.Data.System;
+using Super.Account.Manager.Entity.Phone;
+using Super.Account.UI.Hospital;
+using Super.Account.UI.Info;
+using Super.Account.UI.Phone;
+using Xunit;
+
+namespace Super.Account.Tests
+{
+    /// <summary>The hospital cash desk, the item list and the phone orders.</summary>
+    public class HospitalTests : IDisposable
+    {
+        private readonly TestSupport support = new TestSupport();
+
+        public HospitalTests()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+        }
+
+        public void Dispose()
+        {
+            support.Dispose();
+        }
+
+        private static ItemData Item(string barCode)
+        {
+            return SystemLogic.GetItemByBarCode(barCode).Single();
+        }
+
+        [Fact]
+        public void CashDeskSavesAPaidBillAndHoldsAnUnpaidOne()
+        {
+            using (var cashier = new Cashier())
+            {
+                TestSupport.Call(cashier, "AddItem", Item("1001"), 1);
+                TestSupport.Call(cashier, "AddItem", Item("2001"), 1);
+                TestSupport.Call(cashier, "AddItem", Item("2001"), 1);
+                TestSupport.Call(cashier, "CalcTotals", 30000m, false, 0m);
+                TestSupport.Call(cashier, "SaveBill", "PosBill");
+
+                TestSupport.Call(cashier, "AddItem", Item("1001"), 1);
+                TestSupport.Call(cashier, "SaveBill", "UserPaid");
+            }
+
+            List<InvoiceWaitInfo> held = PosLogic.GetInvoiceWait();
+            Assert.Single(held);
+            InvoiceWaitInfo info = PosLogic.GetInvoiceInfo(held[0].InvoiceId);
+            Assert.Equal(15000m, info.Invoice.TotalAmount);
+            Assert.Equal("Examination", info.BillDtls.Single().ItemName);
+            Assert.Equal(2, PosLogic.GetInvoiceBillNo());
+            Assert.Contains(Super.Base.Controls.API.PosPrinter.Receipts, t => t.Contains("Paid: 30,000  Change: 10,000"));
+        }
+
+        [Fact]
+        public void CashDeskRefusesAPaymentBelowThePayable()
+        {
+            using (var cashier = new Cashier())
+            {
+                TestSupport.Call(cashier, "AddItem", Item("1001"), 1);
+                TestSupport.Call(cashier, "CalcTotals", 1000m, false, 0m);
+                TestSupport.Call(cashier, "SaveBill", "PosBill");
+            }
+
+            Assert.Contains("Төлсөн дүн төлөх дүнгээс бага байна.", support.Messages);
+            Assert.Equal(1, PosLogic.GetInvoiceBillNo());
+        }
+
+        [Fact]
+        public void HeldBillIsTakenBackAndPaidUnderItsOwnInvoice()
+        {
+            using (var cashier = new Cashier())
+            {
+                TestSupport.Call(cashier, "AddItem", Item("2001"), 1);
+                TestSupport.Call(cashier, "SaveBill", "UserPaid");
+                TestSupport.Call(cashier, "InitWaitBill", PosLogic.GetInvoiceInfo(PosLogic.GetInvoiceWait().Single().InvoiceId));
+                TestSupport.Call(cashier, "AddItem", Item("2001"), 1);
+                TestSupport.Call(cashier, "CalcTotals", 5000m, false, 0m);
+                TestSupport.Call(cashier, "SaveBill", "PosBill");
+            }
+
+            Assert.Empty(PosLogic.GetInvoiceWait());
+            Assert.Equal(2, PosLogic.GetInvoiceBillNo());
+        }
+
+        [Fact]
+        public void RegisterShowsItsTwoTabs()
+        {
+            using (var register = new Register())
+            {
+                Assert.Equal(2, TestSupport.Field<DevExpress.XtraTab.XtraTabControl>(register, "HospitalTab").TabPages.Count);
+            }
+        }
+
+        [Fact]
+        public void ItemsAreAddedEditedAndClosed()
+        {
+            using (var entry = new ItemNew())
+            {
+                TestSupport.Field<TextEdit>(entry, "textEdit7").Text = "M002";
+                TestSupport.Field<TextEdit>(entry, "textEdit2").Text = "Ibuprofen";
+                TestSupport.Field<TextEdit>(entry, "textEdit4").Text = "100";
+                TestSupport.Field<TextEdit>(entry, "textEditPrice").Text = "200";
+                TestSupport.Field<TextEdit>(entry, "textEdit3").Text = "300";
+                TestSupport.Field<LookUpEdit>(entry, "lkItemGroup").EditValue = 2;
+                TestSupport.Field<LookUpEdit>(entry, "lkMeasure").EditValue = 2;
+                entry.SaveLocal();
+            }
+            ItemListData saved = InfoLogic.GetItems().Single(t => t.Item.Code == "M002");
+            using (var entry = new ItemNew(saved))
+            {
+                TestSupport.Field<TextEdit>(entry, "textEdit3").Text = "350";
+                entry.SaveLocal();
+            }
+            Assert.Equal(350m, InfoLogic.GetItems().Single(t => t.Item.Code == "M002").Item.SalePrice);
+
+            using (var list = new ItemListMed())
+            {
+                list.GetDataLocal();
+                var view = TestSupport.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "myGridViewMain");
+                var rows = (BindingList<ItemListData>)TestSupport.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl").DataSource;
+                view.FocusedRowHandle = rows.IndexOf(rows.Single(t => t.Item.Code == "M002"));
+                list.DeleteLocal();
+            }
+            Assert.DoesNotContain(InfoLogic.GetItems(), t => t.Item.Code == "M002");
+        }
+
+        [Fact]
+        public void ItemWithoutAGroupIsNotSaved()
+        {
+            using (var entry = new ItemNew())
+            {
+                TestSupport.Field<TextEdit>(entry, "textEdit4").Text = "1";
+                Assert.ThrowsAny<Exception>(() => entry.SaveLocal());
+            }
+            Assert.Equal(3, InfoLogic.GetItems().Count);
+        }
+
+        [Fact]
+        public void PhoneEnteredGoesOnTheNextSavedOrder()
+        {
+            using (var entry = new PhoneEntry())
+            {
+                TestSupport.Field<LookUpEdit>(entry, "lueSupplier").EditValue = 1;
+                TestSupport.Field<CalcEdit>(entry, "calcPurchasePrice").Value = 500;
+                TestSupport.Call(entry, "SaveData");
+            }
+            using (var list = new PhoneList())
+            {
+                TestSupport.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource = PhoneLogic.GetPhoneOrderItems(0);
+                TestSupport.Field<TextEdit>(list, "txt_uniqueid").Text = "7";
+                TestSupport.Field<TextEdit>(list, "txt_name").Text = "First order";
+                TestSupport.Call(list, "Save");
+            }
+
+            PhoneOrderInfo order = PhoneLogic.GetPhoneOrderInfo(1);
+            Assert.Equal("7", order.Order.OrderNo);
+            PhoneOrderList phone = order.OrderList.Single();
+            Assert.Equal("Apple", phone.Brand);
+            Assert.Equal(500m, phone.Price);
+            Assert.Empty(PhoneLogic.GetPhoneOrderItems(0));
+        }
+
+        [Fact]
+        public void PurchaseOrderIsSavedWithItsRowsAndRefusedWithout()
+        {
+            using (var entry = new TatanAvaltEntry())
+            {
+                TestSupport.Call(entry, "Save");
+                Assert.Contains("Sipariş listesi bulunamadı!", support.Messages);
+
+                var rows = (BindingList<PhoneOrderList>)TestSupport.Field<DevExpress.XtraGrid.GridControl>(entry, "dgOrderList").DataSource;
+                rows.Add(new PhoneOrderList { Model = "iPhone 12", AmountFcy = 100, Amount = 100, Status = "added" });
+                rows.Add(new PhoneOrderList { Model = "Galaxy S21", AmountFcy = 80, Amount = 80, Status = "added" });
+                TestSupport.Call(entry, "Save");
+            }
+
+            PhoneOrderInfo order = PhoneLogic.GetPhoneOrderInfo(1);
+            Assert.Equal("1", order.Order.OrderNo);
+            Assert.Equal(2, order.OrderList.Count);
+            Assert.Equal(new[] { 2, 4 }, SystemLogic.GetInvoiceNumberLoan1("PhoneOrder"));
+        }
+    }
+}

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using DevExpress.XtraReports.UI;
+using Super.Account.Manager;
+using Super.Account.Manager.Entity.Loan;
+using Super.Account.UI.Loan.Report.Bill;
+using Super.Account.UI.Loan.Report.Bill.Good;
+using Super.Account.UI.Loan.Report.Data;
+using Super.Base.Util;
+using Xunit;
+
+namespace Super.Account.Tests
+{
+    public class ReportsTests : IDisposable
+    {
+        private readonly TestSupport support = new TestSupport();
+
+        public void Dispose()
+        {
+            support.Dispose();
+        }
+
+        /// <summary>The bill data of a loan with two goods, filled as the loan desk fills it.</summary>
+        private static LoanBillContract Contract(string regNo, int loanDay)
+        {
+            var hdr = new BillHdr { BillNo = "1024", RegisterNo = regNo, BeginDate = new DateTime(2024, 5, 1), LoanDay = loanDay, LoanAmount = 400000m };
+            hdr.EndDate = hdr.BeginDate.Value.AddDays(loanDay);
+            var goods = new List<BillGoods> { new BillGoods { GoodsName = "Ring 585" }, new BillGoods { GoodsName = "Chain 750" } };
+            return new LoanBillContract
+            {
+                BillNo = hdr.BillNo,
+                BorrowerRegNo = hdr.RegisterNo,
+                BorrowerFirstName = "Бат",
+                GoodsFullName = string.Join(", ", goods.Select(g => g.GoodsName)),
+                LoanAmount = Tools.NumberToStringFormat(hdr.LoanAmount, 0, true),
+                LoanAmountText = Tools.AmountToLetter(hdr.LoanAmount),
+                LoanDay = hdr.LoanDay,
+                BeginDate = hdr.BeginDate.Value,
+                EndDate = hdr.EndDate,
+                LoanBeginYear = hdr.BeginDate.Value.ToString("yyyy"),
+                LoanEndYear = hdr.EndDate.ToString("yyyy")
+            };
+        }
+
+        private static T Render<T>(T report, LoanBillContract contract) where T : XtraReport
+        {
+            report.DataSource = new BindingList<LoanBillContract>(new List<LoanBillContract> { contract });
+            report.CreateDocument();
+            return report;
+        }
+
+        private static string Printed(XtraReport report, string field)
+        {
+            var label = TestSupport.Field<XRControl>(report, field);
+            Assert.Contains(report.RenderedTexts, t => t.ControlName == label.Name && t.Text == label.Text);
+            return label.Text;
+        }
+
+        [Fact]
+        public void EveryBillLayoutPrintsALoan()
+        {
+            var layouts = typeof(PlainBill).Assembly.GetTypes()
+                .Where(t => t.Namespace != null && t.Namespace.StartsWith(typeof(PlainBill).Namespace) && !t.Namespace.Contains(".Extend") && t.Name.StartsWith("LoanBill") && typeof(XtraReport).IsAssignableFrom(t)).ToList();
+
+            Assert.True(layouts.Count > 70);
+            foreach (var type in layouts)
+            {
+                var report = Render((XtraReport)Activator.CreateInstance(type), Contract("УБ99112233", 30));
+                Assert.True(report.RenderedTexts.Count > 0, type.Name);
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(LoanBillNornebex), "regNoDigit3", "9")]
+        [InlineData(typeof(LoanBillNornebex), "copyRegNoDigit10", "3")]
+        [InlineData(typeof(LoanBillType6050611), "xrLabel_CustomerRegNo01", "У")]
+        [InlineData(typeof(LoanBillTypePrineNo2), "lblRegDigit2", "Б")]
+        [InlineData(typeof(LoanBillTypeDorraVoTov12), "beginYearLabel", "4")]
+        [InlineData(typeof(LoanBillTypeFinance), "beginYearLabel", "4")]
+        [InlineData(typeof(LoanBillTypePrineno05), "labelBeginYear", "4")]
+        [InlineData(typeof(LoanBillTypePrinenoNew), "txtLoanBeginYear", "4")]
+        [InlineData(typeof(LoanBillTypeGood), "beginYearLabel", "24")]
+        [InlineData(typeof(LoanBillTypeBPrilaTia1), "beginYearLabel", "24")]
+        [InlineData(typeof(LoanBillTypeMilaVik), "lblBeginYear", "24")]
+        [InlineData(typeof(LoanBillTypeDaldeRaA4), "loanAmountTextLabel", "дөрвөн зуун мянга төгрөг")]
+        [InlineData(typeof(LoanBillTypeDaldeRa0903), "loanAmountTextLabel", "дөрвөн зуун мянга төгрөг")]
+        public void ALayoutPrintsWhatItsOwnCodeComputes(Type layout, string field, string expected)
+        {
+            var report = Render((XtraReport)Activator.CreateInstance(layout), Contract("УБ99112233", 30));
+
+            Assert.Equal(expected, Printed(report, field));
+        }
+
+        [Fact]
+        public void APlainBillPrintsTheBoundFields()
+        {
+            var report = Render(new LoanBillTypeZov(), Contract("УБ99112233", 30));
+
+            Assert.Equal("Ring 585, Chain 750", report.GetRenderedText("GoodsFullName"));
+            Assert.Equal("400,000", report.GetRenderedText("LoanAmount"));
+            Assert.Equal("2024-05-31", report.GetRenderedText("EndDate"));
+        }
+
+        [Fact]
+        public void AMissingRegisterNumberPrintsAsTheLayoutSays()
+        {
+            var nornebex = Render(new LoanBillNornebex(), Contract(null, 30));
+            var prineNo2 = Render(new LoanBillTypePrineNo2(), Contract("", 30));
+            var type6050611 = Render(new LoanBillType6050611(), Contract(null, 30));
+
+            // Nornebex prints its own default number; the others print blank boxes.
+            string fallback = AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(115572).PadRight(10);
+            Assert.Equal(fallback.Substring(0, 1), Printed(nornebex, "regNoDigit1"));
+            Assert.Equal(" ", Printed(prineNo2, "lblRegDigit1"));
+            Assert.Equal("　", Printed(type6050611, "xrLabel_CustomerRegNo10"));
+        }
+
+        [Fact]
+        public void OnlyTheMarkOfTheLoanTermPrints()
+        {
+            var monthly = Render(new LoanBillType6New1(), Contract("УБ99112233", 30));
+            var weekly = Render(new LoanBillType6New1(), Contract("УБ99112233", 14));
+
+            string star1 = TestSupport.Field<XRControl>(monthly, "star1").Name, star2 = TestSupport.Field<XRControl>(monthly, "star2").Name;
+            Assert.Contains(monthly.RenderedTexts, t => t.ControlName == star1);
+            Assert.DoesNotContain(monthly.RenderedTexts, t => t.ControlName == star2);
+            Assert.Contains(weekly.RenderedTexts, t => t.ControlName == star2);
+            Assert.DoesNotContain(weekly.RenderedTexts, t => t.ControlName == star1);
+        }
+
+        [Fact]
+        public void AYearLayoutWithoutDataThrows()
+        {
+            var report = new LoanBillTypeGood();
+            report.DataSource = new BindingList<LoanBillContract>();
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => report.CreateDocument());
+        }
+
+        [Fact]
+        public void PrintGoesToNoDeviceAndPreviewShowsTheTexts()
+        {
+            var printed = new List<XtraReport>();
+            EventHandler<ReportPrintedEventArgs> onPrinted = (s, e) => printed.Add(e.Report);
+            ReportPrintTool.Printed += onPrinted;
+            try
+            {
+                var report = new NoatBill { DataSource = new BindingList<LoanBillContract>(new List<LoanBillContract> { Contract("УБ99112233", 30) }) };
+                new ReportPrintTool(report).Print();
+                var tool = new ReportPrintTool(report);
+                tool.ShowPreview();
+
+                Assert.Equal(1, report.PrintCount);
+                Assert.Equal(new[] { report, report }, printed);
+                Assert.Contains("УБ99112233", tool.PreviewForm.Controls[0].Text);
+                tool.PreviewForm.Close();
+            }
+            finally
+            {
+                ReportPrintTool.Printed -= onPrinted;
+            }
+        }
+    }
+}

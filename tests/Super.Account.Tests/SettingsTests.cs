@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CloudLine.PosApi.Client.Models;
+using Super.Account.Manager;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.Data.Loan;
+using Super.Base.Controls.API;
+using Xunit;
+
+namespace Super.Account.Tests
+{
+    /// <summary>The settings window's store, the contract templates and the e-receipts (POS API).</summary>
+    public class SettingsTests : IDisposable
+    {
+        private readonly TestSupport support = new TestSupport();
+
+        public SettingsTests()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+            LoanLogic.SetLoanDefaultValues();
+        }
+
+        public void Dispose()
+        {
+            support.Dispose();
+        }
+
+        [Fact]
+        public void SavedSettingsAndListsComeBackAfterReload()
+        {
+            List<GoodsGroup> groups = LoanLogic.GetGoodsGroup();
+            groups.RemoveAt(0);
+            groups.Add(new GoodsGroup { Name = "Watches", LoanDay = 20, Status = "A" });
+            List<LoanTime> times = new List<LoanTime> { new LoanTime { Name = "45 хоног", Value = 45, Status = "A" } };
+            var values = new Dictionary<string, object> { { "OrganizationName", "Test Lombard" }, { "BillMoney", 2500m }, { "!IsCalcRateAddedLoan", true }, { "IsAutoLombard", true } };
+            LoanLogic.SetConfigurations(values, new List<InterestConfigData> { new InterestConfigData { LoanRate = 100000, MonthRate = 4, Status = "A" } }, groups, times);
+            LoanLogic.SetLoanDefaultValues();
+
+            Assert.Equal("Test Lombard", Configuration.OrganizationName);
+            Assert.False(Configuration.IsCalcRateAddedLoan);
+            Assert.True(Configuration.IsAutoLombard);
+            Assert.Equal(groups.Select(g => g.Name), LoanLogic.GetGoodsGroup().Select(g => g.Name));
+            Assert.Equal(new[] { 45 }, Configuration.LoanTimes.Select(t => t.Value));
+            Assert.Contains(Configuration.LoanInterestConfigs, c => c.LoanRate == 100000 && c.MonthRate == 4);
+        }
+
+        [Fact]
+        public void TheSettingsWindowSavesWhatItShows()
+        {
+            using (var form = new Super.Account.UI.Loan.Configuration())
+            {
+                TestSupport.Field<DevExpress.XtraEditors.TextEdit>(form, "txtOrganizationName").Text = "Window Lombard";
+                TestSupport.Call(form, "SaveConfiguration");
+            }
+            Assert.Equal("Window Lombard", Configuration.OrganizationName);
+            Assert.Equal("Window Lombard", Configuration.GetConfigurationById("OrganizationName"));
+            Assert.True(Configuration.IsCalcRateAddedLoan == (Configuration.GetConfigurationById("IsCalcRateAddedLoan") ?? "0").Equals("1"));
+        }
+
+        [Fact]
+        public void ALoanTermOfNoDaysIsRefused()
+        {
+            Assert.Throws<ArgumentException>(() => LoanLogic.SetConfigurations(new Dictionary<string, object>(), null, null, new List<LoanTime> { new LoanTime { Name = "0", Value = 0 } }));
+        }
+
+        [Fact]
+        public void TemplatesAreSavedAndRemovedByStatus()
+        {
+            LoanLogic.SaveTemplate(new Template { Id = 1, Name = "Geree", DisplayName = "Гэрээ", DesignFileBlob = new byte[] { 123 }, Status = "N" });
+            LoanLogic.SaveTemplate(new Template { Id = 2, Name = "Barimt", DisplayName = "Баримт", DesignFileBlob = new byte[] { 123 }, Status = "N" });
+            Assert.Throws<InvalidOperationException>(() => LoanLogic.SaveTemplate(new Template { Id = 3, Name = "Geree", Status = "N" }));
+            Template removed = LoanLogic.GetTemplates()[0].Clone();
+            removed.Status = "R";
+            LoanLogic.SaveTemplate(removed);
+            Assert.Equal(new[] { "Barimt" }, LoanLogic.GetTemplates().Select(t => t.Name));
+        }
+
+        [Fact]
+        public void AReceiptIsRegisteredSentAndReported()
+        {
+            BillData bill = new BillData { posNo = "1", districtCode = "2501", amount = "15000.00", cashAmount = "15000.00", nonCashAmount = "0.00", paidAmount = "15000.00", stocks = new List<BillDetail> { new BillDetail() } };
+            PosApiResult result = PosApiLogic.SendRequest(new PosApiRequest { Type = RequestType.SendBill, BillData = bill }, 7);
+            Assert.Equal("true", result.success);
+            Assert.False(string.IsNullOrEmpty(result.billId));
+
+            bill.paidAmount = "14000.00";
+            Assert.Equal("AMOUNT_MISMATCH", PosApiLogic.SendRequest(new PosApiRequest { Type = RequestType.SendBill, BillData = bill }, 8).errorCode);
+
+            Assert.Contains("\"UnsentCount\":1", PosApiLogic.SendRequest(new PosApiRequest { Type = RequestType.GetInformation }, 0).resultStr);
+            PosApiLogic.SendRequest(new PosApiRequest { Type = RequestType.SendData }, 0);
+            Assert.Contains("\"UnsentCount\":0", PosApiLogic.SendRequest(new PosApiRequest { Type = RequestType.GetInformation }, 0).resultStr);
+        }
+
+        [Fact]
+        public void TheOrganisationCheckAnswersByRegisterNumber()
+        {
+            CustomerInfoResponse found = PosApiLogic.GetOrganizationInfo("5317878");
+            Assert.Equal(200, found.Status);
+            Assert.Equal(400, PosApiLogic.GetOrganizationInfo("53178").Status);
+            Assert.Equal(404, PosApiLogic.GetOrganizationInfo("0317878").Status);
+            Assert.Equal(20, PosApiLogic.GetSubDistrictList("25").Count);
+        }
+    }
+}
