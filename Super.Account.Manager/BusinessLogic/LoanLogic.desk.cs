@@ -89,6 +89,11 @@ namespace Super.Account.Manager.BusinessLogic
                 {
                     item.BillHdrID = billHdr.BillHdrID;
                     item.BillGoodsID = SQLiteHelper.Insert("INSERT INTO BillGoods (BillHdrID, GoodsGroupID, GoodsName, GoodsQty, GoodsWeight, Cost, Count, GiveAmount) VALUES (@BillHdrID, @GoodsGroupID, @GoodsName, @GoodsQty, @GoodsWeight, @Cost, @Count, @GiveAmount)", item);
+                    foreach (BillGoodsDetailValue value in item.DetailValues ?? new List<BillGoodsDetailValue>())
+                    {
+                        value.BillGoodsID = item.BillGoodsID;
+                        SQLiteHelper.Execute("INSERT INTO BillGoodsDetailValue (BillGoodsID, DetailInfoID, DetailID) VALUES (@BillGoodsID, @DetailInfoID, @DetailID)", value);
+                    }
                 }
             }
         }
@@ -153,7 +158,10 @@ namespace Super.Account.Manager.BusinessLogic
 
         public static List<BillGoods> GetBillGoods(int billHdrId)
         {
-            return SQLiteHelper.Query<BillGoods>("SELECT * FROM BillGoods WHERE BillHdrID = @BillHdrID AND IsRemoved = 0", new { BillHdrID = billHdrId });
+            var goods = SQLiteHelper.Query<BillGoods>("SELECT * FROM BillGoods WHERE BillHdrID = @BillHdrID AND IsRemoved = 0", new { BillHdrID = billHdrId });
+            foreach (BillGoods item in goods)
+                item.DetailValues = SQLiteHelper.Query<BillGoodsDetailValue>("SELECT * FROM BillGoodsDetailValue WHERE BillGoodsID = @BillGoodsID", new { item.BillGoodsID });
+            return goods;
         }
 
         public static int GetLastExtendCount(int billHdrId)

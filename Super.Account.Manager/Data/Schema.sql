@@ -659,8 +659,13 @@ CREATE TABLE GoodsGroupDetailInfo (
     PostText TEXT,
     Width INTEGER NOT NULL DEFAULT 120
 );
-INSERT INTO GoodsGroupDetailInfo (GoodsGroupID, DetailInfoName, ControlType, "Order") VALUES (2, 'Brand', 'IsNEX', 1);
-INSERT INTO GoodsGroupDetailInfo (GoodsGroupID, DetailInfoName, ControlType, "Order") VALUES (2, 'Model', 'IsNEX', 2);
+INSERT INTO GoodsGroupDetailInfo (DetailInfoID, GoodsGroupID, DetailInfoName, ControlType, ValueType, "Order", PreText, PostText) VALUES (1, 2, 'Brand', 'RadioControl', 'IsInt', 1, '', '');
+INSERT INTO GoodsGroupDetailInfo (DetailInfoID, GoodsGroupID, DetailInfoName, ControlType, ValueType, "Order", PreText, PostText) VALUES (2, 2, 'Model', 'RadioControl', 'IsInt', 2, '', '');
+INSERT INTO GoodsGroupDetailInfo (DetailInfoID, GoodsGroupID, DetailInfoName, ControlType, ValueType, "Order", PreText, PostText) VALUES (3, 2, 'Colour', 'CheckBoxControl', 'IsInt', 3, '', '');
+INSERT INTO GoodsGroupDetailInfo (DetailInfoID, GoodsGroupID, DetailInfoName, ControlType, ValueType, "Order", PreText, PostText) VALUES (4, 2, 'IMEI', 'IsNEX', 'IsNEX', 4, 'IMEI ', '');
+INSERT INTO GoodsGroupDetailInfo (DetailInfoID, GoodsGroupID, DetailInfoName, ControlType, ValueType, "Order", PreText, PostText) VALUES (5, 2, 'MEID', 'IsNEX', 'IsNEX', 5, 'MEID ', '');
+INSERT INTO GoodsGroupDetailInfo (DetailInfoID, GoodsGroupID, DetailInfoName, ControlType, ValueType, "Order", PreText, PostText) VALUES (6, 1, 'Unit price', 'IsNEX', 'IsNEX', 2, 'Unit price ', '');
+INSERT INTO GoodsGroupDetailInfo (DetailInfoID, GoodsGroupID, DetailInfoName, ControlType, ValueType, "Order", PreText, PostText) VALUES (7, 1, 'Purity', 'RadioControl', 'IsInt', 1, '', '');
 
 CREATE TABLE GoodsGroupDetailValue (
     DetailID TEXT PRIMARY KEY,
@@ -673,6 +678,16 @@ INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", Parent
 INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('2', 1, 'Apple', 2, NULL);
 INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('3', 2, 'Galaxy S10', 1, '|1|');
 INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('4', 2, 'iPhone 11', 2, '|2|');
+INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('5', 3, 'Black', 1, NULL);
+INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('6', 3, 'White', 2, NULL);
+INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('7', 7, '24K', 1, NULL);
+INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('8', 7, '18K', 2, NULL);
+
+CREATE TABLE BillGoodsDetailValue (
+    BillGoodsID INTEGER NOT NULL,
+    DetailInfoID INTEGER NOT NULL,
+    DetailID TEXT
+);
 INSERT INTO Settings (Name, Value) VALUES ('ReportBillSignature', 'Thank you for your visit');
 
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, Position) VALUES (300, NULL, 'Grp', 'Loan desk', 10);

@@ -329,5 +329,14 @@ namespace Super.Account.UI.Properties
 				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Manual", resourceCulture);
 			}
 		}
+
+		internal static global::System.Drawing.Bitmap delete
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("delete", resourceCulture);
+			}
+		}
 	}
 }

@@ -70,6 +70,12 @@ namespace DevExpress.XtraBars.Ribbon
             _tabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Keeps the ribbon tall enough for its groups whatever height a designer gives it.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Math.Max(height, 120), specified);
+        }
+
         /// <summary>The tab control that shows the pages.</summary>
         [Browsable(false)]
         public TabControl PageTabControl
