@@ -65,7 +65,7 @@ namespace Super.Account.Manager
 
         public int LastExtendDay { get; set; }
 
-        public int FinishDay { get; set; }
+        public int? FinishDay { get; set; }
 
         public string Location { get; set; }
 
@@ -75,6 +75,10 @@ namespace Super.Account.Manager
         public string Status { get; set; }
 
         public int ContactStatus { get; set; }
+
+        public string ContactNote { get; set; }
+
+        public char IsContact { get; set; }
 
         public string OtherPersonName { get; set; }
 

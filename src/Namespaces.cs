@@ -80,3 +80,7 @@ namespace Super.Account.Manager.BL.Domains { internal static class NamespaceMark
 namespace Super.Account.Manager.BL.Collection { internal static class NamespaceMarker { } }
 namespace Super.Account.Manager.BL.Classes { internal static class NamespaceMarker { } }
 namespace Super.Account.Manager.BL.Agent { internal static class NamespaceMarker { } }
+namespace Super.Account.UI.Internal { internal static class NamespaceMarker { } }
+namespace Super.Account.Manager.Common.Enum { internal static class NamespaceMarker { } }
+namespace Super.Account.Manager.Lombard { internal static class NamespaceMarker { } }
+namespace Super.Base.Util.Mobile { internal static class NamespaceMarker { } }

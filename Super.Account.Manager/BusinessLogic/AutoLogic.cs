@@ -27,7 +27,7 @@ namespace Super.Account.Manager.BusinessLogic
         {
             return SQLiteHelper.Query<GoodsGroupDetailData>(
                 "SELECT g.GoodsGroupID AS GoodsGroupId, g.Name AS GoodsGroupName, g.Name AS Name, IFNULL(d.GoodsGroupType, 0) AS GoodsGroupType, " +
-                "d.LoanType, d.PrefixBillNo, d.FormatBillNo, d.IsAuto FROM GoodsGroup g LEFT JOIN GoodsGroupDetail d ON d.GoodsGroupId = g.GoodsGroupID");
+                "d.LoanType, d.PrefixBillNo, IFNULL(d.FormatBillNo, '') AS FormatBillNo, d.IsAuto FROM GoodsGroup g LEFT JOIN GoodsGroupDetail d ON d.GoodsGroupId = g.GoodsGroupID");
         }
 
         /// <summary>
@@ -185,11 +185,12 @@ namespace Super.Account.Manager.BusinessLogic
             InsertSchedules(billHdrId, rows.Where(s => s.PaymentScheduleID == 0 && s.LoanDay != 0).ToList());
         }
 
-        /// <summary>Deletes a payment of a car loan and opens its schedule row again.</summary>
+        /// <summary>Deletes a payment of a car loan and opens its schedule rows and the bill again.</summary>
         public static void DeleteBillHistory(int billHdrId, int tranId)
         {
             var key = new { BillHdrID = billHdrId, TranID = tranId, Status = AppConst.PaymentSchedule_Init };
             SQLiteHelper.Execute("UPDATE PaymentSchedule SET Status = @Status WHERE PaymentScheduleID IN (SELECT PaymentScheduleID FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID)", key);
+            SQLiteHelper.Execute("UPDATE BillHdr SET Status = 'A', GiveAmount = GiveAmount - (SELECT IFNULL(SUM(GiveLoanAmount), 0) FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID) WHERE BillHdrID = @BillHdrID", key);
             SQLiteHelper.Execute("DELETE FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID", key);
         }
 

@@ -19,6 +19,16 @@ namespace Super.Account.Manager.BusinessLogic
             }
         }
 
+        /// <summary>Adds a car model; the code and the name must both be given, and a used code fails.</summary>
+        public static void SetAutoMark(AutoMark mark)
+        {
+            if (string.IsNullOrWhiteSpace(mark.AutoMarkId) || string.IsNullOrWhiteSpace(mark.Name))
+            {
+                throw new System.Exception("Код, нэрээ оруулна уу.");
+            }
+            SQLiteHelper.Insert("INSERT INTO AutoMark (AutoMarkId, ManufacturerId, AutoTypeId, Name) VALUES (@AutoMarkId, @ManufacturerId, @AutoTypeId, @Name)", mark);
+        }
+
         /// <summary>Adds a manufacturer (the code is the key, so a used code fails), or renames it.</summary>
         public static void SetManufacturer(Manufacturer manufacturer, bool isNew)
         {

@@ -67,6 +67,10 @@ namespace Super.Account.Manager.BusinessLogic
                 case BillStatusFlag.Flag_New: return bill.CreatedDate == bill.ModifiedDate;
                 case BillStatusFlag.Flag_Lose: return bill.Status == BillStatusFlag.Flag_Lose || lost;
                 case BillStatusFlag.Flag_Renew: return bill.Status == "A" && bill.ExtendCount > 0;
+                // the desk's counters (LoanRegister's count labels), as GetLoanListByAlert counts them
+                case "End": return bill.Status == "A" && bill.EndDate.Date <= DateTime.Today;
+                case "WaitDayEnd": return bill.Status == "A" && bill.EndDate.Date.AddDays(bill.WaitDay) == DateTime.Today;
+                case "Loss": return lost;
                 default: return bill.Status == state;
             }
         }
@@ -146,12 +150,13 @@ namespace Super.Account.Manager.BusinessLogic
                 SQLiteHelper.Execute("UPDATE BillHdr SET GiveBillMoney = @GiveBillMoney WHERE BillHdrID = @BillHdrID", new { bill.GiveBillMoney, bill.BillHdrID });
         }
 
-        /// <summary>What was owed on the bill on the date of a recorded payment.</summary>
+        /// <summary>What was owed on the bill on the date of a recorded payment, before its principal was paid.</summary>
         public static List<LoanPaymentInfo> GetLoanPaymentInfo(long billHdrID, DateTime historyDate, decimal paymentAmount)
         {
             BillHdr bill = SQLiteHelper.Query<BillHdr>("SELECT * FROM BillHdr WHERE BillHdrID = @BillHdrID", new { BillHdrID = billHdrID }).FirstOrDefault();
             if (bill == null)
                 throw new InvalidOperationException("Bill " + billHdrID + " not found.");
+            bill.GiveAmount = Math.Max(0m, bill.GiveAmount - paymentAmount);
             return new List<LoanPaymentInfo> { GetPaymentInfo(bill, historyDate) };
         }
 
@@ -268,7 +273,8 @@ namespace Super.Account.Manager.BusinessLogic
         {
             IEnumerable<OtherTransaction> rows = SQLiteHelper.Query<OtherTransaction>("SELECT * FROM OtherTransaction WHERE TransactionDate >= @Start AND TransactionDate < @End AND (@BillNo = '' OR BillNo LIKE @BillNo || '%') ORDER BY TransactionDate, TransactionID",
                 new { Start = start.Date, End = end.Date.AddDays(1), BillNo = (billNo ?? string.Empty).Trim() });
-            rows = rows.Where(t => types != null && types.Contains(t.TransactionType));
+            // the list's checked combo joins its values by ", "
+            rows = rows.Where(t => types != null && types.Any(type => type.Trim() == t.TransactionType));
             switch ((amountOperator ?? string.Empty).Trim())
             {
                 case ">": rows = rows.Where(t => t.Amount > amount); break;

@@ -19,6 +19,9 @@ namespace Super.Account.Manager.BusinessLogic
         /// </summary>
         public static void SetConfigurations(Dictionary<string, object> values, List<InterestConfigData> interestConfigs, List<GoodsGroup> goodsGroups, List<LoanTime> loanTimes)
         {
+            // The numbering series the window shows (SystemLogic.GetInvoiceNumberLoan1: { number, width }).
+            SaveInvoiceNumber(values, "loan", "InvoiceNumberLoanPrefix", "InvoiceNumberLoan");
+            SaveInvoiceNumber(values, "global", "InvoiceNumberGlobalPrefix", "InvoiceNumberGlobal");
             foreach (KeyValuePair<string, object> item in values.Where(_ => !string.IsNullOrEmpty(_.Key)))
             {
                 // A name "!X" is an editor that shows setting X negated: the flag is stored back turned.
@@ -28,10 +31,12 @@ namespace Super.Account.Manager.BusinessLogic
             }
             foreach (InterestConfigData item in interestConfigs ?? new List<InterestConfigData>())
             {
+                // The bracket's loan amount and month rate are also the upper amount and month
+                // interest that the loan desk reads (SumToAmount, InterestMonth).
                 if (item.Status == "A")
-                    SQLiteHelper.Insert("INSERT INTO InterestConfig (LoanRate, MonthRate, DayCount, LossMonthRate, EditTime) VALUES (@LoanRate, @MonthRate, @DayCount, @LossMonthRate, @EditTime)", item);
+                    SQLiteHelper.Insert("INSERT INTO InterestConfig (LoanRate, MonthRate, DayCount, LossMonthRate, EditTime, SumToAmount, InterestMonth) VALUES (@LoanRate, @MonthRate, @DayCount, @LossMonthRate, @EditTime, @LoanRate, @MonthRate)", item);
                 else if (item.Status == "E")
-                    SQLiteHelper.Execute("UPDATE InterestConfig SET LoanRate = @LoanRate, MonthRate = @MonthRate, DayCount = @DayCount, LossMonthRate = @LossMonthRate, EditTime = @EditTime WHERE ID = @ID", item);
+                    SQLiteHelper.Execute("UPDATE InterestConfig SET LoanRate = @LoanRate, MonthRate = @MonthRate, DayCount = @DayCount, LossMonthRate = @LossMonthRate, EditTime = @EditTime, SumToAmount = @LoanRate, InterestMonth = @MonthRate WHERE ID = @ID", item);
                 else if (item.Status == "D")
                     SQLiteHelper.Execute("DELETE FROM InterestConfig WHERE ID = @ID", item);
             }
@@ -64,6 +69,12 @@ namespace Super.Account.Manager.BusinessLogic
                         SQLiteHelper.Execute("UPDATE LoanTime SET Name = @Name, Value = @Value, LoanDay = @LoanDay, StartDay = @StartDay, InterestMonth = @InterestMonth, InterestDay = @InterestDay, IsSpecial = @IsSpecial, IsMonthCount = @IsMonthCount, IsDayCount = @IsDayCount, IsMinuteCount = @IsMinuteCount, Remark = @Remark WHERE LoanTimeID = @LoanTimeID", time);
                 }
             }
+        }
+
+        private static void SaveInvoiceNumber(Dictionary<string, object> values, string name, string numberKey, string widthKey)
+        {
+            if (values.ContainsKey(numberKey) && values.ContainsKey(widthKey))
+                SQLiteHelper.Execute("INSERT OR REPLACE INTO InvoiceNumber (Name, Number, Width) VALUES (@Name, @Number, @Width)", new { Name = name, Number = Convert.ToInt32(values[numberKey]), Width = Convert.ToInt32(values[widthKey]) });
         }
 
         /// <summary>A setting's value as the Settings table keeps it: flags as 1/0, numbers and dates invariant.</summary>

@@ -4,5 +4,7 @@ namespace Super.Account.Manager.Common
     public static class Error
     {
         public const string DuplicateError = "DUPLICATE";
+
+        public const string AmountError = "Дүн буруу байна.";
     }
 }

@@ -154,6 +154,10 @@ CREATE TABLE GraphicPayment (
     TranID INTEGER NOT NULL,
     InvDate DATETIME,
     PaidAmount NUMERIC NOT NULL DEFAULT 0,
+    GiveLoanAmount NUMERIC NOT NULL DEFAULT 0,
+    RateLoanAmount NUMERIC NOT NULL DEFAULT 0,
+    LossAmount NUMERIC NOT NULL DEFAULT 0,
+    MorePaymentAmount NUMERIC NOT NULL DEFAULT 0,
     CreatedBy TEXT,
     CreatedDate DATETIME
 );
@@ -372,8 +376,8 @@ CREATE TABLE InterestConfig (
     LossMonthRate NUMERIC NOT NULL DEFAULT 0,
     EditTime TEXT
 );
-INSERT INTO InterestConfig (SumFromAmount, SumToAmount, InterestMonth, InterestDay) VALUES (0, 499999, 6, 0.2);
-INSERT INTO InterestConfig (SumFromAmount, SumToAmount, InterestMonth, InterestDay) VALUES (500000, 999999999, 5, 0.1667);
+INSERT INTO InterestConfig (SumFromAmount, SumToAmount, InterestMonth, InterestDay, LoanRate, MonthRate) VALUES (0, 499999, 6, 0.2, 499999, 6);
+INSERT INTO InterestConfig (SumFromAmount, SumToAmount, InterestMonth, InterestDay, LoanRate, MonthRate) VALUES (500000, 999999999, 5, 0.1667, 999999999, 5);
 
 CREATE TABLE InvoiceNumber (
     Name TEXT PRIMARY KEY,
@@ -455,7 +459,38 @@ INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, Form
 
 -- carloan: the car goods group (needs the desk's GoodsGroup table above)
 INSERT INTO GoodsGroup (Name, MonthRate) VALUES ('Автомашин', 3);
-INSERT INTO GoodsGroupDetail (GoodsGroupId, GoodsGroupType, LoanType, PrefixBillNo, IsAuto) SELECT GoodsGroupID, 1, 'Auto', 'AT', 'Y' FROM GoodsGroup WHERE Name = 'Автомашин';
+INSERT INTO GoodsGroupDetail (GoodsGroupId, GoodsGroupType, LoanType, PrefixBillNo, FormatBillNo, IsAuto) SELECT GoodsGroupID, 1, 'Auto', 'AT', '000000', 'Y' FROM GoodsGroup WHERE Name = 'Автомашин';
+CREATE TABLE AutoType (
+    AutoTypeId INTEGER PRIMARY KEY,
+    AutoTypeCode TEXT NOT NULL,
+    AutoTypeName TEXT NOT NULL
+);
+INSERT INTO AutoType (AutoTypeId, AutoTypeCode, AutoTypeName) VALUES (1, 'S', 'Суудлын');
+INSERT INTO AutoType (AutoTypeId, AutoTypeCode, AutoTypeName) VALUES (2, 'J', 'Жийп');
+INSERT INTO AutoType (AutoTypeId, AutoTypeCode, AutoTypeName) VALUES (3, 'A', 'Ачааны');
+CREATE TABLE AutoMark (
+    AutoMarkId TEXT PRIMARY KEY,
+    ManufacturerId TEXT NOT NULL,
+    AutoTypeId INTEGER NOT NULL DEFAULT 0,
+    Name TEXT NOT NULL
+);
+INSERT INTO AutoMark (AutoMarkId, ManufacturerId, AutoTypeId, Name) VALUES ('PRIUS', 'TOY', 1, 'Prius');
+INSERT INTO AutoMark (AutoMarkId, ManufacturerId, AutoTypeId, Name) VALUES ('LC200', 'TOY', 2, 'Land Cruiser 200');
+INSERT INTO AutoMark (AutoMarkId, ManufacturerId, AutoTypeId, Name) VALUES ('SONATA', 'HYU', 1, 'Sonata');
+CREATE TABLE Material (
+    MaterialId INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name TEXT NOT NULL
+);
+INSERT INTO Material (Name) VALUES ('Гэрчилгээ');
+INSERT INTO Material (Name) VALUES ('Түлхүүр');
+CREATE TABLE Person (
+    RegisterNo TEXT PRIMARY KEY,
+    FamilyName TEXT, FirstName TEXT, LastName TEXT, Phone1 TEXT, Address TEXT
+);
+INSERT INTO Menu (MenuID, ParentID, Type, Descr, Position) VALUES (700, NULL, 'Grp', 'Car loans', 15);
+INSERT INTO Menu (MenuID, ParentID, Type, Descr, Position) VALUES (701, 700, 'Module', 'Car loans', 1);
+INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, FormType, ImageUrl, Position) VALUES (40, 701, 'Stuff', 'Car-loan request', 'Super.Account.UI.dll', 'Super.Account.UI.Loan.Auto.LoanRequestEntry', 'DevExpressForm', 'info_32x32.png', 1);
+INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, FormType, ImageUrl, Position) VALUES (42, 701, 'Stuff', 'Instalment payments', 'Super.Account.UI.dll', 'Super.Account.UI.Loan.Graphic.GraphicPayment', 'DevExpressForm', 'info_32x32.png', 2);
 
 -- hospital: cash desk, items, phone orders
 CREATE TABLE ItemGroup (
@@ -693,3 +728,13 @@ INSERT INTO Settings (Name, Value) VALUES ('ReportBillSignature', 'Thank you for
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, Position) VALUES (300, NULL, 'Grp', 'Loan desk', 10);
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, Position) VALUES (301, 300, 'Module', 'Desk', 1);
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, FormType, ImageUrl, Position) VALUES (12, 301, 'Stuff', 'Loan desk', 'Super.Account.UI.dll', 'Super.Account.UI.Loan.LoanEntry', 'DevExpressForm', 'info_32x32.png', 1);
+
+-- viewer: per-branch print settings of bills and receipts (a bill's branch is its Location)
+CREATE TABLE BillPrint (
+    Location TEXT PRIMARY KEY,
+    ReportBillType TEXT,
+    BillMarginLeft INTEGER NOT NULL DEFAULT 0,
+    BillMarginTop INTEGER NOT NULL DEFAULT 0,
+    BillExtendMarginLeft INTEGER NOT NULL DEFAULT 0,
+    BillExtendMarginTop INTEGER NOT NULL DEFAULT 0
+);

@@ -41,8 +41,10 @@ namespace Super.Base.Util
 
         public static void CloseWait(object owner = null)
         {
+            // Disposed rather than closed: a close sent while a dialog has the other windows
+            // disabled (ShowWait, then a dialog that ends the wait in its Load) leaves it open.
             if (waitForm != null && !waitForm.IsDisposed)
-                waitForm.Close();
+                waitForm.Dispose();
             waitForm = null;
         }
 
@@ -50,6 +52,12 @@ namespace Super.Base.Util
         {
             CloseWait();
             Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        public static void ShowWarning(string message, MessageDialogButtons buttons)
+        {
+            CloseWait();
+            Show(message, string.Empty, (MessageBoxButtons)System.Enum.Parse(typeof(MessageBoxButtons), buttons.ToString()), MessageBoxIcon.Warning);
         }
 
         public static void ShowError(string message, string caption = "")

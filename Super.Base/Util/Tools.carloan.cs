@@ -81,5 +81,28 @@ namespace Super.Base.Util
             }
             return string.IsNullOrEmpty(phone2) ? phone1 : phone1 + ", " + phone2;
         }
+
+        /// <summary>The date written out as a contract writes it: "2024 оны 3 сарын 5".</summary>
+        public static string DateToFullString(DateTime date)
+        {
+            return string.Format("{0} оны {1} сарын {2}", date.Year, date.Month, date.Day);
+        }
+
+        /// <summary>
+        /// Switches the keyboard to the Mongolian (Cyrillic) input language when it is installed,
+        /// or back to the English one; without such a language the current one stays.
+        /// </summary>
+        public static void SetLanguage(bool isLocal)
+        {
+            string name = isLocal ? "mn" : "en";
+            foreach (System.Windows.Forms.InputLanguage language in System.Windows.Forms.InputLanguage.InstalledInputLanguages)
+            {
+                if (language.Culture.TwoLetterISOLanguageName == name)
+                {
+                    System.Windows.Forms.InputLanguage.CurrentInputLanguage = language;
+                    return;
+                }
+            }
+        }
     }
 }

@@ -1,4 +1,9 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Net.NetworkInformation;
 
 namespace Super.Base.Util
 {
@@ -19,6 +24,33 @@ namespace Super.Base.Util
             if (!date.HasValue)
                 return string.Empty;
             return date.Value.ToString(withTime ? "yyyy-MM-dd HH:mm" : "yyyy-MM-dd");
+        }
+
+        /// <summary>The image as PNG bytes; null for no image.</summary>
+        public static byte[] ImageToByteArray(Image image)
+        {
+            if (image == null)
+                return null;
+            using (var stream = new MemoryStream())
+            {
+                image.Save(stream, ImageFormat.Png);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>True when a network connection is up.</summary>
+        public static bool CheckForInternetConnection()
+        {
+            return NetworkInterface.GetIsNetworkAvailable();
+        }
+
+        /// <summary>True when the printer (the default printer for null) is not installed here.</summary>
+        public static bool IsPrinterOffline(string printerName)
+        {
+            var settings = new PrinterSettings();
+            if (!string.IsNullOrEmpty(printerName))
+                settings.PrinterName = printerName;
+            return !settings.IsValid;
         }
 
         /// <summary>A date value as yyyy-MM-dd; empty for null or anything that is not a date.</summary>

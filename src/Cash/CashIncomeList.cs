@@ -236,6 +236,7 @@ namespace Super.Account.UI.Cash
             this.btnFilterAction.Size = new Size(98, 29);
             this.btnFilterAction.TabIndex = 15;
             this.btnFilterAction.Text = "Search";
+            this.btnFilterAction.Click += new EventHandler(this.btnFilterAction_Click);
             // 
             // cmbFilterCashOription
             // 

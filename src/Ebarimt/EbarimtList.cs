@@ -10,9 +10,7 @@ using CheckedListBoxItem = DevExpress.XtraEditors.Controls.CheckedListBoxItem;
 using Color = System.Drawing.Color;
 using GridColumn = DevExpress.XtraGrid.Columns.GridColumn;
 using Loan.Report.Data;
-#if REPORTVIEWER
 using Cash.Report.Bill;
-#endif
 using Manager.Data.Loan;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -338,7 +336,6 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
                     billIncomeContract.DirectorName = Configuration.DirectorName;
                     billIncomeContract.AccountantName = Configuration.AccountantName;
 
-#if REPORTVIEWER
                     BillOutcomeSingle report = new BillOutcomeSingle();
                     List<BillIncomeContract> reportDatas = new List<BillIncomeContract>() { billIncomeContract };
 
@@ -347,7 +344,6 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
                     // The report is sent to the printer directly, without a preview.
                     var printTool = new ReportPrintTool(report, false);
                     printTool.Print();
-#endif
                 }
                 else
                 {
@@ -708,6 +704,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         colView.OptionsColumn.ShowInCustomizationForm = false;
         colView.OptionsColumn.ShowInExpressionEditor = false;
         colView.Width = 60;
+        colView.VisibleIndex = 5;
         // repositoryItemHyperLinkEdit1
         repositoryItemHyperLinkEdit1.AutoHeight = false;
         repositoryItemHyperLinkEdit1.Image = (System.Drawing.Image)resources.GetObject("repositoryItemHyperLinkEdit1.Image");
@@ -724,6 +721,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         colDelete.OptionsColumn.ShowInCustomizationForm = false;
         colDelete.OptionsColumn.ShowInExpressionEditor = false;
         colDelete.Width = 60;
+        colDelete.VisibleIndex = 6;
         // repositoryItemHyperLinkEdit2
         repositoryItemHyperLinkEdit2.AutoHeight = false;
         repositoryItemHyperLinkEdit2.Caption = "";
@@ -740,6 +738,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         colPrint.OptionsColumn.ShowInCustomizationForm = false;
         colPrint.OptionsColumn.ShowInExpressionEditor = false;
         colPrint.Width = 60;
+        colPrint.VisibleIndex = 7;
         // repositoryItemHyperLinkEdit3
         repositoryItemHyperLinkEdit3.AutoHeight = false;
         repositoryItemHyperLinkEdit3.Caption = "";

@@ -39,7 +39,6 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // The filled preview uses a fixed sample amount of 5000 and takes its last two
                 // numbers from the first pair of spin editors.
-#if REPORTVIEWER
                 ReportViewer.DemoBill(
                     string.Empty + A5aZ7nP7iZ.EditValue?.ToString(),
                     YXRQJimZYS.Text,
@@ -57,7 +56,6 @@ namespace Super.Account.UI.Loan
                     I9GZtBqm32.Text,
                     (int)dfRZpwWwuE.Value,
                     (int)kOpZcXTwY5.Value);
-#endif
             }
             catch (Exception ex)
             {
@@ -89,7 +87,6 @@ namespace Super.Account.UI.Loan
 
                 // The blank preview passes empty strings for three text fields and zero for the
                 // amount, so those places print empty.
-#if REPORTVIEWER
                 ReportViewer.DemoBillEmpty(
                     billType,
                     YXRQJimZYS.Text,
@@ -105,7 +102,6 @@ namespace Super.Account.UI.Loan
                     W0cQSJum8Z.Text,
                     ctyZ8RCFyI.Text,
                     I9GZtBqm32.Text);
-#endif
             }
             catch (Exception ex)
             {
@@ -211,9 +207,7 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // The spin editor values are cast to int, so any fraction is dropped, for example
                 // 12.7 becomes 12.
-#if REPORTVIEWER
                 ReportViewer.PrintBillExtendDemo((int)AQoZNZhsGK.Value, (int)QthZabDEwl.Value, string.Empty + A5aZ7nP7iZ.EditValue?.ToString());
-#endif
             }
             catch (Exception ex)
             {
@@ -237,7 +231,6 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // The extension preview reuses DemoBill with a suffix added to the bill type, and
                 // takes its two numbers from a different pair of spin editors.
-#if REPORTVIEWER
                 ReportViewer.DemoBill(
                     string.Empty + A5aZ7nP7iZ.EditValue?.ToString() + AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(36664),
                     YXRQJimZYS.Text,
@@ -255,7 +248,6 @@ namespace Super.Account.UI.Loan
                     I9GZtBqm32.Text,
                     (int)Rc1I1siy0v.Value,
                     (int)Wi5IL0mpLJ.Value);
-#endif
             }
             catch (Exception ex)
             {

@@ -220,7 +220,7 @@ namespace Super.Account.UI.Loan
                                 break;
                         }
                         Super.Base.Util.MessageInfo.ShowWait("データベースダイアログを開いて、対応する店頭情報を読み込んでください。お待ちください...", "提示");
-                        LoanList loan = new LoanList(goodstype, daily.InvDate);
+                        LoanListBill loan = new LoanListBill(goodstype, daily.InvDate);
                         loan.ShowDialog();
                     }
                 }

@@ -406,7 +406,7 @@ namespace Super.Account.UI.Loan
                             "</tr>" +
                             "<tr>" +
                             "<td width=\"300\"><h3>Multa recebida</h3></td>" +
-                            "<td width=\"300\">{7}</td>" +
+                            "<td width=\"300\">{24}</td>" +
                             "</tr>" +
                             "<tr>" +
                             "<td width=\"300\"><h3>Recebimento de inadimplente</h3></td>" +
@@ -418,31 +418,31 @@ namespace Super.Account.UI.Loan
                             "</tr>" +
                             "<tr>" +
                             "<td width=\"300\"><h3>Desconto de contas a pagar</h3></td>" +
-                            "<td width=\"300\">{9}</td>" +
-                            "</tr>" +
-                            "<tr>" +
-                            "<td width=\"300\"><h3>Adiantamento de pagamento</h3></td>" +
-                            "<td width=\"300\">{9}</td>" +
-                            "</tr>" +
-                             "<tr>" +
-                            "<td width=\"300\"><h3>Total de saídas</h3></td>" +
-                            "<td width=\"300\">{10}</td>" +
-                            "</tr>" +
-                            "<tr>" +
-                            "<td width=\"300\"><h3>Abertura de empréstimo</h3></td>" +
                             "<td width=\"300\">{11}</td>" +
                             "</tr>" +
                             "<tr>" +
-                            "<td width=\"300\"><h3>Acréscimo de dinheiro</h3></td>" +
+                            "<td width=\"300\"><h3>Adiantamento de pagamento</h3></td>" +
+                            "<td width=\"300\">{26}</td>" +
+                            "</tr>" +
+                             "<tr>" +
+                            "<td width=\"300\"><h3>Total de saídas</h3></td>" +
                             "<td width=\"300\">{12}</td>" +
                             "</tr>" +
                             "<tr>" +
-                            "<td width=\"300\"><h3>Usado no restante de pagamento</h3></td>" +
+                            "<td width=\"300\"><h3>Abertura de empréstimo</h3></td>" +
                             "<td width=\"300\">{13}</td>" +
                             "</tr>" +
                             "<tr>" +
-                            "<td width=\"300\"><h3>Saldo a receber</h3></td>" +
+                            "<td width=\"300\"><h3>Acréscimo de dinheiro</h3></td>" +
                             "<td width=\"300\">{14}</td>" +
+                            "</tr>" +
+                            "<tr>" +
+                            "<td width=\"300\"><h3>Usado no restante de pagamento</h3></td>" +
+                            "<td width=\"300\">{27}</td>" +
+                            "</tr>" +
+                            "<tr>" +
+                            "<td width=\"300\"><h3>Saldo a receber</h3></td>" +
+                            "<td width=\"300\">{16}</td>" +
                             "</tr>" +
                             "</table>" +
                             "<br />" +
@@ -450,19 +450,19 @@ namespace Super.Account.UI.Loan
                           "<table border=\"0\" cellpadding=\"0\" cellspacing=\"0\" width=\"600\">" +
                             "<tr>" +
                             "<td width=\"300\"><h3>Novos créditos liberados</h3></td>" +
-                            "<td width=\"300\">{15}</td>" +
+                            "<td width=\"300\">{18}</td>" +
                             "</tr>" +
                             "<tr>" +
                             "<td width=\"300\"><h3>Venda de mercadorias</h3></td>" +
-                            "<td width=\"300\">{16}</td>" +
+                            "<td width=\"300\">{20}</td>" +
                             "</tr>" +
                             "<tr>" +
                             "<td width=\"300\"><h3>Empréstimos renovados</h3></td>" +
-                            "<td width=\"300\">{17}</td>" +
+                            "<td width=\"300\">{19}</td>" +
                             "</tr>" +
                             "<tr>" +
                             "<td width=\"300\"><h3>Empréstimos encerrados</h3></td>" +
-                            "<td width=\"300\">{18}</td>" +
+                            "<td width=\"300\">{21}</td>" +
                             "</tr>" +
                             "</table>" +
                             "<br />" +
@@ -470,10 +470,10 @@ namespace Super.Account.UI.Loan
                           "<table border=\"0\" cellpadding=\"0\" cellspacing=\"0\" width=\"600\">" +
                             "<tr>" +
                             "<td width=\"300\"><h3>Lucro aproximado</h3></td>" +
-                            "<td width=\"300\">{19}</td>" +
+                            "<td width=\"300\">{22}</td>" +
                             "</tr>" +
                             "</table>" +
-                            "<h5>E-mail enviado por {20}</h5>",
+                            "<h5>E-mail enviado por {23}</h5>",
                             Manager.Common.Configuration.OrganizationName,
                             newDailyInfo.DailyInfoID.ToString("dd/MM/yyyy"),
                             Dt6v3gEENO.Text,
@@ -499,7 +499,9 @@ namespace Super.Account.UI.Loan
                             egyvSwfpo6.Text,
                             StartupInfo.CurrentUser.Name,
                             yg4vPJ5u5k.Text,
-                            StG1t5bN11.Text + " (" + FkI1nifGLW.Text + ")");
+                            StG1t5bN11.Text + " (" + FkI1nifGLW.Text + ")",
+                            gjN1mnEWQK.Text,
+                            iLT1YuSJ4l.Text);
                         Tools.SendEmail(Manager.Common.Configuration.EmailToAddress, Manager.Common.Configuration.OrganizationName, assunto, mensagem, null);
                         messageRetorno = Manager.Common.Configuration.EmailToAddress + " atualizado com sucesso! ";
                         if (backupError != null)

@@ -15,6 +15,7 @@ using Super.Account.Manager.Common;
 using Super.Account.Manager.Data.Loan;
 using Super.Account.UI.Loan.Report;
 using Super.Base.Util;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan
 {
@@ -75,8 +76,8 @@ namespace Super.Account.UI.Loan
 
             // Both print buttons are enabled only when the matching configuration setting allows
             // it.
-            this.btnPrintExtend.Enabled = Configuration.IsPrintExtendClose;
-            this.btnPrintEBarimt.Enabled = Configuration.IsEBarimtExtend;
+            this.btnPrintExtend.Enabled = AppConfiguration.IsPrintExtendClose;
+            this.btnPrintEBarimt.Enabled = AppConfiguration.IsEBarimtExtend;
         }
 
         // Цонх хаах.
@@ -116,7 +117,7 @@ namespace Super.Account.UI.Loan
                 // 3500 give 103500.
                 foreach (var item in _paymentInfos)
                     item.TotalAmount = _loanAmount + (decimal)item.MustInterestAmount;
-                Loan.Report.ReportViewer.PrintBillExtend(_billNo, _paymentInfos, _loanAmount, _loanDay);
+                Report.ReportViewer.PrintBillExtend(_billNo, _paymentInfos, _loanAmount, _loanDay);
             }
             catch (Exception ex)
             {

@@ -801,7 +801,7 @@ namespace Super.Account.UI.Loan
 			// 
 			// gridBand1
 			// 
-			this.gridBand1.Caption = "";
+			this.gridBand1.Caption = "当票";
 			this.gridBand1.Columns.Add(this.colBillEdit);
 			this.gridBand1.Columns.Add(this.bandedGridColumn1);
 			this.gridBand1.Columns.Add(this.bandedGridColumn2);
@@ -814,9 +814,9 @@ namespace Super.Account.UI.Loan
 			// 
 			this.colBillEdit.AppearanceCell.Options.UseTextOptions = true;
 			this.colBillEdit.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Near;
-			this.colBillEdit.Caption = "";
+			this.colBillEdit.Caption = "当票号";
 			this.colBillEdit.ColumnEdit = this.repositoryItemHyperLinkEdit3;
-			this.colBillEdit.FieldName = "";
+			this.colBillEdit.FieldName = "BillNo";
 			this.colBillEdit.Name = "colBillEdit";
 			this.colBillEdit.OptionsColumn.AllowEdit = false;
 			this.colBillEdit.Summary.AddRange(new GridSummaryItem[] {
@@ -831,8 +831,8 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn1
 			// 
-			this.bandedGridColumn1.Caption = "";
-			this.bandedGridColumn1.FieldName = "";
+			this.bandedGridColumn1.Caption = "客户";
+			this.bandedGridColumn1.FieldName = "BorrowerName";
 			this.bandedGridColumn1.MinWidth = 80;
 			this.bandedGridColumn1.Name = "bandedGridColumn1";
 			this.bandedGridColumn1.OptionsColumn.AllowEdit = false;
@@ -841,8 +841,8 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn2
 			// 
-			this.bandedGridColumn2.Caption = "";
-			this.bandedGridColumn2.FieldName = "";
+			this.bandedGridColumn2.Caption = "证件号";
+			this.bandedGridColumn2.FieldName = "BillHdr.RegisterNo";
 			this.bandedGridColumn2.Name = "bandedGridColumn2";
 			this.bandedGridColumn2.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn2.Visible = true;
@@ -850,7 +850,7 @@ namespace Super.Account.UI.Loan
 			// 
 			// gridBand2
 			// 
-			this.gridBand2.Caption = "";
+			this.gridBand2.Caption = "客户与物品";
 			this.gridBand2.Columns.Add(this.colStatusIcon);
 			this.gridBand2.Columns.Add(this.colDetsHistory);
 			this.gridBand2.Columns.Add(this.bandedGridColumn3);
@@ -866,9 +866,9 @@ namespace Super.Account.UI.Loan
 			this.colStatusIcon.AppearanceCell.Options.UseTextOptions = true;
 			this.colStatusIcon.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
 			this.colStatusIcon.AppearanceCell.TextOptions.VAlignment = VertAlignment.Center;
-			this.colStatusIcon.Caption = "";
+			this.colStatusIcon.Caption = "联系";
 			this.colStatusIcon.ColumnEdit = this.repositoryItemImageComboBox1;
-			this.colStatusIcon.FieldName = "";
+			this.colStatusIcon.FieldName = "BillHdr.ContactStatus";
 			this.colStatusIcon.ImageAlignment = StringAlignment.Center;
 			this.colStatusIcon.Name = "colStatusIcon";
 			this.colStatusIcon.OptionsColumn.AllowEdit = false;
@@ -905,9 +905,9 @@ namespace Super.Account.UI.Loan
 			this.colDetsHistory.AppearanceCell.ForeColor = SystemColors.HotTrack;
 			this.colDetsHistory.AppearanceCell.Options.UseFont = true;
 			this.colDetsHistory.AppearanceCell.Options.UseForeColor = true;
-			this.colDetsHistory.Caption = "";
+			this.colDetsHistory.Caption = "电话";
 			this.colDetsHistory.ColumnEdit = this.repositoryItemHyperLinkEdit2;
-			this.colDetsHistory.FieldName = "";
+			this.colDetsHistory.FieldName = "Phone";
 			this.colDetsHistory.Name = "colDetsHistory";
 			this.colDetsHistory.OptionsColumn.AllowEdit = false;
 			this.colDetsHistory.Visible = true;
@@ -920,8 +920,8 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn3
 			// 
-			this.bandedGridColumn3.Caption = "";
-			this.bandedGridColumn3.FieldName = "";
+			this.bandedGridColumn3.Caption = "物品类别";
+			this.bandedGridColumn3.FieldName = "GoodsGroupName";
 			this.bandedGridColumn3.Name = "bandedGridColumn3";
 			this.bandedGridColumn3.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn3.Visible = true;
@@ -929,8 +929,8 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn4
 			// 
-			this.bandedGridColumn4.Caption = "";
-			this.bandedGridColumn4.FieldName = "";
+			this.bandedGridColumn4.Caption = "物品名称";
+			this.bandedGridColumn4.FieldName = "BillHdr.GoodsName";
 			this.bandedGridColumn4.Name = "bandedGridColumn4";
 			this.bandedGridColumn4.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn4.Visible = true;
@@ -940,10 +940,10 @@ namespace Super.Account.UI.Loan
 			// 
 			this.bandedGridColumn5.AppearanceCell.Options.UseTextOptions = true;
 			this.bandedGridColumn5.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
-			this.bandedGridColumn5.Caption = "";
+			this.bandedGridColumn5.Caption = "续当";
 			this.bandedGridColumn5.DisplayFormat.FormatString = "";
 			this.bandedGridColumn5.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn5.FieldName = "";
+			this.bandedGridColumn5.FieldName = "BillHdr.ExtendCount";
 			this.bandedGridColumn5.Name = "bandedGridColumn5";
 			this.bandedGridColumn5.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn5.Visible = true;
@@ -951,8 +951,8 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn6
 			// 
-			this.bandedGridColumn6.Caption = "";
-			this.bandedGridColumn6.FieldName = "";
+			this.bandedGridColumn6.Caption = "存放位置";
+			this.bandedGridColumn6.FieldName = "BillHdr.Location";
 			this.bandedGridColumn6.Name = "bandedGridColumn6";
 			this.bandedGridColumn6.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn6.Visible = true;
@@ -960,7 +960,7 @@ namespace Super.Account.UI.Loan
 			// 
 			// gridBand3
 			// 
-			this.gridBand3.Caption = "";
+			this.gridBand3.Caption = "当金";
 			this.gridBand3.Columns.Add(this.bandedGridColumn7);
 			this.gridBand3.Columns.Add(this.bandedGridColumn8);
 			this.gridBand3.Columns.Add(this.bandedGridColumn9);
@@ -975,8 +975,8 @@ namespace Super.Account.UI.Loan
 			// 
 			this.bandedGridColumn7.AppearanceCell.Options.UseTextOptions = true;
 			this.bandedGridColumn7.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
-			this.bandedGridColumn7.Caption = "";
-			this.bandedGridColumn7.FieldName = "";
+			this.bandedGridColumn7.Caption = "当票日期";
+			this.bandedGridColumn7.FieldName = "BillHdr.BillDate";
 			this.bandedGridColumn7.Name = "bandedGridColumn7";
 			this.bandedGridColumn7.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn7.Visible = true;
@@ -986,8 +986,8 @@ namespace Super.Account.UI.Loan
 			// 
 			this.bandedGridColumn8.AppearanceCell.Options.UseTextOptions = true;
 			this.bandedGridColumn8.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
-			this.bandedGridColumn8.Caption = "";
-			this.bandedGridColumn8.FieldName = "";
+			this.bandedGridColumn8.Caption = "到期日";
+			this.bandedGridColumn8.FieldName = "BillHdr.EndDate";
 			this.bandedGridColumn8.Name = "bandedGridColumn8";
 			this.bandedGridColumn8.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn8.Visible = true;
@@ -997,10 +997,10 @@ namespace Super.Account.UI.Loan
 			// 
 			this.bandedGridColumn9.AppearanceCell.Options.UseTextOptions = true;
 			this.bandedGridColumn9.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Far;
-			this.bandedGridColumn9.Caption = "";
+			this.bandedGridColumn9.Caption = "估价";
 			this.bandedGridColumn9.DisplayFormat.FormatString = "";
 			this.bandedGridColumn9.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn9.FieldName = "";
+			this.bandedGridColumn9.FieldName = "BillHdr.Cost";
 			this.bandedGridColumn9.Name = "bandedGridColumn9";
 			this.bandedGridColumn9.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn9.Summary.AddRange(new GridSummaryItem[] {
@@ -1010,10 +1010,10 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn10
 			// 
-			this.bandedGridColumn10.Caption = "";
+			this.bandedGridColumn10.Caption = "当金";
 			this.bandedGridColumn10.DisplayFormat.FormatString = "";
 			this.bandedGridColumn10.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn10.FieldName = "";
+			this.bandedGridColumn10.FieldName = "LoanAmount";
 			this.bandedGridColumn10.Name = "bandedGridColumn10";
 			this.bandedGridColumn10.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn10.Summary.AddRange(new GridSummaryItem[] {
@@ -1023,10 +1023,10 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn11
 			// 
-			this.bandedGridColumn11.Caption = "";
+			this.bandedGridColumn11.Caption = "综合费";
 			this.bandedGridColumn11.DisplayFormat.FormatString = "";
 			this.bandedGridColumn11.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn11.FieldName = "";
+			this.bandedGridColumn11.FieldName = "BillHdr.BillMoney";
 			this.bandedGridColumn11.Name = "bandedGridColumn11";
 			this.bandedGridColumn11.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn11.Summary.AddRange(new GridSummaryItem[] {
@@ -1036,9 +1036,9 @@ namespace Super.Account.UI.Loan
 			// 
 			// colProgress
 			// 
-			this.colProgress.Caption = "";
+			this.colProgress.Caption = "期限进度";
 			this.colProgress.ColumnEdit = this.repositoryItemProgressBar1;
-			this.colProgress.FieldName = "";
+			this.colProgress.FieldName = "DayProgress";
 			this.colProgress.Name = "colProgress";
 			this.colProgress.OptionsColumn.AllowEdit = false;
 			this.colProgress.Visible = true;
@@ -1052,7 +1052,7 @@ namespace Super.Account.UI.Loan
 			// 
 			// gridBand4
 			// 
-			this.gridBand4.Caption = "";
+			this.gridBand4.Caption = "还款";
 			this.gridBand4.Columns.Add(this.bandedGridColumn12);
 			this.gridBand4.Columns.Add(this.bandedGridColumn13);
 			this.gridBand4.Columns.Add(this.bandedGridColumn14);
@@ -1066,18 +1066,18 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn12
 			// 
-			this.bandedGridColumn12.Caption = "";
-			this.bandedGridColumn12.FieldName = "";
+			this.bandedGridColumn12.Caption = "状态";
+			this.bandedGridColumn12.FieldName = "BillHdr.Status";
 			this.bandedGridColumn12.Name = "bandedGridColumn12";
 			this.bandedGridColumn12.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn12.Visible = true;
 			// 
 			// bandedGridColumn13
 			// 
-			this.bandedGridColumn13.Caption = "";
+			this.bandedGridColumn13.Caption = "已还本金";
 			this.bandedGridColumn13.DisplayFormat.FormatString = "";
 			this.bandedGridColumn13.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn13.FieldName = "";
+			this.bandedGridColumn13.FieldName = "BillHdr.GiveAmount";
 			this.bandedGridColumn13.Name = "bandedGridColumn13";
 			this.bandedGridColumn13.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn13.Summary.AddRange(new GridSummaryItem[] {
@@ -1087,10 +1087,10 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn14
 			// 
-			this.bandedGridColumn14.Caption = "";
+			this.bandedGridColumn14.Caption = "剩余本金";
 			this.bandedGridColumn14.DisplayFormat.FormatString = "";
 			this.bandedGridColumn14.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn14.FieldName = "";
+			this.bandedGridColumn14.FieldName = "BalanceAmount";
 			this.bandedGridColumn14.Name = "bandedGridColumn14";
 			this.bandedGridColumn14.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn14.Summary.AddRange(new GridSummaryItem[] {
@@ -1100,10 +1100,10 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn15
 			// 
-			this.bandedGridColumn15.Caption = "";
+			this.bandedGridColumn15.Caption = "应付利息";
 			this.bandedGridColumn15.DisplayFormat.FormatString = "";
 			this.bandedGridColumn15.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn15.FieldName = "";
+			this.bandedGridColumn15.FieldName = "CalcTotalRateAmount";
 			this.bandedGridColumn15.Name = "bandedGridColumn15";
 			this.bandedGridColumn15.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn15.Summary.AddRange(new GridSummaryItem[] {
@@ -1113,10 +1113,10 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn16
 			// 
-			this.bandedGridColumn16.Caption = "";
+			this.bandedGridColumn16.Caption = "已付综合费";
 			this.bandedGridColumn16.DisplayFormat.FormatString = "";
 			this.bandedGridColumn16.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn16.FieldName = "";
+			this.bandedGridColumn16.FieldName = "BillHdr.GiveBillMoney";
 			this.bandedGridColumn16.Name = "bandedGridColumn16";
 			this.bandedGridColumn16.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn16.Summary.AddRange(new GridSummaryItem[] {
@@ -1126,10 +1126,10 @@ namespace Super.Account.UI.Loan
 			// 
 			// bandedGridColumn17
 			// 
-			this.bandedGridColumn17.Caption = "";
+			this.bandedGridColumn17.Caption = "合计应付";
 			this.bandedGridColumn17.DisplayFormat.FormatString = "";
 			this.bandedGridColumn17.DisplayFormat.FormatType = FormatType.Numeric;
-			this.bandedGridColumn17.FieldName = "";
+			this.bandedGridColumn17.FieldName = "TotalBalanceAmount";
 			this.bandedGridColumn17.Name = "bandedGridColumn17";
 			this.bandedGridColumn17.OptionsColumn.AllowEdit = false;
 			this.bandedGridColumn17.Summary.AddRange(new GridSummaryItem[] {
@@ -1139,7 +1139,7 @@ namespace Super.Account.UI.Loan
 			// 
 			// colEdit
 			// 
-			this.colEdit.Caption = "";
+			this.colEdit.Caption = "删除";
 			this.colEdit.ColumnEdit = this.repositoryItemHyperLinkEdit1;
 			this.colEdit.Name = "colEdit";
 			this.colEdit.OptionsColumn.ReadOnly = true;

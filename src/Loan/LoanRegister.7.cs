@@ -375,7 +375,7 @@ namespace Super.Account.UI.Loan
         {
             // The sender's Tag, when present, is passed as text to the list dialog; a missing Tag
             // passes an empty string.
-            LoanList frm = new LoanList(string.Empty + (d as LabelControl).Tag?.ToString());
+            LoanListBill frm = new LoanListBill(string.Empty + (d as LabelControl).Tag?.ToString());
             frm.ShowDialog();
         }
 

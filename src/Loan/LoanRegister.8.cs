@@ -472,9 +472,7 @@ namespace Super.Account.UI.Loan
 					});
 					num++;
 				}
-				// The cost is the sum of the item counts, not of any price. For example, items
-				// with counts 2 and 3 give a cost of 5.
-				decimal value = Enumerable.Sum<BillGoods>(this.BillGoods, (BillGoods x) => x.Count);
+				decimal value = Enumerable.Sum<BillGoods>(this.BillGoods, (BillGoods x) => x.Cost);
 				this.LoanTxtGoodsName.Text = text;
 				this.LoanTxtLoanCost.Value = value;
 				bool flag = groupId == 0;

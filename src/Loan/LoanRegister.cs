@@ -443,6 +443,7 @@ namespace Super.Account.UI.Loan
             // loan date are set before any later step reads them.
             InitializeControls();
             SetBillData(true);
+            LoadBillNumber();
             LoadAlertInfo();
         }
 
@@ -530,7 +531,7 @@ namespace Super.Account.UI.Loan
         private void LoadAlertInfo()
         {
             TodayAlertInfo alertInfo = LoanLogic.GetTodayAlertInfo();
-            DailyInfo dailyInfo = LoanLogic.GetDailyInfoByAlert();
+            Manager.DailyInfo dailyInfo = LoanLogic.GetDailyInfoByAlert();
             cashAmountLabel.Text = Tools.NumberToStringFormat(dailyInfo.CashAmount, 0, true);
             // Shows the due count from the alerts next to the count of loans that must be paid
             // from the daily totals, in a single label.

@@ -33,7 +33,7 @@ namespace Super.Account.UI.Loan
             // Fee is count times unit price with no decimals, e.g. 150 messages at unit price 2
             // gives 300.
             string totalFee = Tools.NumberToStringFormat((decimal)(smsCount * Tools.SMS_UNIT_PRICE), 0, true);
-            this.labelControl5.Text = string.Format("亲爱的客户，您还有【[x1]】条短信，根据全县短信项目升级要求，请您支付本项目建设费【[x2]】元，平台工本费【[x3]】元，缴费后即可继续使用该产品，谢谢！",
+            this.labelControl5.Text = string.Format("亲爱的客户，您还有【{0}】条短信，根据全县短信项目升级要求，请您支付本项目建设费【{1}】元，平台工本费【{2}】元，缴费后即可继续使用该产品，谢谢！",
                 Tools.NumberToStringFormat((decimal)smsCount, 0, true), totalFee, Tools.SMS_UNIT_PRICE);
         }
 

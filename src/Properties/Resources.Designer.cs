@@ -338,5 +338,14 @@ namespace Super.Account.UI.Properties
 				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("delete", resourceCulture);
 			}
 		}
+
+		internal static global::System.Drawing.Bitmap EBarimt
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return (global::System.Drawing.Bitmap)ResourceManager.GetObject("EBarimt", resourceCulture);
+			}
+		}
 	}
 }

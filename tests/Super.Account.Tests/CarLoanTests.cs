@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using Super.Account.DAL.SQLite;
 using Super.Account.Manager;
 using Super.Account.Manager.BusinessLogic;
@@ -63,7 +64,50 @@ namespace Super.Account.Tests
             }
         }
 
-        private static int CreateLoan(string billNo)
+        [Fact]
+        public void CarLoanRequestCalculatesItsScheduleAndSaves()
+        {
+            using (var form = new LoanRequestEntry())
+            {
+                form.Show();
+                var groups = TestSupport.Field<RadioGroup>(form, "rgBillType");
+                groups.SelectedIndex = groups.Properties.Items.GetItemIndexByValue(4);
+                TestSupport.Field<TextEdit>(form, "txtRegisterNo").Text = "УБ90010101";
+                TestSupport.Field<TextEdit>(form, "txtName").Text = "Бат";
+                TestSupport.Field<TextEdit>(form, "txtLastName").Text = "Дорж";
+                TestSupport.Field<TextEdit>(form, "txtLoanNumber").Text = "1234УБА";
+                TestSupport.Field<CalcEdit>(form, "seCarPrice").Value = 10000000m;
+                var amount = TestSupport.Field<CalcEdit>(form, "seLoanNumber");
+                amount.Value = 12000000m;
+                Assert.Equal(10000000m, amount.Value);
+                amount.Value = 8000000m;
+                var rows = TestSupport.Field<GridControl>(form, "gridSchedule").DataSource as List<PaymentSchedule>;
+                Assert.Equal(13, rows.Count);
+                Assert.Equal(8000000m, rows.Sum(r => r.GiveLoanAmount));
+                TestSupport.Field<SimpleButton>(form, "simpleButton1").PerformClick();
+            }
+            Assert.Empty(support.Messages);
+            LoanRequestInfo saved = AutoLogic.GetRequestInfo(Convert.ToInt32(SQLiteHelper.Scalar("SELECT MAX(BillHdrID) FROM BillHdr")));
+            Assert.Equal("1234УБА, 13 rows, Дорж", saved.BillCars[0].CarNo + ", " + saved.PaymentSchedules.Count + " rows, " + saved.Borrower.LastName);
+        }
+
+        [Fact]
+        public void ModelDialogAddsUnderTheManufacturerAndRefusesAnEmptyCode()
+        {
+            foreach (string code in new[] { "", "CAMRY" })
+            {
+                using (var dialog = new AutoMarkEntry { AutoTypeId = 1, ManufacturerId = "TOY" })
+                {
+                    TestSupport.Field<TextEdit>(dialog, "txtS1").Text = code;
+                    TestSupport.Field<TextEdit>(dialog, "txtS2").Text = "Camry";
+                    TestSupport.Field<SimpleButton>(dialog, "btnSave").PerformClick();
+                }
+            }
+            Assert.Single(support.Messages);
+            Assert.Contains(LoanLogic.GetAutoMark("TOY"), m => m.AutoMarkId == "CAMRY" && m.Name == "Camry");
+        }
+
+        internal static int CreateLoan(string billNo)
         {
             DateTime day = new DateTime(2024, 1, 10);
             var hdr = new BillHdr { BillNo = billNo, BillDate = day, BeginDate = day, EndDate = day.AddMonths(3), RegisterNo = "УБ90010101", GoodsGroupID = 4, GoodsQty = 1, Cost = 10000000m, LoanAmount = 9000000m, MonthRate = 3m, DayRate = 0.1m, Status = LoanStatus.Waiting, LoanType = "Auto" };

@@ -61,6 +61,63 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void DayCloseWantsANoteThenClosesAndBacksUp()
+        {
+            Super.Account.Manager.Common.Configuration.BackupPath = support.Folder;
+            using (var form = new DailyInfoNew())
+            {
+                var note = TestSupport.Field<MemoEdit>(form, "Dt6v3gEENO");
+                note.Text = "short";
+                TestSupport.Call(form, "okButton_Click", form, EventArgs.Empty);
+                Assert.Equal('N', LoanLogic.GetDailyInfoClose(DateTime.Today).DailyInfo.IsCloseDay);
+                note.Text = "Closed by the test";
+                TestSupport.Call(form, "okButton_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal("Informe uma observação para o fechamento do caixa.", support.Messages[0]);
+            Assert.StartsWith("Caixa do dia fechado com sucesso!", support.Messages[1]);
+            Assert.Equal('Y', LoanLogic.GetDailyInfoClose(DateTime.Today).DailyInfo.IsCloseDay);
+            Assert.EndsWith(".7z", SystemLogic.SendMailInfo().FileName);
+        }
+
+        [Fact]
+        public void OlderDayScreenClosesADayAndShowsItsReport()
+        {
+            using (var form = new DailyInfo())
+            {
+                TestSupport.Field<MemoEdit>(form, "txtCloseNote").Text = "Closed on the old screen";
+                TestSupport.Call(form, "btnCloseDay_Click", form, EventArgs.Empty);
+                TestSupport.Call(form, "btnPreview_Click", form, EventArgs.Empty);
+                Application.OpenForms.Cast<Form>().Single(f => f.Text == "ReportDailyInfo").Close();
+            }
+            Assert.Equal(new[] { "El día se cerró y respaldó correctamente." }, support.Messages);
+            Assert.Equal("Closed on the old screen", LoanLogic.GetDailyInfoClose(DateTime.Today).DailyInfo.CloseNote);
+        }
+
+        [Fact]
+        public void MonthListHasADayARow()
+        {
+            using (var list = new DailyInfoList())
+            {
+                TestSupport.Call(list, "ShowDatas");
+                Assert.Equal(DateTime.Today.Day, ((System.Collections.IList)TestSupport.Field<GridControl>(list, "gridControl").DataSource).Count);
+            }
+        }
+
+        [Fact]
+        public void CashDetailLoadsAndReportsAFailedMail()
+        {
+            Tools.SmtpPort = 1;
+            using (var form = new Super.Account.UI.Loan.Report.ReportCashDetail())
+            {
+                TestSupport.Call(form, "Call_Load");
+                Assert.Equal(2, ((System.Collections.IList)TestSupport.Field<GridControl>(form, "_gridAll").DataSource).Count);
+                TestSupport.Call(form, "Call_DownExcel");
+            }
+            Tools.SmtpPort = Super.Account.Manager.Common.Configuration.SmtpPort;
+            Assert.StartsWith("下载发生异常:", Assert.Single(support.Messages));
+        }
+
+        [Fact]
         public void DashboardDrawsTheCharts()
         {
             using (var dashboard = new LoanMainDashboard())

@@ -49,10 +49,18 @@ namespace Super.Account.Tests
             Assert.Equal(new[] { "101" }, LoanLogic.GetLoanList("", new List<int>(), DateTime.Today, DateTime.Today, "", 0m, "", false).Select(r => r.BillNo));
             Assert.Equal(new[] { "102" }, LoanLogic.GetLoanList("", new List<int>(), DateTime.Today, DateTime.Today, ">", 60000m, "", true).Select(r => r.BillNo));
             Assert.Equal(new[] { "102" }, LoanLogic.GetLoanList("", null, DateTime.Today, DateTime.Today, "", 0m, BillStatusFlag.Flag_Lose, true).Select(r => r.BillNo));
+            // the desk's counters open the list with their kind ("Loss" past the wait days)
+            Assert.Equal(new[] { "102" }, LoanLogic.GetLoanList("", null, DateTime.Today, DateTime.Today, "", 0m, "Loss", true).Select(r => r.BillNo));
 
             List<LoanListData> rows = LoanLogic.GetLoanList("", null, new DateTime(2000, 1, 1), DateTime.Today, "", 0m, "", false);
             Assert.Equal(new[] { "102", "101" }, rows.Select(r => r.BillNo));
             Assert.Equal("99112233 88112233", rows[0].Phone);
+
+            var list = new LoanListBill();
+            TestSupport.Call(list, "Search");
+            var view = TestSupport.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "gridView");
+            Assert.Equal("AA00000002", view.GetRowCellValue(0, "BillHdr.RegisterNo"));
+            Assert.Equal(80000m, view.GetRowCellValue(0, "LoanAmount"));
 
             LoanLogic.DeleteLoan(gold.BillHdrID);
             Assert.Equal(new[] { "102" }, LoanLogic.GetLoanList("", null, DateTime.Today, DateTime.Today, "", 0m, "", true).Select(r => r.BillNo));
@@ -95,6 +103,8 @@ namespace Super.Account.Tests
             BillHdr bill = NewBill("302", "AA00000005", 1, DateTime.Today.AddDays(-10), 50000m);
             LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today, InterestAmount = 500m, GiveAmount = 10000m, ExtendDay = 30 }, null, false, true, false);
             PaymentHistory paid = LoanLogic.GetLoanInfo(bill.BillHdrID).PaymentHistory.Single();
+            // the correction starts from the balance before the recorded payment
+            Assert.Equal(0m, LoanLogic.GetLoanPaymentInfo(bill.BillHdrID, paid.HistoryDate, paid.PaymentAmount).Single().BillHdr.GiveAmount);
 
             LoanLogic.SetLoanPaymentEdit(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today, InterestAmount = 500m, GiveAmount = 5000m, ExtendDay = 30 }, paid, true);
 
@@ -119,10 +129,37 @@ namespace Super.Account.Tests
             List<LoanTransactionData> income = LoanLogic.GetLoanTransaction("", new List<string> { "OtherIncome" }, DateTime.Today, DateTime.Today, "", 0m);
             Assert.Equal(7000m, income.Single().IncomeAmount);
             Assert.Equal("1", income.Single().BillNo);
-            Assert.Equal(2, LoanLogic.GetLoanTransaction("", new List<string> { "OtherIncome", "WagerTax" }, DateTime.Today, DateTime.Today, "", 0m).Count);
+            Assert.Equal(2, LoanLogic.GetLoanTransaction("", new List<string> { "OtherIncome", " WagerTax" }, DateTime.Today, DateTime.Today, "", 0m).Count);
 
             LoanLogic.DeleteOtherTransaction(income.Single().TransactionID);
             Assert.Empty(LoanLogic.GetLoanTransaction("", new List<string> { "OtherIncome" }, DateTime.Today, DateTime.Today, "", 0m));
+        }
+
+        [Fact]
+        public void TheOutcomeSlipIsPrintedOnlyForAPartPayment()
+        {
+            LoanLogic.SaveOtherTransaction(new Manager.OtherTransaction { TransactionDate = DateTime.Now, Type = "2", TransactionType = "OtherOutcome", Amount = 100m, Note = "" });
+            LoanLogic.SaveOtherTransaction(new Manager.OtherTransaction { TransactionDate = DateTime.Now, Type = "2", TransactionType = "loan_menu_report_receivefraction", Amount = 12500.5m, Note = "Part payment" });
+            var printed = new List<DevExpress.XtraReports.UI.XtraReport>();
+            EventHandler<DevExpress.XtraReports.UI.ReportPrintedEventArgs> onPrinted = (s, e) => printed.Add(e.Report);
+            DevExpress.XtraReports.UI.ReportPrintTool.Printed += onPrinted;
+            try
+            {
+                var list = new OtherTransactionList();
+                var view = TestSupport.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridViewTransaction");
+                Assert.Equal(2, view.RowCount);
+                TestSupport.Call(list, "PrintIncomeBills");
+                Assert.Single(support.Messages);
+                Assert.Empty(printed);
+
+                view.FocusedRowHandle = 1;
+                TestSupport.Call(list, "PrintIncomeBills");
+                Assert.IsType<Super.Account.UI.Cash.Report.Bill.BillOutcomeSingle>(printed.Single());
+            }
+            finally
+            {
+                DevExpress.XtraReports.UI.ReportPrintTool.Printed -= onPrinted;
+            }
         }
 
         [Fact]

@@ -34,7 +34,7 @@ namespace Super.Account.Tests
             groups.RemoveAt(0);
             groups.Add(new GoodsGroup { Name = "Watches", LoanDay = 20, Status = "A" });
             List<LoanTime> times = new List<LoanTime> { new LoanTime { Name = "45 хоног", Value = 45, Status = "A" } };
-            var values = new Dictionary<string, object> { { "OrganizationName", "Test Lombard" }, { "BillMoney", 2500m }, { "!IsCalcRateAddedLoan", true }, { "IsAutoLombard", true } };
+            var values = new Dictionary<string, object> { { "OrganizationName", "Test Lombard" }, { "BillMoney", 2500m }, { "!IsCalcRateAddedLoan", true }, { "IsAutoLombard", true }, { "InvoiceNumberLoanPrefix", "7" }, { "InvoiceNumberLoan", 5m } };
             LoanLogic.SetConfigurations(values, new List<InterestConfigData> { new InterestConfigData { LoanRate = 100000, MonthRate = 4, Status = "A" } }, groups, times);
             LoanLogic.SetLoanDefaultValues();
 
@@ -43,7 +43,8 @@ namespace Super.Account.Tests
             Assert.True(Configuration.IsAutoLombard);
             Assert.Equal(groups.Select(g => g.Name), LoanLogic.GetGoodsGroup().Select(g => g.Name));
             Assert.Equal(new[] { 45 }, Configuration.LoanTimes.Select(t => t.Value));
-            Assert.Contains(Configuration.LoanInterestConfigs, c => c.LoanRate == 100000 && c.MonthRate == 4);
+            Assert.Contains(Configuration.LoanInterestConfigs, c => c.LoanRate == 100000 && c.MonthRate == 4 && c.SumToAmount == 100000 && c.InterestMonth == 4);
+            Assert.Equal(new[] { 7, 5 }, SystemLogic.GetInvoiceNumberLoan1(InvoiceType.loan));
         }
 
         [Fact]

@@ -28,5 +28,18 @@ namespace Super.Account.Manager.Data.Loan
         public decimal TotalBalanceAmount { get; set; }
 
         public decimal CalcTotalRateAmount { get; set; }
+
+        /// <summary>The part of the bill's term gone by today, in percent (0 to 100).</summary>
+        public int DayProgress
+        {
+            get
+            {
+                if (BillHdr == null)
+                    return 0;
+                global::System.DateTime begin = (BillHdr.BeginDate ?? BillHdr.BillDate).Date;
+                int term = global::System.Math.Max(1, (BillHdr.EndDate.Date - begin).Days);
+                return global::System.Math.Min(100, global::System.Math.Max(0, (global::System.DateTime.Today - begin).Days * 100 / term));
+            }
+        }
     }
 }

@@ -19,6 +19,7 @@ namespace Super.Account.UI.Loan.Auto
     using System.Linq;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
+    using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
     public partial class LoanRequestEntry : XtraForm
     {
@@ -97,7 +98,7 @@ namespace Super.Account.UI.Loan.Auto
                     // opens with no schedule.
                     this.isLoadingForm = false;
                     this.CalculatePaymentRound();
-                    this.LoadGoodsGroupDetail(info.BillHdr.GoodsGroupID);
+                    this.FillTemplate(info.BillHdr.GoodsGroupID);
                     // When no goods group detail matches, the prefix box keeps its current text.
                     GoodsGroupDetailData data = this.goodsGroupDetailInfo.FirstOrDefault<GoodsGroupDetailData>(g => g.GoodsGroupId == info.BillHdr.GoodsGroupID);
                     if (data != null)
@@ -105,7 +106,7 @@ namespace Super.Account.UI.Loan.Auto
                         this.txtPrefixBillNo.Text = data.PrefixBillNo;
                     }
                     this.txtBillNo.Text = info.BillHdr.BillNo;
-                    if (Configuration.DatabaseName.ToLower().Contains("lombard".ToLower()) && (info.BillHdr.BillHdrID <= 163485))
+                    if (AppConfiguration.DatabaseName.ToLower().Contains("lombard".ToLower()) && (info.BillHdr.BillHdrID <= 163485))
                     {
                         this.txtPrefixBillNo.Text = !info.BillHdr.BillNo.StartsWith("0") ? "KLB" : "KLA";
                     }
@@ -601,7 +602,7 @@ namespace Super.Account.UI.Loan.Auto
             // Reset first, so that a bill number from an earlier group is not kept when no group
             // is selected.
             this.lastBillNo = string.Empty;
-            GoodsGroupDetailData data = this.GetSelectedGoodsGroupDetail();
+            GoodsGroupDetailData data = this.GetGoodsGroupDetailData();
             if (data != null)
             {
                 this.txtBillNo.Text = AutoLogic.GetNextBillNo(data.GoodsGroupId);

@@ -18,6 +18,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan.Auto
 {
@@ -72,7 +73,7 @@ namespace Super.Account.UI.Loan.Auto
 
                 // The selected goods group decides the loan type and whether car fields are
                 // filled, so nothing can be built without it.
-                GoodsGroupDetailData? detail = GetCompanyGoods();
+                GoodsGroupDetailData? detail = GetGoodsGroupDetailData();
                 if (detail == null)
                 {
                     MessageInfo.ShowWarning("Баталгаа сонгоно уу", "Мэдээн");
@@ -90,7 +91,7 @@ namespace Super.Account.UI.Loan.Auto
                 Borrower? borrower = new()
                 {
                     RegNo = request.RegisterNo,
-                    FamilyName = txtLastName.Text,
+                    FamilyName = txtFamilyName.Text,
                     Name = txtName.Text,
                     LastName = txtFirstName.Text,
                     Phone1 = txtPhone1.Text,
@@ -121,7 +122,7 @@ namespace Super.Account.UI.Loan.Auto
                     BeginDate = dteBillDate.DateTime,
                     EndDate = dteEndDate.DateTime,
                     LoanAmount = txtLoanAmount.Value,
-                    BillMoney = (decimal)Configuration.BillMoney,
+                    BillMoney = (decimal)AppConfiguration.BillMoney,
                     ContactStatus = -1,
                     CalcType = CalculateType.BeginDay,
                     RateCalcType = RateCalculateType.TotalAmount,
@@ -132,10 +133,10 @@ namespace Super.Account.UI.Loan.Auto
                     RegisterNo = txtRegisterNo.Text,
                     MonthRate = txtRateCalcValue.Value,
                     DayRate = txtRateCalcValue.Value / 30,
-                    LostDayRate = Configuration.GereeAddedMonthRate,
-                    GiveBillMoney = cboGiveBillMoney.Checked ? (decimal)Configuration.BillMoney : 0,
+                    LostDayRate = AppConfiguration.GereeAddedMonthRate,
+                    GiveBillMoney = cboGiveBillMoney.Checked ? (decimal)AppConfiguration.BillMoney : 0,
                     IsMultiGoods = 'N',
-                    WaitDay = Configuration.LoanWaitDay
+                    WaitDay = AppConfiguration.LoanWaitDay
                 };
                 BillContract contract = new()
                 {
@@ -182,7 +183,7 @@ namespace Super.Account.UI.Loan.Auto
                 // unchanged from when the form loaded.
                 AutoLogic.CreateRequest(request, borrower, originalRequestNo.Equals(request.RequestNo), originalBillNo.Equals(hdr.BillNo), contacts, picture, hdr, contract, car, schedules, assetListTemp);
 
-                RefreshData();
+                ResetSectors();
                 RequestSaved?.Invoke(this, null);
                 PrintRequest = false;
                 // Setting DialogResult closes the form when it is shown modally. It is reached
@@ -241,7 +242,7 @@ namespace Super.Account.UI.Loan.Auto
 
         private void ScheduleParameter_EditValueChanged(object? sender, EventArgs? e)
         {
-            CalculateSchedule();
+            CalculatePaymentRound();
         }
 
         private void DteFirstPaymentDate_EditValueChanged(object? sender, EventArgs? e)
@@ -254,7 +255,7 @@ namespace Super.Account.UI.Loan.Auto
             PrintRequest = true;
             chkIsMonthLastDay.Checked = daysInMonth == date.Day;
             PrintRequest = false;
-            CalculateSchedule();
+            CalculatePaymentRound();
         }
 
         private void BtnSave_Click(object? sender, EventArgs? e)
@@ -273,7 +274,7 @@ namespace Super.Account.UI.Loan.Auto
         /// </summary>
         private System.Data.DataTable CreateMailMergeData()
         {
-            dtConfig = Configuration.GetConfigurationById("LoanRequestDetailPrint");
+            dtConfig = AppConfiguration.GetConfigurationById("LoanRequestDetailPrint");
             if (dtConfig != null)
             {
                 dtTemplateData = new System.Data.DataTable();
@@ -292,7 +293,7 @@ namespace Super.Account.UI.Loan.Auto
                     }
                 }
                 DataRow drRow = dtTemplateData.NewRow();
-                GetCompanyGoods();
+                GetGoodsGroupDetailData();
                 // Every field below must exist as a configured column, otherwise the row indexer
                 // throws.
                 drRow["GereeMergeBillDate"] = Tools.DateToString(DateTime.Now, false);
@@ -300,11 +301,11 @@ namespace Super.Account.UI.Loan.Auto
                 drRow["GereeMergeRegNo"] = $"{txtBillPrefix.Text}{txtBillNo.Text}";
                 drRow["GereeMergeContactDate"] = Tools.DateToString(dteBillDate.DateTime, false);
                 drRow["GereeMergeFullContactDate"] = Tools.DateToFullString(dteBillDate.DateTime);
-                drRow["GereeMergeOrgName"] = Configuration.GereeOrgName;
-                drRow["GereeMergeDirectorShortName"] = Configuration.GereeDirectorShortName;
+                drRow["GereeMergeOrgName"] = AppConfiguration.GereeOrgName;
+                drRow["GereeMergeDirectorShortName"] = AppConfiguration.GereeDirectorShortName;
                 drRow["GereeMergeUser"] = StartupInfo.CurrentUser.Name;
-                drRow["GereeMergeOrgPhone"] = Configuration.GereePhone;
-                drRow["GereeMergeOrgAddress"] = Configuration.GereeAddress;
+                drRow["GereeMergeOrgPhone"] = AppConfiguration.GereePhone;
+                drRow["GereeMergeOrgAddress"] = AppConfiguration.GereeAddress;
                 drRow["GereeMergeBorrowerAddress"] = txtAddress.Text;
                 drRow["GereeMergeBorrowerRegNo"] = txtRegisterNo.Text;
                 drRow["GereeMergeBorrowerLastName"] = txtFirstName.Text;
@@ -323,7 +324,7 @@ namespace Super.Account.UI.Loan.Auto
                 drRow["GereeMergeRateCalcValueText"] = "(Үүнээс хойш хугацаа Төлбөр хийгдэх өдөр Зээлийн улирлын эцсийн өдөр/хүртэл/)";
                 drRow["GereeMergeRateCalcValue"] = Tools.NumberToStringFormat(txtRateCalcValue.Value, 2, false);
                 drRow["GereeMergeContractDetail"] = "";
-                drRow["GereeMergeOrgDans"] = Configuration.GereeDans;
+                drRow["GereeMergeOrgDans"] = AppConfiguration.GereeDans;
                 drRow["GereeMergeAutoMark"] = cbeAutoManufacturer.EditValue;
                 drRow["GereeMergeAutoModel"] = cbeGoods.EditValue;
                 drRow["GereeMergeAutoNo"] = txtAutoNo.Text;
@@ -352,13 +353,13 @@ namespace Super.Account.UI.Loan.Auto
                 {
                     // The handler is detached from the previous control before it is replaced, so
                     // the old editor does not keep raising DocumentLoaded into this form.
-                    docTemplateCtrl.richEdit.DocumentLoaded -= DocEditor_DocumentLoaded;
+                    docTemplateCtrl.richEdit.DocumentLoaded -= richEdit_DocumentLoaded;
                 }
                 docTemplateCtrl = new DocumentTemplate()
                 {
                     Dock = DockStyle.Fill
                 };
-                docTemplateCtrl.richEdit.DocumentLoaded += DocEditor_DocumentLoaded;
+                docTemplateCtrl.richEdit.DocumentLoaded += richEdit_DocumentLoaded;
                 // The merge data source is set before the document loads so the fields resolve
                 // when ViewMergedData is turned on.
                 docTemplateCtrl.richEdit.Options.MailMerge.DataSource = CreateMailMergeData();
@@ -400,7 +401,7 @@ namespace Super.Account.UI.Loan.Auto
                 // twice.
                 if (docTemplateCtrl != null && docTemplateCtrl.richEdit != null)
                 {
-                    docTemplateCtrl.richEdit.DocumentLoaded -= DocEditor_DocumentLoaded;
+                    docTemplateCtrl.richEdit.DocumentLoaded -= richEdit_DocumentLoaded;
                 }
                 PrintRequest = false;
             }

@@ -9,7 +9,6 @@ using Super.Account.Manager.Data.Loan.Auto.Report;
 using Super.Account.Manager.Entity.Loan.Auto;
 using Super.Account.UI.Info;
 using Super.Account.UI.Internal;
-using Super.Account.UI.Loan.Auto.Info;
 using Super.Account.UI.Loan.Auto.Report;
 using Super.Base.Controls;
 using Super.Base.Util;
@@ -93,7 +92,7 @@ namespace Super.Account.UI.Loan.Auto
 
         private void TemplateGrid_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
         {
-            BillHdrContact BillHdrContact = gridView1.GetRow(e.RowHandle) as BillHdrContact;
+            BillHdrContact BillHdrContact = gridView5.GetRow(e.RowHandle) as BillHdrContact;
             if (BillHdrContact != null)
             {
                 // A freshly added contact row starts as InActive, which CellValueChanged keeps
@@ -106,7 +105,7 @@ namespace Super.Account.UI.Loan.Auto
         {
             // The new-item row has no bound object yet, so it is skipped before the cast.
             if (e.RowHandle == DevExpress.XtraGrid.GridControl.NewItemRowHandle) return;
-            BillHdrContact BillHdrContact = gridView1.GetRow(e.RowHandle) as BillHdrContact;
+            BillHdrContact BillHdrContact = gridView5.GetRow(e.RowHandle) as BillHdrContact;
             // A row marked InActive by InitNewRow stays InActive when edited; any other row
             // becomes Modified so it is saved.
             if (BillHdrContact.EntityStatus != DataEntityStatus.InActive)
@@ -243,7 +242,7 @@ namespace Super.Account.UI.Loan.Auto
 
         private void btnRefreshPayment_Click(object sender, EventArgs e)
         {
-            setRefreshPayment();
+            CalculatePaymentRound();
         }
 
         private void calBeginDate_CloseUp(object sender, EventArgs args)
@@ -253,12 +252,12 @@ namespace Super.Account.UI.Loan.Auto
             bSkip = true;
             dateEndDate.DateTime = calBeginDate.DateTime.AddDays(30);
             bSkip = false;
-            setRefreshPayment();
+            CalculatePaymentRound();
         }
 
         private void txOfferRate_EditValueChanged(object sender, EventArgs e)
         {
-            setRefreshPayment();
+            CalculatePaymentRound();
         }
 
         private void btnPrintPayment_Click(object sender, EventArgs e)
@@ -386,12 +385,12 @@ namespace Super.Account.UI.Loan.Auto
 
         private void setListRequestMoneyPay_Click(object sender, EventArgs e)
         {
-            setRefreshPayment();
+            CalculatePaymentRound();
         }
 
         private void rgPaymentPeriod_SelectedIndexChanged(object sender, EventArgs e)
         {
-            setRefreshPayment();
+            CalculatePaymentRound();
         }
 
         private void gridViewSchedule_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
@@ -481,7 +480,7 @@ namespace Super.Account.UI.Loan.Auto
 
         private void txLoanAmount_EditValueChanged(object sender, EventArgs e)
         {
-            setRefreshPayment();
+            CalculatePaymentRound();
         }
 
         private void setPrefiBill_Click(object sender, EventArgs e)

@@ -356,7 +356,7 @@ namespace Super.Account.UI.Loan.Auto
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            LoadBillHeader();
+            LoadFormData();
         }
     }
 }

@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GraphicPaymentItem = Super.Account.Manager.GraphicPayment;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 namespace Super.Account.UI.Loan.Graphic
 {
     public partial class GraphicPayment : DevExpress.XtraEditors.XtraForm
@@ -55,14 +56,14 @@ namespace Super.Account.UI.Loan.Graphic
 				billHdr.BeginDate = new DateTime?(this.dtiGive.DateTime);
 				billHdr.EndDate = this.dtiPaymentDate.DateTime;
 				billHdr.LoanAmount = this.spLoanAmount.Value;
-				billHdr.BillMoney = (decimal)Configuration.BillMoney;
+				billHdr.BillMoney = (decimal)AppConfiguration.BillMoney;
 				billHdr.MonthRate = this.spMonthRate.Value;
 				// Day rate is the month rate over a fixed 30-day month, whatever the calendar
 				// month length.
 				billHdr.DayRate = this.spMonthRate.Value / 30m;
 				// The bill fee is added to what is handed out only when the check box is set;
 				// otherwise zero is recorded.
-				billHdr.GiveBillMoney = (this.spAddBillMoney.Checked ? ((decimal)Configuration.BillMoney) : 0m);
+				billHdr.GiveBillMoney = (this.spAddBillMoney.Checked ? ((decimal)AppConfiguration.BillMoney) : 0m);
 				billHdr.IsMultiGoods = 'N';
 				billHdr.Location = this.txtLocation.Text;
 				// Clearing runs before OnBindingComplete fires, so handlers see an emptied form,
@@ -103,7 +104,7 @@ namespace Super.Account.UI.Loan.Graphic
 		}
 		public void ClearControls(bool isFocus = true)
 		{
-			GoodsGroupDetailData billMoneyInfo = this.GetGoodsGroupDetail();
+			GoodsGroupDetailData billMoneyInfo = this.GetPriceGroup();
 			if (billMoneyInfo != null)
 			{
 				this.txtBillNo.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
@@ -155,11 +156,11 @@ namespace Super.Account.UI.Loan.Graphic
 			// month of principal repayment.
 			this.spTotalDayUp.Properties.MaxValue = this.neDuration.Value - 1m;
 			this.isQuery = false;
-			this.CalMonthln();
+			this.SetEachAmount(false);
 		}
 		private void dPaymentScheduleSpReader_ValueChanged(object sender, EventArgs e)
 		{
-			this.UICalculate();
+			this.SetEachAmount(false);
 		}
 		private void txtRegisterNo_KeyDown(object sender, KeyEventArgs e)
 		{
@@ -186,14 +187,14 @@ namespace Super.Account.UI.Loan.Graphic
 				this.isQuery = true;
 				this.isSearchPage = false;
 				string text = code ? this.txtBillNo.Text : this.txtRegisterNo.Text;
-				string text2 = code ? "BillNO" : "RegNo";
+				string text2 = code ? Super.Account.Manager.Entity.BillType.SAbb : Super.Account.Manager.Entity.BillType.S;
 				if (!string.IsNullOrEmpty(text))
 				{
 					// A bill number must parse to a positive integer; a registration number is
 					// searched as typed.
 					if (!code || Tools.ConvertUniversal<int>(text) > 0)
 					{
-						GoodsGroupDetailData billMoneyInfo = this.GetGoodsGroupDetail();
+						GoodsGroupDetailData billMoneyInfo = this.GetPriceGroup();
 						if (billMoneyInfo == null)
 						{
 							MessageInfo.ShowWarning("\"!p;\u007f1)\b= fp;\u007f1)>:e5\u0004=\u000e b=\u00136:w4\u0002=r3\u00198w{f:u8&\r\u000fR|(\u007f,!!s!/n", "Warning");
@@ -345,7 +346,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.txtBalanceAmountTotal.Text = Tools.NumberToStringFormat(graphicLoanDtl.BalanceAmount, 0, true);
 			this.txtGiveAmountTotal.Text = Tools.NumberToStringFormat(num3, 0, true);
 			this.CalculateTotals("All", 0);
-			if (Configuration.DatabaseName.ToLower().Contains("nordarel") && this.billHdrs.BillHdrID <= 163485)
+			if (AppConfiguration.DatabaseName.ToLower().Contains("nordarel") && this.billHdrs.BillHdrID <= 163485)
 			{
 				this.btnLossTime.Text = (this.billHdrs.BillNo.StartsWith("07") ? "ပြန်ဆွဲပေးရန်" : "ဝင်ဆေးရုံရန်");
 			}

@@ -188,7 +188,7 @@ namespace Super.Account.UI.Loan.Graphic
 
         void eGetBarcodeNo_EditValueChanged(object sender, EventArgs e)
         {
-            var view = GetSelectedGoodsGroupDetail();
+            var view = GetPriceGroup();
             if (view != null) {
                 rbTmHrhVgi5.Text = view.PrefixBillNo;
             }

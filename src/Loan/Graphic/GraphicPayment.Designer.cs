@@ -278,7 +278,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.RadioGroup6.Properties.ItemsLayout = DevExpress.XtraEditors.RadioGroupItemsLayout.Flow;
 			this.RadioGroup6.Size = new System.Drawing.Size(235, 21);
 			this.RadioGroup6.TabIndex = 113;
-			this.RadioGroup6.EditValueChanged += new System.EventHandler(this.RadioGroup6_EditValueChanged);
+			this.RadioGroup6.EditValueChanged += new System.EventHandler(this.eGetBarcodeNo_EditValueChanged);
 			//
 			//lnkPK15
 			//
@@ -553,8 +553,8 @@ namespace Super.Account.UI.Loan.Graphic
 			this.txtfunddate.Properties.Mask.UseMaskAsDisplayFormat = true;
 			this.txtfunddate.Size = new System.Drawing.Size(118, 22);
 			this.txtfunddate.TabIndex = 1;
-			this.txtfunddate.EditValueChanged += new System.EventHandler(this.cbo_firstDate_EditValueChanged);
-			this.txtfunddate.Enter += new System.EventHandler(this.cbo_firstDate_Enter);
+			this.txtfunddate.EditValueChanged += new System.EventHandler(this.dPaymentScheduleSpReader_ValueChanged);
+			this.txtfunddate.Enter += new System.EventHandler(this.dPaymentScheduleSpReader_Validated);
 			//
 			//Label52
 			//
@@ -588,8 +588,8 @@ namespace Super.Account.UI.Loan.Graphic
 			this.txtrate1.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
 			this.txtrate1.Size = new System.Drawing.Size(264, 22);
 			this.txtrate1.TabIndex = 2;
-			this.txtrate1.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.txtrate1_EditValueChanging);
-			this.txtrate1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtrate1_KeyDown);
+			this.txtrate1.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.UsernameBindingSource_CurrentChanging);
+			this.txtrate1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtRegisterNo_KeyDown);
 			//
 			//Label38
 			//
@@ -619,8 +619,8 @@ namespace Super.Account.UI.Loan.Graphic
 			this.txtcuscode.Properties.Appearance.Options.UseFont = true;
 			this.txtcuscode.Size = new System.Drawing.Size(240, 22);
 			this.txtcuscode.TabIndex = 0;
-			this.txtcuscode.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.txtrate1_EditValueChanging);
-			this.txtcuscode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCusCode_KeyDown);
+			this.txtcuscode.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.UsernameBindingSource_CurrentChanging);
+			this.txtcuscode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBillNo_KeyDown);
 			//
 			//TextBox2
 			//
@@ -742,11 +742,11 @@ namespace Super.Account.UI.Loan.Graphic
 			this.bandedGridView2.OptionsView.ShowFooter = true;
 			this.bandedGridView2.OptionsView.ShowGroupPanel = false;
 			this.bandedGridView2.OptionsView.ShowIndicator = false;
-			this.bandedGridView2.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.grdData_CustomDrawCell);
-			this.bandedGridView2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.bandedGridView2_CellValueChanged);
-			this.bandedGridView2.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.bandedGridView2_CellValueChanging);
-			this.bandedGridView2.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.bandedGridView2_CustomColumnDisplayText);
-			this.bandedGridView2.DoubleClick += new System.EventHandler(this.bandedGridView2_DoubleClick);
+			this.bandedGridView2.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.AmountCustomDrawColumnDisplayText);
+			this.bandedGridView2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.GraphicPayment_CellValueChanged1);
+			this.bandedGridView2.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.GraphicPayment_CellValueChanged2);
+			this.bandedGridView2.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.GraphicPayment_CustomColumnDisplayText);
+			this.bandedGridView2.DoubleClick += new System.EventHandler(this.bandedGridView1_MouseDown);
 			//
 			//GridBand2
 			//
@@ -768,7 +768,7 @@ namespace Super.Account.UI.Loan.Graphic
 			//
 			this.BandCheck.Caption = "ជ្រើស";
 			this.BandCheck.ColumnEdit = this.RepositoryItemCheckEdit1;
-			this.BandCheck.FieldName = "check_flat";
+			this.BandCheck.FieldName = "Checked";
 			this.BandCheck.Name = "BandCheck";
 			this.BandCheck.Visible = true;
 			this.BandCheck.Width = 36;
@@ -780,7 +780,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.RepositoryItemCheckEdit1.ValueChecked = "ChoStatus";
 			this.RepositoryItemCheckEdit1.ValueGrayed = "Enable";
 			this.RepositoryItemCheckEdit1.ValueUnchecked = "TOStatus";
-			this.RepositoryItemCheckEdit1.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.RepositoryItemCheckEdit1_EditValueChanging);
+			this.RepositoryItemCheckEdit1.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.lblQSeparatorDoc_VisibleChanging);
 			//
 			//ishoildayc
 			//
@@ -800,7 +800,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.withholding_taxc.Caption = "ថ្ងៃផារដី";
 			this.withholding_taxc.DisplayFormat.FormatString = "dd/MM/yyyy";
 			this.withholding_taxc.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-			this.withholding_taxc.FieldName = "date_paysch";
+			this.withholding_taxc.FieldName = "MustPaymentDate";
 			this.withholding_taxc.MinWidth = 60;
 			this.withholding_taxc.Name = "withholding_taxc";
 			this.withholding_taxc.Visible = true;
@@ -811,10 +811,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.actual_datec.AppearanceCell.Options.UseTextOptions = true;
 			this.actual_datec.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			this.actual_datec.Caption = "ចំនួនថ្ងៃ";
-			this.actual_datec.FieldName = "nbrday";
+			this.actual_datec.FieldName = "MustLoanDay";
 			this.actual_datec.Name = "actual_datec";
 			this.actual_datec.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "nbrday", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MustLoanDay", "{0:n2}")
 			});
 			this.actual_datec.Visible = true;
 			this.actual_datec.Width = 37;
@@ -824,7 +824,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.principalec.Caption = "ប្រាក់ដើម";
 			this.principalec.DisplayFormat.FormatString = "N2";
 			this.principalec.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.principalec.FieldName = "amountperiod";
+			this.principalec.FieldName = "MustGiveLoanAmount";
 			this.principalec.Name = "principalec";
 			this.principalec.Visible = true;
 			this.principalec.Width = 70;
@@ -834,10 +834,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.interestec.Caption = "ការប្រាក់";
 			this.interestec.DisplayFormat.FormatString = "N2";
 			this.interestec.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.interestec.FieldName = "amtinterest";
+			this.interestec.FieldName = "MustRateLoanAmount";
 			this.interestec.Name = "interestec";
 			this.interestec.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "amtinterest", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MustRateLoanAmount", "{0:n2}")
 			});
 			this.interestec.Visible = true;
 			this.interestec.Width = 71;
@@ -847,10 +847,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.totalamtec.Caption = "ប្រាក់សរុប";
 			this.totalamtec.DisplayFormat.FormatString = "N2";
 			this.totalamtec.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.totalamtec.FieldName = "amtpaidperiod";
+			this.totalamtec.FieldName = "MustTotalAmount";
 			this.totalamtec.Name = "totalamtec";
 			this.totalamtec.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "amtpaidperiod", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MustTotalAmount", "{0:n2}")
 			});
 			this.totalamtec.Visible = true;
 			this.totalamtec.Width = 69;
@@ -860,10 +860,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.previous_rate.Caption = "ប្រាក់ចំណូល";
 			this.previous_rate.DisplayFormat.FormatString = "N2";
 			this.previous_rate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.previous_rate.FieldName = "income_rate";
+			this.previous_rate.FieldName = "MustLoanAmount";
 			this.previous_rate.Name = "previous_rate";
 			this.previous_rate.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "income_rate", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MustLoanAmount", "{0:n2}")
 			});
 			this.previous_rate.Visible = true;
 			this.previous_rate.Width = 70;
@@ -873,10 +873,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.CalculationDateC.Caption = "ចំណូល";
 			this.CalculationDateC.DisplayFormat.FormatString = "N2";
 			this.CalculationDateC.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.CalculationDateC.FieldName = "InvestRevenue";
+			this.CalculationDateC.FieldName = "MustAmount";
 			this.CalculationDateC.Name = "CalculationDateC";
 			this.CalculationDateC.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "InvestRevenue", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MustAmount", "{0:n2}")
 			});
 			this.CalculationDateC.Visible = true;
 			this.CalculationDateC.Width = 50;
@@ -907,7 +907,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandStatus.Caption = "អាករលើអត្រាការ ល";
 			this.BandStatus.DisplayFormat.FormatString = "dd/MM/yyyy";
 			this.BandStatus.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-			this.BandStatus.FieldName = "tax_loan";
+			this.BandStatus.FieldName = "InvDate";
 			this.BandStatus.Name = "BandStatus";
 			this.BandStatus.Visible = true;
 			this.BandStatus.Width = 66;
@@ -915,10 +915,10 @@ namespace Super.Account.UI.Loan.Graphic
 			//BandPaymentDate
 			//
 			this.BandPaymentDate.Caption = "ចំនួនថ្ងៃ";
-			this.BandPaymentDate.FieldName = "LOAN_NBR_DAYS";
+			this.BandPaymentDate.FieldName = "FineDay";
 			this.BandPaymentDate.Name = "BandPaymentDate";
 			this.BandPaymentDate.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LOAN_NBR_DAYS", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "FineDay", "{0:n2}")
 			});
 			this.BandPaymentDate.Visible = true;
 			this.BandPaymentDate.Width = 37;
@@ -928,10 +928,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandBetweenYear.AppearanceCell.Options.UseTextOptions = true;
 			this.BandBetweenYear.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			this.BandBetweenYear.Caption = "ប្រាក់ដើម";
-			this.BandBetweenYear.FieldName = "LOAN_PRINCIPAL";
+			this.BandBetweenYear.FieldName = "GiveLoanAmount";
 			this.BandBetweenYear.Name = "BandBetweenYear";
 			this.BandBetweenYear.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LOAN_PRINCIPAL", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "GiveLoanAmount", "{0:n2}")
 			});
 			this.BandBetweenYear.Visible = true;
 			this.BandBetweenYear.Width = 51;
@@ -941,10 +941,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandPrincipal.Caption = "ប្រាក់ការ";
 			this.BandPrincipal.DisplayFormat.FormatString = "N2";
 			this.BandPrincipal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.BandPrincipal.FieldName = "LOAN_INTEREST";
+			this.BandPrincipal.FieldName = "RateLoanAmount";
 			this.BandPrincipal.Name = "BandPrincipal";
 			this.BandPrincipal.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LOAN_INTEREST", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RateLoanAmount", "{0:n2}")
 			});
 			this.BandPrincipal.Visible = true;
 			this.BandPrincipal.Width = 55;
@@ -954,10 +954,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandAccrued.Caption = "ប្រាក់ចំណេញ";
 			this.BandAccrued.DisplayFormat.FormatString = "N2";
 			this.BandAccrued.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.BandAccrued.FieldName = "LOAN_FUND_AMOUNT";
+			this.BandAccrued.FieldName = "FineAmount";
 			this.BandAccrued.Name = "BandAccrued";
 			this.BandAccrued.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LOAN_FUND_AMOUNT", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "FineAmount", "{0:n2}")
 			});
 			this.BandAccrued.Visible = true;
 			//
@@ -966,10 +966,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandInterest.Caption = "ការប្រាក់";
 			this.BandInterest.DisplayFormat.FormatString = "N2";
 			this.BandInterest.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.BandInterest.FieldName = "LOAN_FUND_AMOUNT";
+			this.BandInterest.FieldName = "LossAmount";
 			this.BandInterest.Name = "BandInterest";
 			this.BandInterest.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LOAN_FUND_AMOUNT", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LossAmount", "{0:n2}")
 			});
 			this.BandInterest.Visible = true;
 			this.BandInterest.Width = 81;
@@ -979,10 +979,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandPaidAmount.Caption = "អាករលើហ្វុន";
 			this.BandPaidAmount.DisplayFormat.FormatString = "N2";
 			this.BandPaidAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.BandPaidAmount.FieldName = "LOAN_TAX_APPLY";
+			this.BandPaidAmount.FieldName = "PaidAmount";
 			this.BandPaidAmount.Name = "BandPaidAmount";
 			this.BandPaidAmount.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LOAN_TAX_APPLY", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "PaidAmount", "{0:n2}")
 			});
 			this.BandPaidAmount.Visible = true;
 			this.BandPaidAmount.Width = 68;
@@ -992,10 +992,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.current_Rate.Caption = "អាករលើតម្លៃបន្ថែម";
 			this.current_Rate.DisplayFormat.FormatString = "N2";
 			this.current_Rate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.current_Rate.FieldName = "Current_Rate";
+			this.current_Rate.FieldName = "MorePaymentAmount";
 			this.current_Rate.Name = "current_Rate";
 			this.current_Rate.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Current_Rate", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MorePaymentAmount", "{0:n2}")
 			});
 			this.current_Rate.Visible = true;
 			//
@@ -1005,7 +1005,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandFundAmt.ColumnEdit = this.RepositoryItemHyperLinkEdit1;
 			this.BandFundAmt.DisplayFormat.FormatString = "N2";
 			this.BandFundAmt.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.BandFundAmt.FieldName = "";
+			this.BandFundAmt.FieldName = "PaymentAmount";
 			this.BandFundAmt.Name = "BandFundAmt";
 			this.BandFundAmt.Visible = true;
 			this.BandFundAmt.Width = 72;
@@ -1020,10 +1020,10 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandOutstading.Caption = "ចុងធ្វើការ";
 			this.BandOutstading.DisplayFormat.FormatString = "N2";
 			this.BandOutstading.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.BandOutstading.FieldName = "LOAN_DATE_END";
+			this.BandOutstading.FieldName = "BalanceAmount";
 			this.BandOutstading.Name = "BandOutstading";
 			this.BandOutstading.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LOAN_DATE_END", "{0:n2}")
+				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "BalanceAmount", "{0:n2}")
 			});
 			this.BandOutstading.Visible = true;
 			this.BandOutstading.Width = 67;
@@ -1033,7 +1033,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandAmount.Caption = "";
 			this.BandAmount.DisplayFormat.FormatString = "N2";
 			this.BandAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.BandAmount.FieldName = "";
+			this.BandAmount.FieldName = "DayRateMustAmount";
 			this.BandAmount.Name = "BandAmount";
 			this.BandAmount.Visible = true;
 			this.BandAmount.Width = 84;
@@ -1044,7 +1044,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.BandLastDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			this.BandLastDate.Caption = "ល.រ";
 			this.BandLastDate.ColumnEdit = this.RepositoryItemImageComboBox1;
-			this.BandLastDate.FieldName = "LOAN_NUM";
+			this.BandLastDate.FieldName = "CreatedBy";
 			this.BandLastDate.Name = "BandLastDate";
 			this.BandLastDate.Visible = true;
 			//
@@ -1487,7 +1487,7 @@ namespace Super.Account.UI.Loan.Graphic
 			//
 			//RadioGroup5
 			//
-			this.rdoDateC.EditValue = "eachDayPerMonth";
+			this.rdoDateC.EditValue = "D";
 			this.rdoDateC.Location = new System.Drawing.Point(146, 77);
 			this.rdoDateC.Name = "RadioGroup5";
 			this.rdoDateC.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1495,8 +1495,8 @@ namespace Super.Account.UI.Loan.Graphic
 			this.rdoDateC.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.rdoDateC.Properties.Columns = 2;
 			this.rdoDateC.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-				new DevExpress.XtraEditors.Controls.RadioGroupItem("eachDayPerMonth", "តាមថ្ងៃចាប់បូក"),
-				new DevExpress.XtraEditors.Controls.RadioGroupItem("TheSameDayOfLoanDate", "តាមចំថ្ងៃកើនឡើង")
+				new DevExpress.XtraEditors.Controls.RadioGroupItem("D", "តាមថ្ងៃចាប់បូក"),
+				new DevExpress.XtraEditors.Controls.RadioGroupItem("H", "តាមចំថ្ងៃកើនឡើង")
 			});
 			this.rdoDateC.Size = new System.Drawing.Size(317, 29);
 			this.rdoDateC.TabIndex = 21;
@@ -1707,7 +1707,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.btnBankService.Size = new System.Drawing.Size(98, 32);
 			this.btnBankService.TabIndex = 26;
 			this.btnBankService.Text = "បង់ថ្លៃធនាគារ";
-			this.btnBankService.Click += new System.EventHandler(this.btnBankService_Click);
+			this.btnBankService.Click += new System.EventHandler(this.temp_click);
 			//
 			//btnPostingBalance
 			//
@@ -1718,7 +1718,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.btnPostingBalance.Size = new System.Drawing.Size(105, 32);
 			this.btnPostingBalance.TabIndex = 25;
 			this.btnPostingBalance.Text = "គណនី Travel";
-			this.btnPostingBalance.Click += new System.EventHandler(this.btnPostingBalance_Click);
+			this.btnPostingBalance.Click += new System.EventHandler(this.ceAllPayGaraphic_CheckedChanged);
 			//
 			//btnEmail
 			//
@@ -1739,7 +1739,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.btnCancel.Size = new System.Drawing.Size(98, 32);
 			this.btnCancel.TabIndex = 24;
 			this.btnCancel.Text = "បោះបង់";
-			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+			this.btnCancel.Click += new System.EventHandler(this.ceLossWage_CheckedChanged);
 			//
 			//Button1
 			//
@@ -1750,7 +1750,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.Button1.Size = new System.Drawing.Size(109, 32);
 			this.Button1.TabIndex = 22;
 			this.Button1.Text = "កែសម្រួល";
-			this.Button1.Click += new System.EventHandler(this.Button1_Click);
+			this.Button1.Click += new System.EventHandler(this.SCalculate_Click);
 			//
 			//btnClose
 			//
@@ -1760,7 +1760,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.btnClose.Size = new System.Drawing.Size(98, 32);
 			this.btnClose.TabIndex = 26;
 			this.btnClose.Text = "បង់ហ្វុន";
-			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+			this.btnClose.Click += new System.EventHandler(this.btnPrintBill_Click);
 			//
 			//ProgressBarControl1
 			//

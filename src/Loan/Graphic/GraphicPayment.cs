@@ -195,7 +195,7 @@ namespace Super.Account.UI.Loan.Graphic
         {
             // Groups are sorted by GoodsGroupType so the radio order is stable, and each item's
             // Tag keeps the whole detail record for GetPriceGroup.
-            List<Super.Account.Manager.Data.Loan.Auto.GoodsGroupDetailData> goodsGroups = BusinessLogic.AutoLogic.GetGoodsGroupDetailDatas().OrderBy(p => p.GoodsGroupType).ToList();
+            List<Super.Account.Manager.Data.Loan.Auto.GoodsGroupDetailData> goodsGroups = AutoLogic.GetGoodsGroupDetailDatas().OrderBy(p => p.GoodsGroupType).ToList();
             radioPriceGroup.Properties.Items.Clear();
             foreach (var item in goodsGroups)
             {

@@ -12,6 +12,7 @@ using Super.Account.Manager.Common;
 using Super.Account.Manager;
 using Super.Base.Util;
 using Super.Account.Manager.Entity.Loan;
+using AppConfiguration = Super.Account.Manager.Common.Configuration;
 
 namespace Super.Account.UI.Loan.Report
 {
@@ -41,7 +42,7 @@ namespace Super.Account.UI.Loan.Report
             // when previewing, and ignore per-branch margins.
             if (type.EndsWith("_DAT"))
             {
-                BillPrintOnePage(type, data, true, Configuration.GereeMarginLeft, Configuration.GereeMarginTop);
+                BillPrintOnePage(type, data, true, AppConfiguration.GereeMarginLeft, AppConfiguration.GereeMarginTop);
             }
             else if (billPrint != null)
             {
@@ -50,7 +51,7 @@ namespace Super.Account.UI.Loan.Report
             else
             {
                 // Without a per-branch record, the global bill margins apply.
-                BillPrintOnePage(type, data, false, Configuration.BillMarginLeft, Configuration.BillMarginTop);
+                BillPrintOnePage(type, data, false, AppConfiguration.BillMarginLeft, AppConfiguration.BillMarginTop);
             }
         }
 
@@ -62,7 +63,7 @@ namespace Super.Account.UI.Loan.Report
             // record.
             if (type.EndsWith("_DAT"))
             {
-                BillPrintOnePage(type, data, true, Configuration.GereeMarginLeft, Configuration.GereeMarginTop);
+                BillPrintOnePage(type, data, true, AppConfiguration.GereeMarginLeft, AppConfiguration.GereeMarginTop);
             }
             else if (billPrint != null)
             {
@@ -380,11 +381,11 @@ namespace Super.Account.UI.Loan.Report
             ReportPrintTool pt = new ReportPrintTool(rpt);
             rpt.ShowPrintStatusDialog = false;
             rpt.ShowPrintMarginsWarning = false;
-            string printer = Configuration.EBarimtPrinter;
+            string printer = AppConfiguration.EBarimtPrinter;
             // For three server hosts, the configured printer name is treated as a fragment. The
             // last installed printer whose name contains it is used. If none match, the fragment
             // itself is used.
-            if (Configuration.ServerURL.ToLower().Contains("client-a.example") || Configuration.ServerURL.ToLower().Contains("client-b.example") || Configuration.ServerURL.ToLower().Contains("client-c.example"))
+            if (AppConfiguration.ServerURL.ToLower().Contains("client-a.example") || AppConfiguration.ServerURL.ToLower().Contains("client-b.example") || AppConfiguration.ServerURL.ToLower().Contains("client-c.example"))
             {
                 foreach (string item in PrinterSettings.InstalledPrinters)
                 {
@@ -418,9 +419,9 @@ namespace Super.Account.UI.Loan.Report
         public static void PrintBillClose(string billNo, PaymentHistory paymentHistory)
         {
             BillPrint billPrint = LoanLogic.GetBillPrintInfo(paymentHistory.BillHdrID);
-            int iBillExtendMarginLeft = Configuration.BillExtendMarginLeft;
-            int iBillExtendMarginTop = Configuration.BillExtendMarginTop;
-            string reportBillType = Configuration.ReportBillType;
+            int iBillExtendMarginLeft = AppConfiguration.BillExtendMarginLeft;
+            int iBillExtendMarginTop = AppConfiguration.BillExtendMarginTop;
+            string reportBillType = AppConfiguration.ReportBillType;
             if (billPrint != null)
             {
                 iBillExtendMarginLeft = billPrint.BillExtendMarginLeft;
@@ -576,11 +577,11 @@ namespace Super.Account.UI.Loan.Report
                     int iHdrID = 297189;
                     bool bAlagaya = false;
                     // Bill numbers above 89000000 use the same cutoff as the named database.
-                    if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Tumen".ToLower()) || iloanId > 89000000)
+                    if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Tumen".ToLower()) || iloanId > 89000000)
                     {
                         iHdrID = 108547;
                     }
-                    else if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_2_Mongolbank".ToLower()))
+                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_2_Mongolbank".ToLower()))
                     {
                         iHdrID = 93220;
                         bAlagaya = true;
@@ -618,15 +619,15 @@ namespace Super.Account.UI.Loan.Report
                     // and stops at the first substring hit, so the earlier name wins when one name
                     // contains another.
                     int iHdrIDjss = 106084;
-                    if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_JSS".ToLower()))
+                    if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_JSS".ToLower()))
                     {
                         iHdrIDjss = 106084;
                     }
-                    else if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK".ToLower()))
+                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK".ToLower()))
                     {
                         iHdrIDjss = 113788;
                     }
-                    else if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK_2019".ToLower()))
+                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK_2019".ToLower()))
                     {
                         iHdrIDjss = 146841;
                     }
@@ -700,7 +701,7 @@ namespace Super.Account.UI.Loan.Report
             // Nothing is printed while the configured bill type is CENTER_V_16. This checks the
             // global setting, not the per-branch type picked above, so a branch override doesn't
             // change it.
-            if (!"CENTER_V_16".Equals(Configuration.ReportBillType))
+            if (!"CENTER_V_16".Equals(AppConfiguration.ReportBillType))
             {
                 pt.Print();
             }
@@ -719,8 +720,8 @@ namespace Super.Account.UI.Loan.Report
                 TranID = 1,
                 BeginDate = DateTime.Now,
                 BillHdrID = 1,
-                BillMoney = Configuration.BillMoney,
-                BillMoneyLoss = Configuration.BillMoneyLoss,
+                BillMoney = AppConfiguration.BillMoney,
+                BillMoneyLoss = AppConfiguration.BillMoneyLoss,
                 CreatedBy = 1,
                 CreatedDate = DateTime.Now,
                 EndDate = DateTime.Now.AddDays(30),
@@ -743,9 +744,9 @@ namespace Super.Account.UI.Loan.Report
         public static void PrintBillExtend(String billNo, List<PaymentHistory> paymentInfos, decimal loanAmount, int loanDay = 0)
         {
             BillPrint billPrint = LoanLogic.GetBillPrintInfo(paymentInfos[0].BillHdrID);
-            int iBillExtendMarginLeft = Configuration.BillExtendMarginLeft;
-            int iBillExtendMarginTop = Configuration.BillExtendMarginTop;
-            String reportBillType = Configuration.ReportBillType;
+            int iBillExtendMarginLeft = AppConfiguration.BillExtendMarginLeft;
+            int iBillExtendMarginTop = AppConfiguration.BillExtendMarginTop;
+            String reportBillType = AppConfiguration.ReportBillType;
             if (billPrint != null)
             {
                 iBillExtendMarginLeft = billPrint.BillExtendMarginLeft;
@@ -925,11 +926,11 @@ namespace Super.Account.UI.Loan.Report
                 case "CENTER_V_N19":
                     int iHdrID = 297189;
                     bool bAlagaya = false;
-                    if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Tumen".ToLower()) || iloanId > 89000000)
+                    if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Tumen".ToLower()) || iloanId > 89000000)
                     {
                         iHdrID = 108547;
                     }
-                    else if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_2_Mongolbank".ToLower()))
+                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_2_Mongolbank".ToLower()))
                     {
                         iHdrID = 93220;
                         bAlagaya = true;
@@ -968,15 +969,15 @@ namespace Super.Account.UI.Loan.Report
                     break;
                 case "CENTER_V_EX1N11":
                     int iHdrIDjss = 106084;
-                    if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_JSS".ToLower()))
+                    if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_JSS".ToLower()))
                     {
                         iHdrIDjss = 106084;
                     }
-                    else if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK".ToLower()))
+                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK".ToLower()))
                     {
                         iHdrIDjss = 113788;
                     }
-                    else if (Configuration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK_2019".ToLower()))
+                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK_2019".ToLower()))
                     {
                         iHdrIDjss = 146841;
                     }
@@ -1059,7 +1060,7 @@ namespace Super.Account.UI.Loan.Report
             // Nothing is printed while the configured bill type is CENTER_V_16. This checks the
             // global setting, not the per-branch type picked above, so a branch override doesn't
             // change it. That type's own layout is still built, then dropped.
-            if (!"CENTER_V_16".Equals(Configuration.ReportBillType))
+            if (!"CENTER_V_16".Equals(AppConfiguration.ReportBillType))
             {
                 pt.Print();
             }
@@ -1114,7 +1115,7 @@ namespace Super.Account.UI.Loan.Report
             data.MinAmountRate = Tools.NumberToStringFormat(minAmount, 0);
             // Rule text stores line breaks as "/num/", and each one becomes a newline.
             data.RuleText = billRule.Replace("/num/", "\n");
-            data.Signature = Configuration.ReportBillSignature;
+            data.Signature = AppConfiguration.ReportBillSignature;
             data.TimeSheet = timesheet;
             data.Title = billTitle;
             data.WarningText = billWarning;
@@ -1161,7 +1162,7 @@ namespace Super.Account.UI.Loan.Report
             data.MinAmount = "";
             data.MinAmountRate = Tools.NumberToStringFormat(minAmount, 0);
             data.RuleText = billRule.Replace("/num/", "\n");
-            data.Signature = Configuration.ReportBillSignature;
+            data.Signature = AppConfiguration.ReportBillSignature;
             data.TimeSheet = timesheet;
             data.Title = billTitle;
             data.WarningText = billWarning;

@@ -107,6 +107,21 @@ namespace DevExpress.Data.Helpers
 
         public static PropertyDescriptor FindProperty(object row, string fieldName)
         {
+            int dot = fieldName.IndexOf('.');
+            if (dot > 0)
+            {
+                // a path into a nested object ("BillHdr.BillDate"), as the grid binds it
+                PropertyDescriptor outer = FindProperty(row, fieldName.Substring(0, dot));
+                if (outer == null)
+                {
+                    return null;
+                }
+                object inner = outer.GetValue(row);
+                PropertyDescriptor nested = inner == null
+                    ? TypeDescriptor.GetProperties(outer.PropertyType).Find(fieldName.Substring(dot + 1), true)
+                    : FindProperty(inner, fieldName.Substring(dot + 1));
+                return nested == null ? null : new NestedPropertyDescriptor(fieldName, outer, nested);
+            }
             PropertyDescriptorCollection properties = row is ICustomTypeDescriptor descriptor
                 ? descriptor.GetProperties()
                 : TypeDescriptor.GetProperties(row.GetType());
@@ -206,6 +221,41 @@ namespace DevExpress.Data.Helpers
                 }
             }
             return a.ToString() == b.ToString();
+        }
+
+        private sealed class NestedPropertyDescriptor : PropertyDescriptor
+        {
+            private readonly PropertyDescriptor _outer;
+            private readonly PropertyDescriptor _inner;
+
+            public NestedPropertyDescriptor(string name, PropertyDescriptor outer, PropertyDescriptor inner)
+                : base(name, null)
+            {
+                _outer = outer;
+                _inner = inner;
+            }
+
+            public override Type ComponentType => _outer.ComponentType;
+            public override bool IsReadOnly => _inner.IsReadOnly;
+            public override Type PropertyType => _inner.PropertyType;
+            public override bool CanResetValue(object component) => false;
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) => false;
+
+            public override object GetValue(object component)
+            {
+                object inner = _outer.GetValue(component);
+                return inner == null ? null : _inner.GetValue(inner);
+            }
+
+            public override void SetValue(object component, object value)
+            {
+                object inner = _outer.GetValue(component);
+                if (inner != null)
+                {
+                    _inner.SetValue(inner, value);
+                }
+            }
         }
 
         public static bool IsNumber(object value)

@@ -400,6 +400,8 @@ namespace DevExpress.XtraEditors
             return new ProgressBar();
         }
 
+        public bool ShowProgressInTaskBar { get; set; }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemProgressBar Properties
         {

@@ -531,6 +531,13 @@ namespace DevExpress.XtraEditors
             get { return new Size(100, 96); }
         }
 
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            // Mono keeps the docked text box at one line's height; it takes the whole editor
+            TextBox.Bounds = ClientRectangle;
+        }
+
         public string[] Lines
         {
             get { return TextBox.Lines; }

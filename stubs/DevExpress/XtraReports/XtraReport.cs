@@ -30,6 +30,9 @@ namespace DevExpress.XtraReports.UI
         /// Order in which the report prints its bands.
         /// </summary>
         internal abstract int PrintOrder { get; }
+
+        /// <summary>Whether the band is printed and exported (kept; the plain renderer prints every band).</summary>
+        public bool CanPublish { get; set; } = true;
     }
 
     public class TopMarginBand : Band

@@ -38,7 +38,7 @@ namespace DevExpress.XtraTab
         InActiveTabPageHeaderAndOnMouseHover
     }
 
-    public class PageAppearance
+    public class PageAppearance : AppearanceObject
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
@@ -59,7 +59,7 @@ namespace DevExpress.XtraTab
         {
         }
 
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public PageAppearance Appearance { get; } = new PageAppearance();
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public Image Image { get; set; }
         public bool PageEnabled

@@ -529,6 +529,8 @@ namespace DevExpress.XtraBars.Ribbon
                     Page.Ribbon.RegisterItem(link.Item);
                 }
             }
+            // Mono's auto-sized group box stays 200 wide: make room for every button
+            _box.MinimumSize = new Size(_buttons.Controls.Count * 96 + 12, 0);
         }
 
         private static Button CreateButton(BarItemLink link)

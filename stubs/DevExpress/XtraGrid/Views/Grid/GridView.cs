@@ -218,6 +218,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>The view's layout as far as callers read it: the rows now on screen.</summary>
+        public GridViewInfo GetViewInfo()
+        {
+            var info = new GridViewInfo();
+            int count = _grid == null ? 0 : _grid.DisplayedRowCount(false);
+            for (int i = 0; i < count; i++)
+            {
+                info.RowsInfo.Add(TopRowIndex + i);
+            }
+            return info;
+        }
+
         public int TopRowIndex
         {
             get { return _grid == null ? 0 : Math.Max(0, _grid.FirstDisplayedScrollingRowIndex); }
@@ -946,12 +958,22 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _focusedColumn = column;
                 SetFocusedRowCore(e.RowIndex);
             }
-            column.ColumnEdit.RaiseMouseDown(CreateInplaceEditor(column, GetRowCellValue(e.RowIndex, column)), new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+            // Raised once the grid has done with the mouse (see OnCellContentClick): a delete link's
+            // MouseDown removes the row the grid is still clicking.
+            BaseEdit inplace = CreateInplaceEditor(column, GetRowCellValue(e.RowIndex, column));
+            MouseEventArgs mouse = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+            _grid.BeginInvoke((Action)(() => column.ColumnEdit.RaiseMouseDown(inplace, mouse)));
         }
 
         private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex < 0)
+            // Raised once the grid has done with the click (see OnCellContentClick).
+            _grid.BeginInvoke((Action)(() => OnCellMouseClickCore(e)));
+        }
+
+        private void OnCellMouseClickCore(DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= _grid.Rows.Count)
             {
                 return;
             }
@@ -968,6 +990,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Raised once the grid has done with the click: a handler that reloads the rows (a
+            // delete link) would otherwise leave Mono's DataGridView reading a row that is gone.
+            _grid.BeginInvoke((Action)(() => OnCellContentClickCore(e)));
+        }
+
+        private void OnCellContentClickCore(DataGridViewCellEventArgs e)
         {
             GridColumn column = ColumnAt(e.ColumnIndex);
             if (column == null || column.ColumnEdit == null || !IsValidRowHandle(e.RowIndex))

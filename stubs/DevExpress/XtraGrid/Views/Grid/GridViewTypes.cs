@@ -384,6 +384,12 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         EmptyRow
     }
 
+    /// <summary>The rows on screen, by row handle.</summary>
+    public class GridViewInfo
+    {
+        public System.Collections.Generic.List<int> RowsInfo { get; } = new System.Collections.Generic.List<int>();
+    }
+
     public class GridHitInfo
     {
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Super.Account.Manager;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
+using Super.Account.Manager.Data;
+using Super.Account.Manager.Entity;
+using Super.Account.Manager.Entity.Loan;
+using Super.Account.UI.Loan;
+using Xunit;
+
+namespace Super.Account.Tests
+{
+    /// <summary>The loan desk as the menu opens it (LoanEntry hosting LoanRegister), its goods and photo dialogs.</summary>
+    public class DeskScreenTests : IDisposable
+    {
+        private readonly TestSupport support = new TestSupport();
+
+        public DeskScreenTests()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+            LoanLogic.SetLoanDefaultValues();
+        }
+
+        public void Dispose()
+        {
+            support.Dispose();
+        }
+
+        [Fact]
+        public void DeskSavesANewLoanWithTwoGoodsThenExtendsAndClosesIt()
+        {
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                Assert.Equal("1", TestSupport.Field<TextEdit>(desk, "txtLoanNo").Text);
+                TestSupport.Field<TextEdit>(desk, "txtBuyRegNo").Text = "12345";
+                TestSupport.Call(desk, "ActionProc");
+                Assert.Empty(LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false));
+
+                TestSupport.Field<TextEdit>(desk, "txtBuyRegNo").Text = "УБ99112233";
+                TestSupport.Field<TextEdit>(desk, "txtLastName").Text = "Dorj";
+                TestSupport.Field<TextEdit>(desk, "txtFirstName").Text = "Bat";
+                TestSupport.Field<TextEdit>(desk, "txtPhoneMobile").Text = "99112233";
+                TestSupport.Field<TextEdit>(desk, "txtAddress").Text = "UB";
+                TestSupport.Field<GridLookUpEdit>(desk, "cboGroup").EditValue = 1;
+                TestSupport.Field<LookUpEdit>(desk, "TyhyDCDrBd").EditValue = 3;
+                desk.BillGoods = new List<BillGoods> { new BillGoods { GoodsGroupID = 1, GoodsName = "Ring", Cost = 300000m, GoodsQty = 1 }, new BillGoods { GoodsGroupID = 1, GoodsName = "Chain", Cost = 200000m, GoodsQty = 1 } };
+                TestSupport.Field<TextEdit>(desk, "txtGoodsName").Text = "Ring, Chain";
+                TestSupport.Field<SpinEdit>(desk, "numBuyAmount").Value = 500000m;
+                TestSupport.Field<SpinEdit>(desk, "numLoanAmount").Value = 300000m;
+                TestSupport.Call(desk, "ActionProc");
+                BillHdr bill = LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false).Single().BillHdr;
+                Assert.Equal(30, bill.LoanDay);
+                Assert.Equal(2, LoanLogic.GetBillGoods(bill.BillHdrID).Count);
+                Assert.Equal("2", TestSupport.Field<TextEdit>(desk, "txtLoanNo").Text);
+
+                // Twenty days on: 300000 + 16002 interest (0.2667 % a day) + 1000 bill money; paying the interest extends the bill.
+                TestSupport.Field<XtraTabControl>(desk, "tabControl").SelectedTabPage = TestSupport.Field<XtraTabPage>(desk, "detailTabPage");
+                TestSupport.Field<DateEdit>(desk, "deStart").DateTime = DateTime.Today.AddDays(20);
+                TestSupport.Field<TextEdit>(desk, "teSAbb").Text = "1";
+                TestSupport.Call(desk, "ShowBillData", true);
+                Assert.Equal(317002m, Convert.ToDecimal(TestSupport.Field<TextEdit>(desk, "txtTrueReceiveAmount").Tag));
+                TestSupport.Field<SpinEdit>(desk, "numGiveAmount").Value = 16002m;
+                TestSupport.Field<LookUpEdit>(desk, "cboExtendDay").EditValue = 30;
+                var closer = new Timer { Interval = 100 };
+                closer.Tick += (s, e) => Application.OpenForms.OfType<LoanExtendHistory>().ToList().ForEach(f => f.Close());
+                closer.Start();
+                TestSupport.Call(desk, "ActionProc");
+                closer.Stop();
+                Assert.Equal(1, LoanLogic.GetLastExtendCount(bill.BillHdrID));
+
+                TestSupport.Field<TextEdit>(desk, "teSAbb").Text = "1";
+                TestSupport.Call(desk, "ShowBillData", true);
+                TestSupport.Field<SpinEdit>(desk, "numGiveAmount").Value = Convert.ToDecimal(TestSupport.Field<TextEdit>(desk, "txtTrueReceiveAmount").Tag);
+                TestSupport.Call(desk, "ActionProc");
+                Assert.NotNull(LoanLogic.GetLoanPaymentHistoryClose(bill.BillHdrID));
+                Assert.Empty(LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false));
+            }
+        }
+
+        [Fact]
+        public void PhotoViewerSavesTheGalleryToTheBill()
+        {
+            var bill = new BillHdr { BillNo = "70", BillDate = DateTime.Today, EndDate = DateTime.Today.AddDays(30), RegisterNo = "УБ99112233", LoanAmount = 1000m };
+            LoanLogic.SetLoanBill(bill, null, new Borrower { RegNo = "УБ99112233", Name = "Bat" }, null, false, null);
+            using (var viewer = new PhotoViewer(PhotoViewer.PhotoViewerMode.Edit, new[] { bill.BillHdrID }))
+            {
+                GalleryControl gallery = TestSupport.Field<GalleryControl>(viewer, "galleryControl");
+                gallery.Gallery.Groups[0].Items.Add(new GalleryItem(new Bitmap(4, 4), "", ""));
+                gallery.Gallery.Groups[0].Items.Add(new GalleryItem(new Bitmap(2, 2), "", ""));
+                TestSupport.Call(viewer, "simpleButtonApply_Click", viewer, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, viewer.DialogResult);
+            }
+            Assert.Equal(2, LoanLogic.GetBillPicture(new List<int> { bill.BillHdrID }).GetListObject<BillPicture>((int)ReturnType.ListBillPicture).Count);
+        }
+
+        [Fact]
+        public void GoodsInfoBuildsThePhoneDetailsAndTheSummary()
+        {
+            using (var goods = new GoodsInfo { GoodsGroupId = 2 })
+            {
+                TestSupport.Call(goods, "UpdateFormData");
+                Assert.Equal(3, TestSupport.Field<XtraScrollableControl>(goods, "layoutControl").Controls.Count);
+                TestSupport.Field<TextEdit>(goods, "IEMINumInputPattern").Text = "356938035643809";
+                TestSupport.Field<CalcEdit>(goods, "edtTotalCost").Value = 250000m;
+                TestSupport.Call(goods, "UpdateDefaultValue");
+                BillGoods item = goods.ListBillGoods.Single();
+                Assert.Equal(2, item.GoodsGroupID);
+                Assert.Equal("IMEI 356938035643809.", item.GoodsName);
+                Assert.Contains(item.DetailValues, v => v.DetailInfoID == BaseData.GOODSGROUPDETAILINFO_IEMI && v.DetailID == "356938035643809");
+            }
+        }
+    }
+}
