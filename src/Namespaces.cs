@@ -1,86 +1,88 @@
 // Namespaces that src imports but that hold nothing it uses: empty placeholders so the usings compile.
-namespace Super.Account.Manager.Loan { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Loan.Model { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Util { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Amlo { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Collateral { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Common.Report { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.DataAccess { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.DataAccess.QueryLogic { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Fund { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.GoldTrader { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Journal { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Member { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Order { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Reference { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Repository { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Token { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Loan.CloudLine { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Amlo { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.LogicalImplement { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Component { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Entity.Result { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Data.Finance { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Setting { internal static class NamespaceMarker { } }
-namespace Super.Account.EF { internal static class NamespaceMarker { } }
-namespace Super.Account.Base { internal static class NamespaceMarker { } }
-namespace Super.Account.Select { internal static class NamespaceMarker { } }
-namespace Super.Account.Report { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Query.Report.DayReport { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Query.Report.DayReport.Payment { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Query.Customer { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Test { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Notice { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Print { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Extension.Card { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.DailyWork { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Customer.Human { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Administration { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Sales.Financial { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Loan.Categories { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Loan.Loan.Repairs { internal static class NamespaceMarker { } }
-namespace Super.Base.Util.Base { internal static class NamespaceMarker { } }
-namespace Super.Base.Util.Security { internal static class NamespaceMarker { } }
-namespace WeltaDex.Util { internal static class NamespaceMarker { } }
-namespace Super.Base.Mobil { internal static class NamespaceMarker { } }
-namespace Super.Base.Controls.Design { internal static class NamespaceMarker { } }
-namespace Super.Base.Data { internal static class NamespaceMarker { } }
-namespace Super.Base.Control { internal static class NamespaceMarker { } }
-namespace Super.Base.Util.BarCode { internal static class NamespaceMarker { } }
-namespace Super.Common { internal static class NamespaceMarker { } }
-namespace Super.Business.Report { internal static class NamespaceMarker { } }
-namespace Super.Business.Basis { internal static class NamespaceMarker { } }
+namespace Super.Account.Manager.Loan { }
+namespace Super.Account.Manager.Loan.Model { }
+namespace Super.Account.Manager.Util { }
+namespace Super.Account.Manager.Amlo { }
+namespace Super.Account.Manager.Collateral { }
+namespace Super.Account.Manager.Common.Report { }
+namespace Super.Account.Manager.DataAccess { }
+namespace Super.Account.Manager.DataAccess.QueryLogic { }
+namespace Super.Account.Manager.Fund { }
+namespace Super.Account.Manager.GoldTrader { }
+namespace Super.Account.Manager.Journal { }
+namespace Super.Account.Manager.Member { }
+namespace Super.Account.Manager.Order { }
+namespace Super.Account.Manager.Reference { }
+namespace Super.Account.Manager.Repository { }
+namespace Super.Account.Manager.Token { }
+namespace Super.Account.Manager.Loan.CloudLine { }
+namespace Super.Account.UI.Amlo { }
+namespace Super.Account.Manager.LogicalImplement { }
+namespace Super.Account.Manager.Component { }
+namespace Super.Account.Manager.Entity.Result { }
+namespace Super.Account.Manager.Data.Finance { }
+namespace Super.Account.Manager.Setting { }
+namespace Super.Account.EF { }
+namespace Super.Account.Base { }
+namespace Super.Account.Select { }
+namespace Super.Account.Report { }
+namespace Super.Account.UI.Query.Report.DayReport { }
+namespace Super.Account.UI.Query.Report.DayReport.Payment { }
+namespace Super.Account.UI.Query.Customer { }
+namespace Super.Account.UI.Test { }
+namespace Super.Account.UI.Notice { }
+namespace Super.Account.UI.Print { }
+namespace Super.Account.UI.Extension.Card { }
+namespace Super.Account.UI.DailyWork { }
+namespace Super.Account.UI.Customer.Human { }
+namespace Super.Account.UI.Administration { }
+namespace Super.Account.UI.Sales.Financial { }
+namespace Super.Account.UI.Loan.Categories { }
+namespace Super.Account.UI.Loan.Loan.Repairs { }
+namespace Super.Base.Util.Base { }
+namespace Super.Base.Util.Security { }
+namespace WeltaDex.Util { }
+namespace Super.Base.Mobil { }
+namespace Super.Base.Controls.Design { }
+namespace Super.Base.Data { }
+namespace Super.Base.Control { }
+namespace Super.Base.Util.BarCode { }
+namespace Super.Common { }
+namespace Super.Business.Report { }
+namespace Super.Business.Basis { }
 namespace Super.Base.Controls { }
 namespace Super.Account.Manager.Entity.Loan { }
-namespace Super.Account.Manager.ViewModel._Base { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.ViewModel.Loan { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Util.Helper { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.DAO.SysOrg { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.DAO.SysConfig { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.DAO.Account { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Model { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Model.SqlModel { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Reference.Chooser { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.SystemSetting { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.SystemSetting.OrgSetting { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.DAL { internal static class NamespaceMarker { } }
-namespace Super.Base.Controls.Common { internal static class NamespaceMarker { } }
-namespace Super.Base.Controls.WindowForm { internal static class NamespaceMarker { } }
-namespace Super.Base.Controls.Extend { internal static class NamespaceMarker { } }
-namespace Super.Common.Photo { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.DataProvider { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.DataSets.Available { internal static class NamespaceMarker { } }
-namespace Super.Base.BaseHelpers { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Loan.Base { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Loan.Settings { internal static class NamespaceMarker { } }
-namespace Super.Base.Util.Services.Constants { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.BL.Translation { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.BL.Report { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.BL.Domains { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.BL.Collection { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.BL.Classes { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.BL.Agent { internal static class NamespaceMarker { } }
-namespace Super.Account.UI.Internal { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Common.Enum { internal static class NamespaceMarker { } }
-namespace Super.Account.Manager.Lombard { internal static class NamespaceMarker { } }
-namespace Super.Base.Util.Mobile { internal static class NamespaceMarker { } }
+namespace Super.Account.Manager.ViewModel._Base { }
+namespace Super.Account.Manager.ViewModel.Loan { }
+namespace Super.Account.UI.Util.Helper { }
+namespace Super.Account.Manager.DAO.SysOrg { }
+namespace Super.Account.Manager.DAO.SysConfig { }
+namespace Super.Account.Manager.DAO.Account { }
+namespace Super.Account.Manager.Model { }
+namespace Super.Account.Manager.Model.SqlModel { }
+namespace Super.Account.UI.Reference.Chooser { }
+namespace Super.Account.UI.SystemSetting { }
+namespace Super.Account.UI.SystemSetting.OrgSetting { }
+namespace Super.Account.Manager.DAL { }
+namespace Super.Base.Controls.Common { }
+namespace Super.Base.Controls.WindowForm { }
+namespace Super.Base.Controls.Extend { }
+namespace Super.Common.Photo { }
+namespace Super.Account.Manager.DataProvider { }
+namespace Super.Account.Manager.DataSets.Available { }
+namespace Super.Base.BaseHelpers { }
+namespace Super.Account.UI.Loan.Base { }
+namespace Super.Account.UI.Loan.Settings { }
+namespace Super.Base.Util.Services.Constants { }
+namespace Super.Account.Manager.BL.Translation { }
+namespace Super.Account.Manager.BL.Report { }
+namespace Super.Account.Manager.BL.Domains { }
+namespace Super.Account.Manager.BL.Collection { }
+namespace Super.Account.Manager.BL.Classes { }
+namespace Super.Account.Manager.BL.Agent { }
+namespace Super.Account.UI.Internal { }
+namespace Super.Account.Manager.Common.Enum { }
+namespace Super.Account.Manager.Lombard { }
+namespace Super.Base.Util.Mobile { }
+namespace Super.Account.Manager.Data.Account { }
+namespace Super.Base.Util.Queries { }

@@ -104,6 +104,11 @@ namespace Super.Account.Manager.BusinessLogic
                 "VALUES (@BillNo, @BillDate, @RegisterNo, @GoodsGroupID, @GoodsName, @GoodsQty, @Cost, @BeginDate, @EndDate, @LoanAmount, @MonthRate, @DayRate, @Status, @LoanType)", hdr);
             request.BillHdrID = hdr.BillHdrID;
             SQLiteHelper.Insert("INSERT INTO BillHdrRequest (BillHdrID, RequestNo, RegisterNo, RequestDate) VALUES (@BillHdrID, @RequestNo, @RegisterNo, @RequestDate)", request);
+            if (isSameRequestNo)
+            {
+                // The number offered by the form was taken: the next request gets the one after it.
+                SQLiteHelper.Execute("UPDATE InvoiceNumber SET Number = Number + 1 WHERE Name = @Name", new { Name = "IV" });
+            }
             contract.BillHdrID = hdr.BillHdrID;
             SaveContract(contract, true);
             car.BillHdrID = hdr.BillHdrID;

@@ -146,6 +146,8 @@ namespace Super.Account.UI.Loan
             txtReportBillTitle = Row(tabPageReport, "Гарчиг", new TextEdit(), "ReportBillTitle");
             txtReportBillWarning = Row(tabPageReport, "Анхааруулга", new MemoEdit(), "ReportBillWarning");
             txtReportBillRule = Row(tabPageReport, "Дүрэм", new MemoEdit(), "ReportBillRule");
+            // LoadData makes the rule box up to 152 high: keep the rows below it clear.
+            Next(tabPageReport, 92);
             txtReportBillRuleAlt = Row(tabPageReport, "Дүрэм 2", new MemoEdit(), "ReportBillRuleAlt");
             cbIsPrintExtendClose = Check(tabPageReport, "Сунгалт, хаалт хэвлэх", "IsPrintExtendClose");
             cbIsPrintBill = Check(tabPageReport, "Тасалбар хэвлэх", "IsPrintBill");

@@ -89,6 +89,8 @@ namespace Super.Account.Tests
             Assert.Empty(support.Messages);
             LoanRequestInfo saved = AutoLogic.GetRequestInfo(Convert.ToInt32(SQLiteHelper.Scalar("SELECT MAX(BillHdrID) FROM BillHdr")));
             Assert.Equal("1234УБА, 13 rows, Дорж", saved.BillCars[0].CarNo + ", " + saved.PaymentSchedules.Count + " rows, " + saved.Borrower.LastName);
+            // The request number offered was taken, so the next request is offered the one after it.
+            Assert.Equal(2, SystemLogic.GetInvoiceNumberLoan1("IV")[0]);
         }
 
         [Fact]

@@ -433,11 +433,11 @@ namespace Super.Account.UI.Loan.Auto
             checkEdit3.Text = "Сарын сүүлийн өдөр төлөх";
             checkEdit4.Text = "Тасалбарын мөнгө авах";
             simpleButton3.Text = "График бодох";
-            simpleButton3.SetBounds(420, 8, 120, 26);
+            simpleButton3.SetBounds(580, 8, 120, 26);
             simpleButton4.Text = "График хэвлэх";
-            simpleButton4.SetBounds(550, 8, 120, 26);
+            simpleButton4.SetBounds(710, 8, 120, 26);
             hyperLinkEdit1.Text = "Төлөлтийн график";
-            hyperLinkEdit1.SetBounds(680, 10, 140, 20);
+            hyperLinkEdit1.SetBounds(840, 10, 140, 20);
             navigationPage2.Controls.Add(simpleButton3);
             navigationPage2.Controls.Add(simpleButton4);
             navigationPage2.Controls.Add(hyperLinkEdit1);

@@ -225,6 +225,8 @@ namespace DevExpress.XtraEditors
                     Enabled = item.Enabled,
                     AutoSize = false,
                     Dock = DockStyle.Fill,
+                    // No cell margin: in a one-line group a default margin leaves no room for the text.
+                    Margin = Padding.Empty,
                     Tag = item
                 };
                 button.CheckedChanged += (s, e) =>

@@ -483,6 +483,8 @@ namespace DevExpress.XtraBars.Navigation
             Button button = new Button { Text = string.IsNullOrEmpty(page.Caption) ? page.PageText : page.Caption, Width = 110, Tag = page };
             button.Click += (s, e) => SelectedPage = captured;
             _buttons.Controls.Add(button);
+            // Docked first, so that the pages fill only the room beside the buttons.
+            _buttons.SendToBack();
         }
     }
 
