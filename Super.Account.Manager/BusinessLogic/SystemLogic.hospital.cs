@@ -29,7 +29,7 @@ namespace Super.Account.Manager.BusinessLogic
 
         public static List<ItemGroup> GetItemGroup()
         {
-            return SQLiteHelper.Query<ItemGroup>("SELECT * FROM ItemGroup ORDER BY SortedOrder, Name");
+            return InfoLogic.GetItemGroups();
         }
     }
 }

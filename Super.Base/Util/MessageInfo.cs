@@ -72,12 +72,7 @@ namespace Super.Base.Util
             Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        public static DialogResult ShowQuestion(string message)
-        {
-            return ShowQuestion(message, string.Empty, MessageBoxButtons.YesNo);
-        }
-
-        public static DialogResult ShowQuestion(string message, string caption, MessageBoxButtons buttons)
+        public static DialogResult ShowQuestion(string message, string caption = "", MessageBoxButtons buttons = MessageBoxButtons.YesNo)
         {
             CloseWait();
             return Show(message, caption, buttons, MessageBoxIcon.Question);
