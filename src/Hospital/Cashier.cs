@@ -897,6 +897,7 @@ namespace Super.Account.UI.Hospital
                     if (tsLDetailGridView.FocusedRowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
                     {
                         tsLDetailGridView.DeleteRow(tsLDetailGridView.FocusedRowHandle);
+                        CalcTotals(0);
                     }
                 }
             }

@@ -150,8 +150,6 @@ namespace Super.Account.UI.Phone
 				item.OrderNo = txt_uniqueid.Text;
 				item.OrderDate = dt_date.DateTime;
 				item.Name = txt_name.Text;
-				item.TotalCost = total_income;
-				item.ItemCost = total_income;
 
 				var list_items = gridControl1.DataSource as BindingList<PhoneOrderList>;
 				if (list_items == null || list_items.Count == 0)
@@ -159,6 +157,9 @@ namespace Super.Account.UI.Phone
 					MessageInfo.ShowWarning(Strings.PhoneList_Item_not_exists, Strings.ViewListForm_SaveBasicProps_Info);
 					return;
 				}
+				total_income = list_items.Sum(t => t.Amount);
+				item.TotalCost = total_income;
+				item.ItemCost = total_income;
 
 				// Only rows with a Status are sent. Rows the user never touched have a null Status
 				// and are left out of the save.

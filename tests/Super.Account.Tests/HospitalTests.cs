@@ -92,6 +92,19 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void DeletedLineLeavesTheTotals()
+        {
+            using (var cashier = new Cashier())
+            {
+                TestSupport.Call(cashier, "AddItem", Item("1001"), 1);
+                TestSupport.Call(cashier, "AddItem", Item("2001"), 1);
+                TestSupport.Call(cashier, "DeleteFocusedRow");
+
+                Assert.Equal(15000m, TestSupport.Field<Invoice>(cashier, "Bill").TotalAmount);
+            }
+        }
+
+        [Fact]
         public void RegisterShowsItsTwoTabs()
         {
             using (var register = new Register())
@@ -167,6 +180,25 @@ namespace Super.Account.Tests
             Assert.Equal("Apple", phone.Brand);
             Assert.Equal(500m, phone.Price);
             Assert.Empty(PhoneLogic.GetPhoneOrderItems(0));
+        }
+
+        [Fact]
+        public void PhoneOrderStoresTheTotalOfItsLines()
+        {
+            using (var list = new PhoneList())
+            {
+                TestSupport.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource = new BindingList<PhoneOrderList>
+                {
+                    new PhoneOrderList { Quantity = 1, Price = 500, Amount = 550, Status = "INSERT" },
+                    new PhoneOrderList { Quantity = 1, Price = 300, Amount = 350, Status = "INSERT" }
+                };
+                TestSupport.Field<TextEdit>(list, "txt_uniqueid").Text = "1";
+                TestSupport.Call(list, "Save");
+            }
+
+            PhoneOrder order = PhoneLogic.GetPhoneOrderInfo(1).Order;
+            Assert.Equal(900m, order.TotalCost);
+            Assert.Equal(900m, order.ItemCost);
         }
 
         [Fact]
