@@ -409,10 +409,6 @@ namespace Super.Account.UI.Hospital
                 case Keys.F12:
                     ProcessPayment(validCashUser);
                     break;
-                case Keys.Delete:
-                    if (tsLDetailGrid.IsFocused)
-                        DeleteFocusedRow();
-                    break;
             }
         }
 
@@ -820,7 +816,7 @@ namespace Super.Account.UI.Hospital
         {
             if (e.KeyCode == Keys.Delete)
             {
-                tsLDetailGridView.DeleteRow(tsLDetailGridView.FocusedRowHandle);
+                DeleteFocusedRow();
             }
         }
 

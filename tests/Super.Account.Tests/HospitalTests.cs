@@ -99,7 +99,10 @@ namespace Super.Account.Tests
                 TestSupport.Call(cashier, "AddItem", Item("1001"), 1);
                 TestSupport.Call(cashier, "AddItem", Item("2001"), 1);
                 TestSupport.Call(cashier, "DeleteFocusedRow");
+                Assert.Equal(15000m, TestSupport.Field<Invoice>(cashier, "Bill").TotalAmount);
 
+                TestSupport.Call(cashier, "AddItem", Item("2001"), 1);
+                TestSupport.Call(cashier, "tsLDetailGridView_KeyDown", null, new KeyEventArgs(Keys.Delete));
                 Assert.Equal(15000m, TestSupport.Field<Invoice>(cashier, "Bill").TotalAmount);
             }
         }
