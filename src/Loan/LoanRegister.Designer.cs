@@ -629,6 +629,7 @@ namespace Super.Account.UI.Loan
             PhoneLoss1LabelControl.Click += PhoneLoss1LabelControl_Click;
             CurrentLossLabelControl.MouseMove += LossDayLabelControl_MouseMove;
             CurrentLossLabelControl.MouseLeave += LossDayLabelControl_MouseLeave;
+            EditActionButton.Click += (s, e) => ActionProc();
             LoanSettingsButton.Click += (s, e) => LoanSettings_OpenLink(s, null);
             LoanStatusButton.Click += LoanBillStatus_Click;
             CloseButton.Click += RedemptionCloseButton_OnClose;

@@ -6,11 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using Super.Account.Manager;
 using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager.Common;
 using Super.Account.Manager.Data;
+using Super.Account.Manager.Data.Loan;
 using Super.Account.Manager.Entity;
 using Super.Account.Manager.Entity.Loan;
 using Super.Account.UI.Loan;
@@ -85,6 +89,35 @@ namespace Super.Account.Tests
                 Assert.NotNull(LoanLogic.GetLoanPaymentHistoryClose(bill.BillHdrID));
                 Assert.Empty(LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false));
             }
+        }
+
+        /// <summary>Fills the new-loan page: a borrower, goods group 1, the term, two goods, valuation and amount.</summary>
+        private static void FillNewLoan(LoanRegister desk, int loanTimeId, decimal amount)
+        {
+            TestSupport.Field<TextEdit>(desk, "txtBuyRegNo").Text = "УБ99112233";
+            TestSupport.Field<TextEdit>(desk, "txtLastName").Text = "Dorj";
+            TestSupport.Field<TextEdit>(desk, "txtFirstName").Text = "Bat";
+            TestSupport.Field<TextEdit>(desk, "txtPhoneMobile").Text = "99112233";
+            TestSupport.Field<TextEdit>(desk, "txtAddress").Text = "UB";
+            TestSupport.Field<GridLookUpEdit>(desk, "cboGroup").EditValue = 1;
+            TestSupport.Field<LookUpEdit>(desk, "TyhyDCDrBd").EditValue = loanTimeId;
+            desk.BillGoods = new List<BillGoods> { new BillGoods { GoodsGroupID = 1, GoodsName = "Ring", Cost = 300000m, GoodsQty = 1 }, new BillGoods { GoodsGroupID = 1, GoodsName = "Chain", Cost = 200000m, GoodsQty = 1 } };
+            TestSupport.Field<TextEdit>(desk, "txtGoodsName").Text = "Ring, Chain";
+            TestSupport.Field<SpinEdit>(desk, "numBuyAmount").Value = 500000m;
+            TestSupport.Field<SpinEdit>(desk, "numLoanAmount").Value = amount;
+        }
+
+        [Fact]
+        public void TheLowerSaveButtonSavesTheNewLoan()
+        {
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 1, 300000m);
+                TestSupport.Field<SimpleButton>(desk, "EditActionButton").PerformClick();
+            }
+            Assert.Equal(2, LoanLogic.GetBillGoods(LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false).Single().BillHdr.BillHdrID).Count);
         }
 
         [Fact]
