@@ -260,7 +260,7 @@ namespace Super.Account.UI.Loan
             this.colStartDate.Caption = "Эхлэх огноо";
             this.colStartDate.DisplayFormat.FormatString = "yyyy-MM-dd";
             this.colStartDate.DisplayFormat.FormatType = FormatType.DateTime;
-            this.colStartDate.FieldName = "StartDate";
+            this.colStartDate.FieldName = "BeginDate";
             this.colStartDate.MinWidth = 120;
             this.colStartDate.Name = "colStartDate";
             this.colStartDate.OptionsColumn.AllowEdit = false;

@@ -121,6 +121,20 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void ExtensionHistoryShowsTheStartDateOfEachExtension()
+        {
+            var bill = new BillHdr { BillNo = "71", BillDate = DateTime.Today.AddDays(-30), EndDate = DateTime.Today, RegisterNo = "УБ99112233", LoanAmount = 1000m, LoanDay = 30 };
+            LoanLogic.SetLoanBill(bill, null, new Borrower { RegNo = "УБ99112233", Name = "Bat" }, null, false, null);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today, ExtendDay = 30 }, null, false, true, false);
+            using (var history = new LoanExtendHistory("71", LoanLogic.GetLoanPaymentHistoryExtend(bill.BillHdrID), 1000m, 30))
+            {
+                history.Show();
+                GridView view = TestSupport.Field<GridView>(history, "gvReceiptInfo");
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), view.GetRowCellDisplayText(0, TestSupport.Field<GridColumn>(history, "colStartDate")));
+            }
+        }
+
+        [Fact]
         public void PhotoViewerSavesTheGalleryToTheBill()
         {
             var bill = new BillHdr { BillNo = "70", BillDate = DateTime.Today, EndDate = DateTime.Today.AddDays(30), RegisterNo = "УБ99112233", LoanAmount = 1000m };
