@@ -377,7 +377,8 @@ CREATE TABLE InterestConfig (
     EditTime TEXT
 );
 INSERT INTO InterestConfig (SumFromAmount, SumToAmount, InterestMonth, InterestDay, LoanRate, MonthRate) VALUES (0, 499999, 6, 0.2, 499999, 6);
-INSERT INTO InterestConfig (SumFromAmount, SumToAmount, InterestMonth, InterestDay, LoanRate, MonthRate) VALUES (500000, 999999999, 5, 0.1667, 999999999, 5);
+INSERT INTO InterestConfig (SumFromAmount, SumToAmount, InterestMonth, InterestDay, LoanRate, MonthRate) VALUES (500000, 999999, 5, 0.16666667, 999999, 5);
+INSERT INTO InterestConfig (SumFromAmount, SumToAmount, InterestMonth, InterestDay, LoanRate, MonthRate) VALUES (1000000, 999999999, 4, 0.13333333, 999999999, 4);
 
 CREATE TABLE InvoiceNumber (
     Name TEXT PRIMARY KEY,
@@ -390,7 +391,7 @@ INSERT INTO InvoiceNumber (Name, Number, Width) VALUES ('1', 1, 6);
 INSERT INTO Settings (Name, Value) VALUES ('BillMoney', '1000');
 INSERT INTO Settings (Name, Value) VALUES ('LoanWaitDay', '14');
 INSERT INTO Settings (Name, Value) VALUES ('LoanLossPercent', '0.5');
-INSERT INTO Settings (Name, Value) VALUES ('LoanRateCalculateType', 'random');
+INSERT INTO Settings (Name, Value) VALUES ('LoanRateCalculateType', 'mount');
 INSERT INTO Settings (Name, Value) VALUES ('RateCalcType', 'day');
 INSERT INTO Settings (Name, Value) VALUES ('MinInterestAmount', '1000');
 INSERT INTO Settings (Name, Value) VALUES ('IsPrintBill', '0');

@@ -61,19 +61,21 @@ namespace Super.Account.Tests
                 TestSupport.Field<TextEdit>(desk, "txtGoodsName").Text = "Ring, Chain";
                 TestSupport.Field<SpinEdit>(desk, "numBuyAmount").Value = 500000m;
                 TestSupport.Field<SpinEdit>(desk, "numLoanAmount").Value = 300000m;
+                Assert.Equal("Month 6.0000% / day 0.2000%", TestSupport.Field<LabelControl>(desk, "LoanTxtRate").Text);
                 TestSupport.Call(desk, "ActionProc");
                 BillHdr bill = LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false).Single().BillHdr;
                 Assert.Equal(30, bill.LoanDay);
+                Assert.Equal(new[] { 6m, 0.2m }, new[] { bill.MonthRate, bill.DayRate });
                 Assert.Equal(2, LoanLogic.GetBillGoods(bill.BillHdrID).Count);
                 Assert.Equal("2", TestSupport.Field<TextEdit>(desk, "txtLoanNo").Text);
 
-                // Twenty days on: 300000 + 16002 interest (0.2667 % a day) + 1000 bill money; paying the interest extends the bill.
+                // Twenty days on: 300000 + 12000 interest (the 0.2 % a day shown) + 1000 bill money; paying the interest extends the bill.
                 TestSupport.Field<XtraTabControl>(desk, "tabControl").SelectedTabPage = TestSupport.Field<XtraTabPage>(desk, "detailTabPage");
                 TestSupport.Field<DateEdit>(desk, "deStart").DateTime = DateTime.Today.AddDays(20);
                 TestSupport.Field<TextEdit>(desk, "teSAbb").Text = "1";
                 TestSupport.Call(desk, "ShowBillData", true);
-                Assert.Equal(317002m, Convert.ToDecimal(TestSupport.Field<TextEdit>(desk, "txtTrueReceiveAmount").Tag));
-                TestSupport.Field<SpinEdit>(desk, "numGiveAmount").Value = 16002m;
+                Assert.Equal(313000m, Convert.ToDecimal(TestSupport.Field<TextEdit>(desk, "txtTrueReceiveAmount").Tag));
+                TestSupport.Field<SpinEdit>(desk, "numGiveAmount").Value = 12000m;
                 TestSupport.Field<LookUpEdit>(desk, "cboExtendDay").EditValue = 30;
                 var closer = new Timer { Interval = 100 };
                 closer.Tick += (s, e) => Application.OpenForms.OfType<LoanExtendHistory>().ToList().ForEach(f => f.Close());
