@@ -109,6 +109,25 @@ namespace Super.Account.Tests
             TestSupport.Field<SpinEdit>(desk, "numLoanAmount").Value = amount;
         }
 
+        /// <summary>Loads the bill on the payment page as of the given day.</summary>
+        private static void LoadBill(LoanRegister desk, string billNo, DateTime day)
+        {
+            TestSupport.Field<XtraTabControl>(desk, "tabControl").SelectedTabPage = TestSupport.Field<XtraTabPage>(desk, "detailTabPage");
+            TestSupport.Field<DateEdit>(desk, "deStart").DateTime = day;
+            TestSupport.Field<TextEdit>(desk, "teSAbb").Text = billNo;
+            TestSupport.Call(desk, "ShowBillData", true);
+        }
+
+        /// <summary>Runs the action while a timer answers each dialog of type T that opens.</summary>
+        private static void WithDialog<T>(Action<T> answer, Action action) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList().ForEach(answer);
+            timer.Start();
+            action();
+            timer.Stop();
+        }
+
         [Fact]
         public void TheLowerSaveButtonSavesTheNewLoan()
         {
@@ -120,6 +139,37 @@ namespace Super.Account.Tests
                 TestSupport.Field<SimpleButton>(desk, "EditActionButton").PerformClick();
             }
             Assert.Equal(2, LoanLogic.GetBillGoods(LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false).Single().BillHdr.BillHdrID).Count);
+        }
+
+        [Fact]
+        public void PayingOffPartOfTheLoanRemovesTheGoodsTickedInTheDeductionDialog()
+        {
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 3, 300000m);
+                TestSupport.Call(desk, "ActionProc");
+
+                // Ten days on the interest is 6000; the 200000 paid beyond it releases the chain.
+                LoadBill(desk, "1", DateTime.Today.AddDays(10));
+                TestSupport.Field<SpinEdit>(desk, "numGiveAmount").Value = 206000m;
+                TestSupport.Field<LookUpEdit>(desk, "cboExtendDay").EditValue = 30;
+                WithDialog<Form>(f =>
+                {
+                    if (f is DeductGoods)
+                    {
+                        GridView view = TestSupport.Field<GridView>(f, "gridView");
+                        view.SetRowCellValue(1, TestSupport.Field<GridColumn>(f, "colIsSelected"), true);
+                        TestSupport.Call(f, "ok_Click", f, EventArgs.Empty);
+                    }
+                    else if (f is LoanExtendHistory)
+                        f.Close();
+                }, () => TestSupport.Call(desk, "ActionProc"));
+            }
+            BillHdr bill = LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false).Single().BillHdr;
+            Assert.Equal(200000m, bill.GiveAmount);
+            Assert.Equal("Ring", LoanLogic.GetBillGoods(bill.BillHdrID).Single().GoodsName);
         }
 
         [Fact]

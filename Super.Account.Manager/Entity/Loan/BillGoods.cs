@@ -25,7 +25,12 @@ namespace Super.Account.Manager.Entity.Loan
 
         public bool IsRemoved { get; set; }
 
-        public bool IsSelected { get; set; }
+        /// <summary>The tick of the goods-deduction dialog: a ticked item is the one removed.</summary>
+        public bool IsSelected
+        {
+            get { return IsRemoved; }
+            set { IsRemoved = value; }
+        }
 
         public List<BillGoodsDetailValue> DetailValues { get; set; } = new List<BillGoodsDetailValue>();
     }
