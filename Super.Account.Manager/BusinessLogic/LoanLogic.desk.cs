@@ -129,7 +129,6 @@ namespace Super.Account.Manager.BusinessLogic
             info.LossDay = Math.Max(0, days - termDays);
             decimal balance = billHdr.LoanAmount - billHdr.GiveAmount;
             info.InterestAmount = Math.Round(balance * billHdr.DayRate / 100m * info.LoanDay);
-            info.LossAmount = Math.Round(balance * billHdr.LostDayRate / 100m * info.LossDay);
             return info;
         }
 

@@ -173,6 +173,34 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void DecreasingTheLossDaysLowersTheLossCharged()
+        {
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 1, 300000m);
+                TestSupport.Call(desk, "ActionProc");
+
+                // Seventeen days on a 7-day bill: 10 loss days at 0.5 % of 300000 is 15000; 4 days are 6000.
+                LoadBill(desk, "1", DateTime.Today.AddDays(17));
+                Assert.Equal(15000m, Convert.ToDecimal(TestSupport.Field<LabelControl>(desk, "txtLossAmount").Tag));
+                WithDialog<LoanLossDayDecrease>(f =>
+                {
+                    TestSupport.Field<CalcEdit>(f, "lossDayCalcEdit").EditValue = 4;
+                    TestSupport.Field<MemoEdit>(f, "noteMemoEdit").Text = "Regular customer";
+                    TestSupport.Call(f, "SaveButton_Click", f, EventArgs.Empty);
+                }, () => TestSupport.Call(desk, "LossDayRecalculate", desk, EventArgs.Empty));
+                Assert.Equal(6000m, Convert.ToDecimal(TestSupport.Field<LabelControl>(desk, "txtLossAmount").Tag));
+
+                TestSupport.Field<SpinEdit>(desk, "numGiveAmount").Value = Convert.ToDecimal(TestSupport.Field<TextEdit>(desk, "txtTrueReceiveAmount").Tag);
+                TestSupport.Call(desk, "ActionProc");
+            }
+            BillHdr bill = LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, true).Single().BillHdr;
+            Assert.Equal(6000m, LoanLogic.GetLoanPaymentHistoryClose(bill.BillHdrID).PaymentLossAmount);
+        }
+
+        [Fact]
         public void ExtensionHistoryShowsTheStartDateOfEachExtension()
         {
             var bill = new BillHdr { BillNo = "71", BillDate = DateTime.Today.AddDays(-30), EndDate = DateTime.Today, RegisterNo = "УБ99112233", LoanAmount = 1000m, LoanDay = 30 };

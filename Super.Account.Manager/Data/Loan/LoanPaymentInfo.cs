@@ -1,3 +1,5 @@
+using System;
+
 namespace Super.Account.Manager.Data.Loan
 {
     /// <summary>
@@ -23,6 +25,10 @@ namespace Super.Account.Manager.Data.Loan
 
         public decimal InterestAmount { get; set; }
 
-        public decimal LossAmount { get; set; }
+        /// <summary>The loss charged for LossDay days at the bill's loss rate on what is still owed.</summary>
+        public decimal LossAmount
+        {
+            get { return BillHdr == null ? 0m : Math.Round((BillHdr.LoanAmount - BillHdr.GiveAmount) * BillHdr.LostDayRate / 100m * LossDay); }
+        }
     }
 }
