@@ -395,6 +395,11 @@ INSERT INTO Settings (Name, Value) VALUES ('LoanRateCalculateType', 'mount');
 INSERT INTO Settings (Name, Value) VALUES ('RateCalcType', 'day');
 INSERT INTO Settings (Name, Value) VALUES ('MinInterestAmount', '1000');
 INSERT INTO Settings (Name, Value) VALUES ('IsPrintBill', '0');
+INSERT INTO Settings (Name, Value) VALUES ('ReportBillType', 'CENTER_V_9');
+INSERT INTO Settings (Name, Value) VALUES ('ReportBillTitle', 'Pawn ticket');
+INSERT INTO Settings (Name, Value) VALUES ('ReportBillRule', 'Interest is charged by the day; the loan and its interest are paid back by the end date.');
+INSERT INTO Settings (Name, Value) VALUES ('ReportBillWarning', 'Goods not redeemed or extended within the wait days are sold.');
+INSERT INTO Settings (Name, Value) VALUES ('LombarTimeSheet', 'Mon-Sat 09:00-18:00');
 
 -- dayclose: day close, coins, cash lists and the dashboard
 CREATE TABLE DailyInfo (

@@ -129,6 +129,33 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void WithPrintingTurnedOnInTheSettingsANewLoanPrintsItsBillAndContract()
+        {
+            using (var settings = new Super.Account.UI.Loan.Configuration())
+            {
+                TestSupport.Field<CheckEdit>(settings, "cbIsPrintBill").Checked = true;
+                TestSupport.Field<CheckEdit>(settings, "cbIsPrintLoanContract").Checked = true;
+                TestSupport.Call(settings, "SaveConfiguration");
+            }
+            var printed = new List<XtraReport>();
+            EventHandler<ReportPrintedEventArgs> onPrinted = (s, e) => printed.Add(e.Report);
+            ReportPrintTool.Printed += onPrinted;
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 3, 300000m);
+                TestSupport.Call(desk, "ActionProc");
+            }
+            ReportPrintTool.Printed -= onPrinted;
+
+            Assert.Equal(new[] { "Bill 1 saved.", "Печати договор?" }, support.Messages);
+            Assert.Equal(2, printed.Count);
+            Assert.Contains(printed[0].RenderedTexts, t => t.Text == Super.Account.Manager.Common.Configuration.ReportBillRule);
+            Assert.Contains(printed[1].RenderedTexts, t => t.Text == "300,000");
+        }
+
+        [Fact]
         public void TheLowerSaveButtonSavesTheNewLoan()
         {
             using (var entry = new LoanEntry())
