@@ -22,7 +22,8 @@ namespace Super.Account.Manager.BusinessLogic
         /// </summary>
         public static List<LoanListData> GetLoanList(string keyword, List<int> goodsGroupIDs, DateTime start, DateTime end, string amountOperator, decimal amount, string state, bool allDates)
         {
-            keyword = (keyword ?? string.Empty).Trim();
+            // the desk stores register numbers in upper case, and SQLite's LIKE folds only ASCII letters
+            keyword = (keyword ?? string.Empty).Trim().ToUpper();
             IEnumerable<BillHdr> bills = SQLiteHelper.Query<BillHdr>("SELECT * FROM BillHdr WHERE @Keyword = '' OR BillNo LIKE @Keyword || '%' OR RegisterNo LIKE @Keyword || '%' ORDER BY BillDate, BillHdrID", new { Keyword = keyword });
             if (goodsGroupIDs != null && goodsGroupIDs.Count > 0)
                 bills = bills.Where(b => goodsGroupIDs.Contains(b.GoodsGroupID));
@@ -85,7 +86,11 @@ namespace Super.Account.Manager.BusinessLogic
                 GoodsGroup group = groups.Find(g => g.GoodsGroupID == bill.GoodsGroupID);
                 LoanPaymentInfo due = GetPaymentInfo(bill, DateTime.Now);
                 decimal balance = bill.LoanAmount - bill.GiveAmount;
-                decimal rate = bill.Status == "A" ? due.InterestAmount + due.LossAmount : 0m;
+                decimal interest = due.InterestAmount;
+                // the desk charges at least the minimum interest (LoanRegister.ControlStatus)
+                if (interest <= Configuration.MinInterestAmount && (!Configuration.MinInterestAmountFirst || bill.ExtendCount <= 0))
+                    interest = Configuration.MinInterestAmount;
+                decimal rate = bill.Status == "A" ? interest + due.LossAmount : 0m;
                 list.Add(new LoanListData
                 {
                     BillHdr = bill,
@@ -150,13 +155,19 @@ namespace Super.Account.Manager.BusinessLogic
                 SQLiteHelper.Execute("UPDATE BillHdr SET GiveBillMoney = @GiveBillMoney WHERE BillHdrID = @BillHdrID", new { bill.GiveBillMoney, bill.BillHdrID });
         }
 
-        /// <summary>What was owed on the bill on the date of a recorded payment, before its principal was paid.</summary>
+        /// <summary>
+        /// What was owed on the bill on the date of a recorded payment, before its principal was
+        /// paid, counted from the bill's date or the extension or added amount before the payment.
+        /// </summary>
         public static List<LoanPaymentInfo> GetLoanPaymentInfo(long billHdrID, DateTime historyDate, decimal paymentAmount)
         {
             BillHdr bill = SQLiteHelper.Query<BillHdr>("SELECT * FROM BillHdr WHERE BillHdrID = @BillHdrID", new { BillHdrID = billHdrID }).FirstOrDefault();
             if (bill == null)
                 throw new InvalidOperationException("Bill " + billHdrID + " not found.");
             bill.GiveAmount = Math.Max(0m, bill.GiveAmount - paymentAmount);
+            PaymentHistory start = SQLiteHelper.Query<PaymentHistory>("SELECT * FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryType IN (@Extend, @Add) AND HistoryDate < @HistoryDate ORDER BY HistoryDate DESC LIMIT 1",
+                new { BillHdrID = billHdrID, Extend = HistoryTypeExtend, Add = HistoryTypeAdd, HistoryDate = historyDate }).FirstOrDefault();
+            bill.BeginDate = start == null ? bill.BillDate : start.HistoryDate;
             return new List<LoanPaymentInfo> { GetPaymentInfo(bill, historyDate) };
         }
 
@@ -324,11 +335,11 @@ namespace Super.Account.Manager.BusinessLogic
             SQLiteHelper.Execute("DELETE FROM OtherTransaction WHERE TransactionID = @TransactionID", new { TransactionID = transactionID });
         }
 
-        /// <summary>The other transactions in the status list ("1" open, "0" closed), date range and entered by the users.</summary>
+        /// <summary>The other incomes in the status list ("1" open, "0" closed), date range and entered by the users.</summary>
         public static List<OtherTransactionData> GetRcvList(List<string> statuses, DateTime start, DateTime end, List<int> userIDs)
         {
             List<User> users = SystemLogic.GetUsers();
-            return SQLiteHelper.Query<OtherTransaction>("SELECT * FROM OtherTransaction WHERE TransactionDate >= @Start AND TransactionDate < @End ORDER BY TransactionDate, TransactionID", new { Start = start.Date, End = end.Date.AddDays(1) })
+            return SQLiteHelper.Query<OtherTransaction>("SELECT * FROM OtherTransaction WHERE Type = '1' AND TransactionDate >= @Start AND TransactionDate < @End ORDER BY TransactionDate, TransactionID", new { Start = start.Date, End = end.Date.AddDays(1) })
                 .Where(t => statuses.Contains(t.Status) && userIDs.Contains(t.CreatedBy))
                 .Select(t => new OtherTransactionData
                 {

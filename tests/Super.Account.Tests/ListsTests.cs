@@ -67,6 +67,16 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void TheListFindsARegisterNumberTypedInLowerCase()
+        {
+            NewBill("103", "УБ12345678", 1, DateTime.Today, 50000m);
+            var list = new LoanListBill();
+            TestSupport.Field<TextEdit>(list, "txtRegister").Text = "уб1234";
+            TestSupport.Call(list, "Search");
+            Assert.Equal(1, TestSupport.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "gridView").RowCount);
+        }
+
+        [Fact]
         public void AContactIsAddedAndListedWithItsUser()
         {
             BillHdr bill = NewBill("201", "AA00000003", 1, DateTime.Today, 50000m);
@@ -103,8 +113,10 @@ namespace Super.Account.Tests
             BillHdr bill = NewBill("302", "AA00000005", 1, DateTime.Today.AddDays(-10), 50000m);
             LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today, InterestAmount = 500m, GiveAmount = 10000m, ExtendDay = 30 }, null, false, true, false);
             PaymentHistory paid = LoanLogic.GetLoanInfo(bill.BillHdrID).PaymentHistory.Single();
-            // the correction starts from the balance before the recorded payment
-            Assert.Equal(0m, LoanLogic.GetLoanPaymentInfo(bill.BillHdrID, paid.HistoryDate, paid.PaymentAmount).Single().BillHdr.GiveAmount);
+            // the correction starts from the balance and the start date before the recorded payment
+            LoanPaymentInfo before = LoanLogic.GetLoanPaymentInfo(bill.BillHdrID, paid.HistoryDate, paid.PaymentAmount).Single();
+            Assert.Equal(0m, before.BillHdr.GiveAmount);
+            Assert.Equal(500m, before.InterestAmount);
 
             LoanLogic.SetLoanPaymentEdit(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today, InterestAmount = 500m, GiveAmount = 5000m, ExtendDay = 30 }, paid, true);
 
@@ -167,6 +179,7 @@ namespace Super.Account.Tests
         {
             var receivable = new Manager.OtherTransaction { TransactionDate = DateTime.Now, Type = "1", TransactionType = "OtherIncome", Amount = 2500m };
             LoanLogic.SaveOtherTransaction(receivable);
+            LoanLogic.SaveOtherTransaction(new Manager.OtherTransaction { TransactionDate = DateTime.Now, Type = "2", TransactionType = "OtherOutcome", Amount = 900m });
             var users = new List<int> { StartupInfo.CurrentUser.UserID };
 
             OtherTransactionData row = LoanLogic.GetRcvList(new List<string> { "1" }, DateTime.Today, DateTime.Today, users).Single();
@@ -192,6 +205,8 @@ namespace Super.Account.Tests
                 Tools.SmsGatewayUrl = "http://127.0.0.1:" + port + "/send/";
                 BillHdr bill = NewBill("401", "AA00000006", 1, DateTime.Today, 50000m);
                 LoanListData data = LoanLogic.GetLoanList("401", null, DateTime.Today, DateTime.Today, "", 0m, "", true).Single();
+                // as the desk asks: the loan, at least the minimum interest and the fee
+                Assert.Equal(50000m + Manager.Common.Configuration.MinInterestAmount + 1000m, data.TotalBalanceAmount);
 
                 SmsResult sent = Tools.SendSms(data.Phone.Split(' ')[0], "Loan 401 is due");
                 Assert.Equal(1, sent.Status);
