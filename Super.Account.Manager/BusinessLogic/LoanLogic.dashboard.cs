@@ -79,16 +79,23 @@ namespace Super.Account.Manager.BusinessLogic
             return GetReportCashList(DateTime.MinValue, DateTime.Today);
         }
 
-        /// <summary>The cash movements of the days from one date to the other, both included.</summary>
+        /// <summary>
+        /// The cash movements of the days from one date to the other, both included: loans paid out,
+        /// payments taken in, amounts added to loans, other transactions and goods sold at the cash desk.
+        /// </summary>
         public static List<ReportCashDetailData> GetReportCashList(DateTime fromDate, DateTime toDate)
         {
             return SQLiteHelper.Query<ReportCashDetailData>(
                 "SELECT 'Outcome' AS CashType, 'Loan ' || IFNULL(BillNo, '') AS Summary, BillHdrID, -LoanAmount AS Amount, BillDate AS CreateTime, ModifiedDate AS UpdateTime " +
                 "FROM BillHdr WHERE date(BillDate) >= @From AND date(BillDate) <= @To " +
-                "UNION ALL SELECT 'Income', IFNULL(p.HistoryType, '') || ' ' || IFNULL(b.BillNo, ''), p.BillHdrID, " +
-                "p.PaymentAmount + p.PaymentInterestAmount + p.PaymentLossAmount + p.BillMoney + p.BillMoneyLoss, p.HistoryDate, p.CreatedDate " +
-                "FROM PaymentHistory p LEFT JOIN BillHdr b ON b.BillHdrID = p.BillHdrID WHERE date(p.HistoryDate) >= @From AND date(p.HistoryDate) <= @To ORDER BY 5",
-                new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat) });
+                "UNION ALL SELECT CASE WHEN p.HistoryType = @Add THEN 'Outcome' ELSE 'Income' END, IFNULL(p.HistoryType, '') || ' ' || IFNULL(b.BillNo, ''), p.BillHdrID, " +
+                "CASE WHEN p.HistoryType = @Add THEN -p.PaymentAmount ELSE p.PaymentAmount + p.PaymentInterestAmount + p.PaymentLossAmount + p.BillMoney + p.BillMoneyLoss END, p.HistoryDate, p.CreatedDate " +
+                "FROM PaymentHistory p LEFT JOIN BillHdr b ON b.BillHdrID = p.BillHdrID WHERE date(p.HistoryDate) >= @From AND date(p.HistoryDate) <= @To " +
+                "UNION ALL SELECT CASE WHEN Type = '1' THEN 'Income' ELSE 'Outcome' END, TransactionType || ' ' || IFNULL(BillNo, ''), 0, CASE WHEN Type = '1' THEN Amount ELSE -Amount END, TransactionDate, CreatedDate " +
+                "FROM OtherTransaction WHERE date(TransactionDate) >= @From AND date(TransactionDate) <= @To " +
+                "UNION ALL SELECT 'Income', 'Sale ' || BillNo, 0, CashAmount, InvoiceDate, CreatedDate " +
+                "FROM Invoice WHERE date(InvoiceDate) >= @From AND date(InvoiceDate) <= @To AND IFNULL(Status, '') <> @Held ORDER BY 5",
+                new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Add = HistoryTypeAdd, Held = HeldInvoiceStatus });
         }
 
         /// <summary>The sum lent on loans still out at the end of the day.</summary>

@@ -12,6 +12,9 @@ namespace Super.Account.Manager.BusinessLogic
     {
         private const string DayFormat = "yyyy-MM-dd";
 
+        /// <summary>The status of a cash-desk invoice held unpaid (PosLogic).</summary>
+        private const string HeldInvoiceStatus = "UserPaid";
+
         /// <summary>
         /// The day's figures: the stored ones of a closed day, else those computed now from the
         /// loans and payments. DailyInfo is null for a day after today.
@@ -158,13 +161,14 @@ namespace Super.Account.Manager.BusinessLogic
 
         /// <summary>
         /// The cash figures of the days from one date up to another (not included), drawn from the
-        /// loans paid out (BillHdr) and the payments taken in (PaymentHistory); extensions are the
-        /// payments whose type names an extension.
+        /// loans paid out (BillHdr), the payments taken in and the amounts added to loans
+        /// (PaymentHistory), the other transactions and the cash desk's paid invoices (goods
+        /// sales); extensions are the payments whose type names an extension.
         /// </summary>
         private static DailyInfo CalcDay(DateTime fromDate, DateTime toDate, decimal beginBalance)
         {
             var info = new DailyInfo { DailyInfoID = fromDate, BeginBalance = beginBalance, IsCloseDay = 'N', IsReClose = 'N' };
-            var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Today = DateTime.Today.ToString(DayFormat) };
+            var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Today = DateTime.Today.ToString(DayFormat), Add = HistoryTypeAdd, Held = HeldInvoiceStatus };
 
             DataRow loans = SQLiteHelper.QueryTable(
                 "SELECT COUNT(*) AS LoanCount, IFNULL(SUM(LoanAmount), 0) AS LoanAmount, " +
@@ -179,7 +183,7 @@ namespace Super.Account.Manager.BusinessLogic
                 "SELECT CASE WHEN UPPER(HistoryType) LIKE '%EXTEND%' THEN 1 ELSE 0 END AS IsExtend, COUNT(DISTINCT BillHdrID) AS LoanCount, " +
                 "IFNULL(SUM(PaymentAmount), 0) AS Principal, IFNULL(SUM(PaymentInterestAmount), 0) AS Interest, IFNULL(SUM(PaymentLossAmount), 0) AS Loss, " +
                 "IFNULL(SUM(BillMoney), 0) AS Bill, IFNULL(SUM(BillMoneyLoss), 0) AS BillLoss " +
-                "FROM PaymentHistory WHERE date(HistoryDate) >= @From AND date(HistoryDate) < @To GROUP BY 1", range).Rows)
+                "FROM PaymentHistory WHERE date(HistoryDate) >= @From AND date(HistoryDate) < @To AND HistoryType <> @Add GROUP BY 1", range).Rows)
             {
                 decimal principal = Convert.ToDecimal(row["Principal"]);
                 decimal interest = Convert.ToDecimal(row["Interest"]);
@@ -203,6 +207,22 @@ namespace Super.Account.Manager.BusinessLogic
                     info.CloseLoanCount = info.PaidLoanCount;
                 }
             }
+
+            DataRow added = SQLiteHelper.QueryTable("SELECT IFNULL(SUM(PaymentAmount), 0) AS Amount, COUNT(DISTINCT BillHdrID) AS LoanCount FROM PaymentHistory " +
+                "WHERE date(HistoryDate) >= @From AND date(HistoryDate) < @To AND HistoryType = @Add", range).Rows[0];
+            info.AddLoanAmount = Convert.ToDecimal(added["Amount"]);
+            info.AddedLoanCount = Convert.ToDecimal(added["LoanCount"]);
+
+            DataRow other = SQLiteHelper.QueryTable("SELECT IFNULL(SUM(CASE WHEN Type = '1' THEN Amount ELSE 0 END), 0) AS Income, IFNULL(SUM(CASE WHEN Type = '1' THEN 0 ELSE Amount END), 0) AS Outcome " +
+                "FROM OtherTransaction WHERE date(TransactionDate) >= @From AND date(TransactionDate) < @To", range).Rows[0];
+            info.OtherIncomeAmount = Convert.ToDecimal(other["Income"]);
+            info.OtherOutcomeAmount = Convert.ToDecimal(other["Outcome"]);
+
+            DataRow sales = SQLiteHelper.QueryTable("SELECT IFNULL(SUM(CashAmount), 0) AS Amount, COUNT(*) AS SaleCount, IFNULL(SUM(CASE WHEN IFNULL(CustomerRegNo, '') <> '' THEN 1 ELSE 0 END), 0) AS RegisterCount " +
+                "FROM Invoice WHERE date(InvoiceDate) >= @From AND date(InvoiceDate) < @To AND IFNULL(Status, '') <> @Held", range).Rows[0];
+            info.GoodsIncomeAmount = Convert.ToDecimal(sales["Amount"]);
+            info.GoodSaleCount = Convert.ToDecimal(sales["SaleCount"]);
+            info.GoodSaleRegisterCount = Convert.ToDecimal(sales["RegisterCount"]);
 
             DataRow due = SQLiteHelper.QueryTable(
                 "SELECT COUNT(*) AS MustCount, IFNULL(SUM(CASE WHEN EXISTS (SELECT 1 FROM PaymentHistory p WHERE p.BillHdrID = b.BillHdrID " +

@@ -68,9 +68,9 @@ namespace Super.Account.UI.Cash
                 grdViewMoneyTransferList.ShowLoadingPanel();
                 IsLoading = true;
 
-                // Replaces the whole data source. The filter editors are not read here, so every
-                // call loads the full list.
-                gridList.DataSource = CashLogic.GetCashListData();
+                // Replaces the whole data source. While the filter panel is shown, only the rows of
+                // its date and trans type are loaded.
+                gridList.DataSource = gcFilter.Visible ? CashLogic.GetCashListData(dEFFilterTransDate.DateTime, cmbFilterTransType.Text) : CashLogic.GetCashListData();
             }
             catch (Exception)
             {

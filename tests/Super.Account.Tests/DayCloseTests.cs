@@ -71,6 +71,43 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void OtherTransactionsGoodsSalesAndAddedLoansCountInTheDay()
+        {
+            AddLoan("B1", today, 1000);
+            AddPayment("B1", "ADD", today, 200, 0);
+            LoanLogic.SaveOtherTransaction(new OtherTransaction { TransactionDate = DateTime.Now, Type = "1", TransactionType = "OtherIncome", Amount = 50 });
+            LoanLogic.SaveOtherTransaction(new OtherTransaction { TransactionDate = DateTime.Now, Type = "2", TransactionType = "OtherOutcome", Amount = 20 });
+            PosLogic.SetInvoice(new Manager.Data.Pos.Invoice { Status = "PosBill", TotalAmount = 30, CashAmount = 30 }, new System.Collections.Generic.List<Manager.Data.Pos.InvoiceDtl>());
+
+            var day = LoanLogic.GetDailyInfoClose(today);
+            Assert.Equal(50, day.InOtherIncome);
+            Assert.Equal(20, day.OutOtherOutcome);
+            Assert.Equal(30, day.InSoldAmount);
+            Assert.Equal(200, day.OutAddedLoanAmount);
+            Assert.Equal(-1140, day.EndBalance);
+            // the day's details add up to the same movement
+            Assert.Equal(-1140, LoanLogic.GetReportCashList(today, today).Sum(r => r.Amount));
+        }
+
+        [Fact]
+        public void TheCashListShowsTheFilteredDay()
+        {
+            AddLoan("B1", today.AddDays(-3), 1000);
+            AddPayment("B1", "EXTEND", today.AddDays(-2), 0, 20);
+            AddPayment("B1", "CLOSE", today, 1000, 10);
+            var list = new Super.Account.UI.Cash.CashIncomeList();
+            var view = TestSupport.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(list, "grdViewMoneyTransferList");
+            Assert.Equal(2, view.RowCount);
+
+            list.Show();
+            TestSupport.Call(list, "btnPanelFilter_Click", null, EventArgs.Empty);
+            TestSupport.Field<DevExpress.XtraEditors.DateEdit>(list, "dEFFilterTransDate").DateTime = today;
+            TestSupport.Call(list, "btnFilterAction_Click", null, EventArgs.Empty);
+            Assert.Equal(1, view.RowCount);
+            list.Close();
+        }
+
+        [Fact]
         public void ReCloseReopensAndRecalculates()
         {
             AddLoan("B1", today.AddDays(-1), 1000);
