@@ -221,13 +221,12 @@ CREATE TABLE SmsPayment (
 
 INSERT INTO Settings (Name, Value) VALUES ('SmsGatewayUrl', 'http://127.0.0.1:8025/send');
 INSERT INTO Settings (Name, Value) VALUES ('SendMessageAll', '1');
-INSERT INTO Settings (Name, Value) VALUES ('AllMessage', 'Loan #str47530: balance #str47572, due in #str47638 days.');
+INSERT INTO Settings (Name, Value) VALUES ('AllMessage', 'Loan #str47530: balance #str47572 with interest #str47674. The goods are kept #str47638 days past the due date.');
 
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, Position) VALUES (400, NULL, 'Grp', 'Loan lists', 20);
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, Position) VALUES (401, 400, 'Module', 'Loans', 1);
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, Position) VALUES (402, 400, 'Module', 'Cash and SMS', 2);
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, FormType, ImageUrl, Position) VALUES (16, 401, 'Stuff', 'Loan list', 'Super.Account.UI.dll', 'Super.Account.UI.Loan.LoanListBill', 'DevExpressForm', 'info_32x32.png', 1);
-INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, FormType, ImageUrl, Position) VALUES (403, 401, 'Stuff', 'SMS reminders', 'Super.Account.UI.dll', 'Super.Account.UI.Loan.LoanListSms', 'DevExpressForm', 'info_32x32.png', 2);
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, FormType, ImageUrl, Position) VALUES (17, 402, 'Stuff', 'Other transactions', 'Super.Account.UI.dll', 'Super.Account.UI.Loan.OtherTransactionList', 'DevExpressForm', 'info_32x32.png', 1);
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, FormType, ImageUrl, Position) VALUES (19, 402, 'Stuff', 'New other transaction', 'Super.Account.UI.dll', 'Super.Account.UI.Loan.OtherTransaction', 'Dialog', 'info_32x32.png', 2);
 INSERT INTO Menu (MenuID, ParentID, Type, Descr, AssemblyName, ControlName, FormType, ImageUrl, Position) VALUES (404, 402, 'Stuff', 'Receivables', 'Super.Account.UI.dll', 'Super.Account.UI.Loan.RcvList', 'DevExpressForm', 'info_32x32.png', 3);

@@ -188,9 +188,10 @@ namespace Super.Account.UI.Loan
 			finally
 			{
 				// The flag is cleared and the loading panel hidden in finally, so a failed query
-				// still leaves the window usable.
+				// still leaves the window usable; a wait box shown by the opener closes too.
 				_IsReloading = false;
 				gridView.HideLoadingPanel();
+				MessageInfo.CloseWait(this);
 			}
 		}
 
