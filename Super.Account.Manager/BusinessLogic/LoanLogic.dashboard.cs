@@ -86,10 +86,11 @@ namespace Super.Account.Manager.BusinessLogic
         public static List<ReportCashDetailData> GetReportCashList(DateTime fromDate, DateTime toDate)
         {
             return SQLiteHelper.Query<ReportCashDetailData>(
-                "SELECT 'Outcome' AS CashType, 'Loan ' || IFNULL(BillNo, '') AS Summary, BillHdrID, -LoanAmount AS Amount, BillDate AS CreateTime, ModifiedDate AS UpdateTime " +
-                "FROM BillHdr WHERE date(BillDate) >= @From AND date(BillDate) <= @To " +
+                "SELECT 'Outcome' AS CashType, 'Loan ' || IFNULL(BillNo, '') AS Summary, BillHdrID, " +
+                "(SELECT IFNULL(SUM(a.PaymentAmount), 0) FROM PaymentHistory a WHERE a.BillHdrID = b.BillHdrID AND a.HistoryType = @Add) - LoanAmount AS Amount, BillDate AS CreateTime, ModifiedDate AS UpdateTime " +
+                "FROM BillHdr b WHERE date(BillDate) >= @From AND date(BillDate) <= @To " +
                 "UNION ALL SELECT CASE WHEN p.HistoryType = @Add THEN 'Outcome' ELSE 'Income' END, IFNULL(p.HistoryType, '') || ' ' || IFNULL(b.BillNo, ''), p.BillHdrID, " +
-                "CASE WHEN p.HistoryType = @Add THEN -p.PaymentAmount ELSE p.PaymentAmount + p.PaymentInterestAmount + p.PaymentLossAmount + p.BillMoney + p.BillMoneyLoss END, p.HistoryDate, p.CreatedDate " +
+                "CASE WHEN p.HistoryType = @Add THEN -p.PaymentAmount ELSE p.PaymentAmount END + p.PaymentInterestAmount + p.PaymentLossAmount + p.BillMoney + p.BillMoneyLoss, p.HistoryDate, p.CreatedDate " +
                 "FROM PaymentHistory p LEFT JOIN BillHdr b ON b.BillHdrID = p.BillHdrID WHERE date(p.HistoryDate) >= @From AND date(p.HistoryDate) <= @To " +
                 "UNION ALL SELECT CASE WHEN Type = '1' THEN 'Income' ELSE 'Outcome' END, TransactionType || ' ' || IFNULL(BillNo, ''), 0, CASE WHEN Type = '1' THEN Amount ELSE -Amount END, TransactionDate, CreatedDate " +
                 "FROM OtherTransaction WHERE date(TransactionDate) >= @From AND date(TransactionDate) <= @To " +

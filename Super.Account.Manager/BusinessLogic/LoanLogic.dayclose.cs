@@ -163,27 +163,29 @@ namespace Super.Account.Manager.BusinessLogic
         /// The cash figures of the days from one date up to another (not included), drawn from the
         /// loans paid out (BillHdr), the payments taken in and the amounts added to loans
         /// (PaymentHistory), the other transactions and the cash desk's paid invoices (goods
-        /// sales); extensions are the payments whose type names an extension.
+        /// sales); extensions are the payments whose type names an extension, with the interest
+        /// and fees taken when an amount is added.
         /// </summary>
         private static DailyInfo CalcDay(DateTime fromDate, DateTime toDate, decimal beginBalance)
         {
             var info = new DailyInfo { DailyInfoID = fromDate, BeginBalance = beginBalance, IsCloseDay = 'N', IsReClose = 'N' };
             var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Today = DateTime.Today.ToString(DayFormat), Add = HistoryTypeAdd, Held = HeldInvoiceStatus };
 
+            // a bill's LoanAmount includes the amounts added to it later; they count on their own day
             DataRow loans = SQLiteHelper.QueryTable(
-                "SELECT COUNT(*) AS LoanCount, IFNULL(SUM(LoanAmount), 0) AS LoanAmount, " +
+                "SELECT COUNT(*) AS LoanCount, IFNULL(SUM(LoanAmount - (SELECT IFNULL(SUM(p.PaymentAmount), 0) FROM PaymentHistory p WHERE p.BillHdrID = b.BillHdrID AND p.HistoryType = @Add)), 0) AS LoanAmount, " +
                 "IFNULL(SUM(CASE WHEN IFNULL(RegisterNo, '') <> '' THEN 1 ELSE 0 END), 0) AS RegisterCount " +
-                "FROM BillHdr WHERE date(BillDate) >= @From AND date(BillDate) < @To", range).Rows[0];
+                "FROM BillHdr b WHERE date(BillDate) >= @From AND date(BillDate) < @To", range).Rows[0];
             info.CreateLoanCount = Convert.ToDecimal(loans["LoanCount"]);
             info.GiveLoanAmount = Convert.ToDecimal(loans["LoanAmount"]);
             info.RegisterCount = Convert.ToDecimal(loans["RegisterCount"]);
             info.NoRegisterCount = info.CreateLoanCount - info.RegisterCount;
 
             foreach (DataRow row in SQLiteHelper.QueryTable(
-                "SELECT CASE WHEN UPPER(HistoryType) LIKE '%EXTEND%' THEN 1 ELSE 0 END AS IsExtend, COUNT(DISTINCT BillHdrID) AS LoanCount, " +
-                "IFNULL(SUM(PaymentAmount), 0) AS Principal, IFNULL(SUM(PaymentInterestAmount), 0) AS Interest, IFNULL(SUM(PaymentLossAmount), 0) AS Loss, " +
+                "SELECT CASE WHEN UPPER(HistoryType) LIKE '%EXTEND%' OR HistoryType = @Add THEN 1 ELSE 0 END AS IsExtend, COUNT(DISTINCT CASE WHEN HistoryType = @Add THEN NULL ELSE BillHdrID END) AS LoanCount, " +
+                "IFNULL(SUM(CASE WHEN HistoryType = @Add THEN 0 ELSE PaymentAmount END), 0) AS Principal, IFNULL(SUM(PaymentInterestAmount), 0) AS Interest, IFNULL(SUM(PaymentLossAmount), 0) AS Loss, " +
                 "IFNULL(SUM(BillMoney), 0) AS Bill, IFNULL(SUM(BillMoneyLoss), 0) AS BillLoss " +
-                "FROM PaymentHistory WHERE date(HistoryDate) >= @From AND date(HistoryDate) < @To AND HistoryType <> @Add GROUP BY 1", range).Rows)
+                "FROM PaymentHistory WHERE date(HistoryDate) >= @From AND date(HistoryDate) < @To GROUP BY 1", range).Rows)
             {
                 decimal principal = Convert.ToDecimal(row["Principal"]);
                 decimal interest = Convert.ToDecimal(row["Interest"]);

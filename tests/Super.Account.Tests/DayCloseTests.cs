@@ -74,7 +74,8 @@ namespace Super.Account.Tests
         public void OtherTransactionsGoodsSalesAndAddedLoansCountInTheDay()
         {
             AddLoan("B1", today, 1000);
-            AddPayment("B1", "ADD", today, 200, 0);
+            // the desk adds 200 to the loan and takes 5 interest so far
+            LoanLogic.SetLoanPayment(new Manager.Data.Loan.LoanPaymentRequest { BillHdrID = LoanLogic.GetLoanList("B1", null, today, today, "", 0m, "", true).Single().BillHdrID, BillDate = DateTime.Now, GiveAmount = 200, InterestAmount = 5 }, null, true, true, false);
             LoanLogic.SaveOtherTransaction(new OtherTransaction { TransactionDate = DateTime.Now, Type = "1", TransactionType = "OtherIncome", Amount = 50 });
             LoanLogic.SaveOtherTransaction(new OtherTransaction { TransactionDate = DateTime.Now, Type = "2", TransactionType = "OtherOutcome", Amount = 20 });
             PosLogic.SetInvoice(new Manager.Data.Pos.Invoice { Status = "PosBill", TotalAmount = 30, CashAmount = 30 }, new System.Collections.Generic.List<Manager.Data.Pos.InvoiceDtl>());
@@ -84,9 +85,9 @@ namespace Super.Account.Tests
             Assert.Equal(20, day.OutOtherOutcome);
             Assert.Equal(30, day.InSoldAmount);
             Assert.Equal(200, day.OutAddedLoanAmount);
-            Assert.Equal(-1140, day.EndBalance);
+            Assert.Equal(-1135, day.EndBalance);
             // the day's details add up to the same movement
-            Assert.Equal(-1140, LoanLogic.GetReportCashList(today, today).Sum(r => r.Amount));
+            Assert.Equal(-1135, LoanLogic.GetReportCashList(today, today).Sum(r => r.Amount));
         }
 
         [Fact]
