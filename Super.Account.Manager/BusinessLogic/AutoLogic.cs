@@ -100,8 +100,8 @@ namespace Super.Account.Manager.BusinessLogic
                 SQLiteHelper.Execute("INSERT OR REPLACE INTO BorrowerPicture (RegNo, Picture) VALUES (@RegNo, @Picture)", picture);
             }
             hdr.BillHdrID = SQLiteHelper.Insert(
-                "INSERT INTO BillHdr (BillNo, BillDate, RegisterNo, GoodsGroupID, GoodsName, GoodsQty, Cost, BeginDate, EndDate, LoanAmount, MonthRate, DayRate, Status, LoanType) " +
-                "VALUES (@BillNo, @BillDate, @RegisterNo, @GoodsGroupID, @GoodsName, @GoodsQty, @Cost, @BeginDate, @EndDate, @LoanAmount, @MonthRate, @DayRate, @Status, @LoanType)", hdr);
+                "INSERT INTO BillHdr (BillNo, BillDate, RegisterNo, GoodsGroupID, GoodsName, GoodsQty, Cost, BeginDate, EndDate, LoanAmount, MonthRate, DayRate, LostDayRate, Status, LoanType) " +
+                "VALUES (@BillNo, @BillDate, @RegisterNo, @GoodsGroupID, @GoodsName, @GoodsQty, @Cost, @BeginDate, @EndDate, @LoanAmount, @MonthRate, @DayRate, @LostDayRate, @Status, @LoanType)", hdr);
             request.BillHdrID = hdr.BillHdrID;
             SQLiteHelper.Insert("INSERT INTO BillHdrRequest (BillHdrID, RequestNo, RegisterNo, RequestDate) VALUES (@BillHdrID, @RequestNo, @RegisterNo, @RequestDate)", request);
             if (isSameRequestNo)

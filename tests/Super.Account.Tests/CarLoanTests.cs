@@ -81,6 +81,7 @@ namespace Super.Account.Tests
                 amount.Value = 12000000m;
                 Assert.Equal(10000000m, amount.Value);
                 amount.Value = 8000000m;
+                Configuration.GereeAddedMonthRate = 0.5m;
                 var rows = TestSupport.Field<GridControl>(form, "gridSchedule").DataSource as List<PaymentSchedule>;
                 Assert.Equal(13, rows.Count);
                 Assert.Equal(8000000m, rows.Sum(r => r.GiveLoanAmount));
@@ -88,9 +89,34 @@ namespace Super.Account.Tests
             }
             Assert.Empty(support.Messages);
             LoanRequestInfo saved = AutoLogic.GetRequestInfo(Convert.ToInt32(SQLiteHelper.Scalar("SELECT MAX(BillHdrID) FROM BillHdr")));
-            Assert.Equal("1234УБА, 13 rows, Дорж", saved.BillCars[0].CarNo + ", " + saved.PaymentSchedules.Count + " rows, " + saved.Borrower.LastName);
+            Assert.Equal("1234УБА, 13 rows, Дорж, 0.5", saved.BillCars[0].CarNo + ", " + saved.PaymentSchedules.Count + " rows, " + saved.Borrower.LastName + ", " + saved.BillHdr.LostDayRate);
             // The request number offered was taken, so the next request is offered the one after it.
             Assert.Equal(2, SystemLogic.GetInvoiceNumberLoan1("IV")[0]);
+        }
+
+        [Fact]
+        public void EachCarLoanRequestGetsTheNextNumber()
+        {
+            using (var form = new LoanRequestEntry())
+            {
+                form.Show();
+                foreach (string regNo in new[] { "УБ90010101", "УБ90010102" })
+                {
+                    var groups = TestSupport.Field<RadioGroup>(form, "rgBillType");
+                    groups.SelectedIndex = groups.Properties.Items.GetItemIndexByValue(4);
+                    // The number is passed over on the way to the register number.
+                    TestSupport.Field<TextEdit>(form, "txtRequestNo").Focus();
+                    TestSupport.Field<TextEdit>(form, "txtRegisterNo").Focus();
+                    TestSupport.Field<TextEdit>(form, "txtRegisterNo").Text = regNo;
+                    TestSupport.Field<TextEdit>(form, "txtLoanNumber").Text = "1234УБА";
+                    TestSupport.Field<CalcEdit>(form, "seCarPrice").Value = 10000000m;
+                    TestSupport.Field<CalcEdit>(form, "seLoanNumber").Value = 8000000m;
+                    TestSupport.Field<SimpleButton>(form, "simpleButton1").PerformClick();
+                }
+                Assert.Equal("3", TestSupport.Field<TextEdit>(form, "txtRequestNo").Text);
+            }
+            Assert.Empty(support.Messages);
+            Assert.Equal(new[] { "1", "2" }, SQLiteHelper.Query<BillHdrRequest>("SELECT RequestNo FROM BillHdrRequest ORDER BY BillHdrRequestID").Select(r => r.RequestNo).ToArray());
         }
 
         [Fact]

@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors
     {
         private bool _writingText;
         private bool _showingEditText;
+        private bool _textSetByCode;
 
         protected override RepositoryItem CreateRepositoryItem()
         {
@@ -45,7 +46,13 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return TextBox.Text; }
-            set { TextBox.Text = value ?? string.Empty; }
+            set
+            {
+                TextBox.Text = value ?? string.Empty;
+                // A text set by code reads back as it was set: passing through the editor does
+                // not reshape it by the mask until it is edited.
+                _textSetByCode = true;
+            }
         }
 
         public int SelectionStart
@@ -343,6 +350,7 @@ namespace DevExpress.XtraEditors
         {
             if (!_writingText)
             {
+                _textSetByCode = false;
                 object value = ParseEditText(TextBox.Text);
                 int caret = TextBox.SelectionStart;
                 if (!SetEditValueCore(value, true))
@@ -355,7 +363,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnInnerGotFocus(EventArgs e)
         {
-            if (!_showingEditText && !IsTextEditorDisabled)
+            if (!_showingEditText && !IsTextEditorDisabled && !_textSetByCode)
             {
                 _showingEditText = true;
                 WriteText(GetEditText(EditValue));
@@ -366,7 +374,10 @@ namespace DevExpress.XtraEditors
         protected override void OnLeave(EventArgs e)
         {
             _showingEditText = false;
-            WriteText(DisplayText);
+            if (!_textSetByCode)
+            {
+                WriteText(DisplayText);
+            }
             base.OnLeave(e);
         }
     }
