@@ -180,22 +180,35 @@ namespace Super.Account.Manager.BusinessLogic
                 SQLiteHelper.Execute("UPDATE BillHdr SET GiveAmount = GiveAmount + @Amount WHERE BillHdrID = @BillHdrID", new { Amount = -amountAdd, BillHdrID = billHdrId });
             }
             List<PaymentSchedule> rows = schedules ?? new List<PaymentSchedule>();
-            if (rows.Count > 1)
+            // EndDate holds the first due date (as the request stores it and the change screen
+            // reads it): that of the new part, after its principal change row if there is one.
+            PaymentSchedule firstDue = rows.Where(s => s.PaymentScheduleID == 0 && s.LoanDay != 0).Skip(amountAdd != 0 ? 1 : 0).FirstOrDefault();
+            if (firstDue != null)
             {
-                SQLiteHelper.Execute("UPDATE BillHdr SET EndDate = @EndDate WHERE BillHdrID = @BillHdrID", new { EndDate = rows[rows.Count - 1].ScheduleDate, BillHdrID = billHdrId });
+                SQLiteHelper.Execute("UPDATE BillHdr SET EndDate = @EndDate WHERE BillHdrID = @BillHdrID", new { EndDate = firstDue.ScheduleDate, BillHdrID = billHdrId });
             }
+            // A partly paid row is kept as paid with what was paid on it: the new part is worked
+            // out on the principal left after that payment.
+            SQLiteHelper.Execute("UPDATE PaymentSchedule SET Status = @Status, " +
+                "GiveLoanAmount = (SELECT SUM(g.GiveLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID), " +
+                "RateLoanAmount = (SELECT SUM(g.RateLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID), " +
+                "TotalAmount = (SELECT SUM(g.GiveLoanAmount + g.RateLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID) " +
+                "WHERE BillHdrID = @BillHdrID AND IFNULL(Status, '') <> @Status AND LoanDay <> 0 AND PaymentScheduleID IN (SELECT PaymentScheduleID FROM GraphicPayment)", key);
             // Kept rows (paid ones and the issue row) are already stored; only the others are
             // replaced. The new part's own opening row (LoanDay 0) repeats the stored issue row.
             SQLiteHelper.Execute("DELETE FROM PaymentSchedule WHERE BillHdrID = @BillHdrID AND IFNULL(Status, '') <> @Status AND LoanDay <> 0", key);
             InsertSchedules(billHdrId, rows.Where(s => s.PaymentScheduleID == 0 && s.LoanDay != 0).ToList());
         }
 
-        /// <summary>Deletes a payment of a car loan and opens its schedule rows and the bill again.</summary>
+        /// <summary>
+        /// Deletes a payment of a car loan and opens its schedule rows again; a closed bill goes
+        /// back to the status a car loan has before it is closed.
+        /// </summary>
         public static void DeleteBillHistory(int billHdrId, int tranId)
         {
-            var key = new { BillHdrID = billHdrId, TranID = tranId, Status = AppConst.PaymentSchedule_Init };
+            var key = new { BillHdrID = billHdrId, TranID = tranId, Status = AppConst.PaymentSchedule_Init, Open = LoanStatus.Waiting };
             SQLiteHelper.Execute("UPDATE PaymentSchedule SET Status = @Status WHERE PaymentScheduleID IN (SELECT PaymentScheduleID FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID)", key);
-            SQLiteHelper.Execute("UPDATE BillHdr SET Status = 'A', GiveAmount = GiveAmount - (SELECT IFNULL(SUM(GiveLoanAmount), 0) FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID) WHERE BillHdrID = @BillHdrID", key);
+            SQLiteHelper.Execute("UPDATE BillHdr SET Status = CASE Status WHEN 'C' THEN @Open ELSE Status END, GiveAmount = GiveAmount - (SELECT IFNULL(SUM(GiveLoanAmount), 0) FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID) WHERE BillHdrID = @BillHdrID", key);
             SQLiteHelper.Execute("DELETE FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID", key);
         }
 

@@ -36,7 +36,8 @@ namespace Super.Account.Manager.BusinessLogic
                     InvDate = last == null ? s.ScheduleDate : last.InvDate,
                     MustPaymentDate = s.ScheduleDate,
                     MustLoanDay = s.LoanDay,
-                    MustLoanAmount = s.LoanAmount,
+                    // The issue row has no loan amount: the screen takes the rows with one as instalments.
+                    MustLoanAmount = i == 0 ? 0 : s.LoanAmount,
                     MustGiveLoanAmount = s.GiveLoanAmount,
                     MustRateLoanAmount = s.RateLoanAmount,
                     MustTotalAmount = s.TotalAmount,
@@ -121,11 +122,17 @@ namespace Super.Account.Manager.BusinessLogic
             var key = new { BillHdrID = billHdrId, Status = AppConst.PaymentSchedule_Status };
             decimal principal = Convert.ToDecimal(SQLiteHelper.Scalar("SELECT LoanAmount - GiveAmount FROM BillHdr WHERE BillHdrID = @BillHdrID", key));
             int tranId = NextGraphicTranID();
+            List<int> open = SQLiteHelper.Query<PaymentSchedule>("SELECT PaymentScheduleID FROM PaymentSchedule WHERE BillHdrID = @BillHdrID AND IFNULL(Status, '') <> @Status AND LoanDay <> 0 ORDER BY ScheduleDate, PaymentScheduleID", key)
+                .Select(r => r.PaymentScheduleID).ToList();
+            // The payment goes on an open row it pays: the one given, else the first open one.
+            if (open.Count > 0 && !open.Contains(paymentScheduleId))
+            {
+                paymentScheduleId = open[0];
+            }
             // The whole principal left is given back by this transaction (paid or lost); the other
             // open rows get an empty entry of it, so deleting the transaction opens them again.
             InsertGraphicPayment(billHdrId, paymentScheduleId, tranId, date, paidAmount, principal, Math.Max(0, paidAmount - principal), lossAmount, 0);
-            List<int> others = SQLiteHelper.Query<PaymentSchedule>("SELECT PaymentScheduleID FROM PaymentSchedule WHERE BillHdrID = @BillHdrID AND IFNULL(Status, '') <> @Status AND LoanDay <> 0", key)
-                .Select(r => r.PaymentScheduleID).Where(id => id != paymentScheduleId).ToList();
+            List<int> others = open.Where(id => id != paymentScheduleId).ToList();
             others.ForEach(id => InsertGraphicPayment(billHdrId, id, tranId, date, 0, 0, 0, 0, 0));
             SQLiteHelper.Execute("UPDATE PaymentSchedule SET Status = @Status WHERE BillHdrID = @BillHdrID", key);
             SQLiteHelper.Execute("UPDATE BillHdr SET Status = 'C', ModifiedDate = @Date WHERE BillHdrID = @BillHdrID", new { BillHdrID = billHdrId, Date = date });

@@ -69,6 +69,7 @@ namespace Super.Account.Tests
                 rows = TestSupport.Field<GridControl>(screen, "gridControlGraphic").DataSource as List<GraphicPaymentItem>;
                 Assert.Equal(DisplayText.Graphic_Active, rows[1].Status);
                 Assert.Equal(0m, rows.Sum(p => p.PaidAmount));
+                Assert.Equal(Super.Account.Manager.Entity.LoanStatus.Waiting, TestSupport.Field<BillHdr>(screen, "billHdr").Status);
 
                 // Close with loss: 5,000,000 received of what is left, the rest is lost.
                 decimal total = rows.Sum(p => p.MustTotalAmount);
@@ -90,6 +91,81 @@ namespace Super.Account.Tests
             }
             Assert.Equal(new[] { "Төлбөр бүртгэгдлээ. Гүйлгээ №1", "Үлдэгдлээс их дүн байна.", "Зээл хаагдлаа." },
                 support.Messages.Where(m => !m.StartsWith("آیا") && !m.StartsWith("فعال")).ToArray());
+        }
+
+        [Fact]
+        public void ScheduleChangeKeepsAPartlyPaidInstalment()
+        {
+            int id = CarLoanTests.CreateLoan("000013");
+            using (var screen = new GraphicPayment())
+            {
+                screen.Show();
+                List<GraphicPaymentItem> rows = Load(screen, new DateTime(2024, 2, 15), "000013");
+                using (var pay = new PaymentInfo(new DateTime(2024, 2, 15), TestSupport.Field<BillHdr>(screen, "billHdr"), rows.Where(p => p.Status == DisplayText.Graphic_Active).ToList(), rows[0], null, 0m))
+                {
+                    TestSupport.Field<CalcEdit>(pay, "calcAmount").Value = 1000000m;
+                    TestSupport.Call(pay, "btnOk_Click", null, EventArgs.Empty);
+                }
+                using (var viewer = new Super.Account.UI.Loan.Auto.GraphicChangeViewer(id))
+                {
+                    TestSupport.Call(viewer, "LoadData");
+                    TestSupport.Field<SpinEdit>(viewer, "spinEdit_PaymentPeriod").EditValue = 6;
+                    TestSupport.Field<DateEdit>(viewer, "dtEdit_BillEndDate").DateTime = new DateTime(2024, 3, 10);
+                    TestSupport.Call(viewer, "SaveChanges");
+                }
+                rows = Load(screen, new DateTime(2024, 2, 15), "000013");
+                Assert.Equal(1000000m, rows.Sum(p => p.PaidAmount));
+                Assert.Equal(TestSupport.Field<BillHdr>(screen, "billHdr").GiveAmount, rows.Sum(p => p.GiveLoanAmount));
+                Assert.Equal(new DateTime(2024, 3, 10), TestSupport.Field<BillHdr>(screen, "billHdr").EndDate);
+            }
+        }
+
+        [Fact]
+        public void CloseWithLossBooksOnTheOpenInstalments()
+        {
+            int id = CarLoanTests.CreateLoan("000014");
+            using (var screen = new GraphicPayment())
+            {
+                screen.Show();
+                List<GraphicPaymentItem> rows = Load(screen, new DateTime(2024, 2, 15), "000014");
+                LoanLogic.SaveGraphicPayment(id, new DateTime(2024, 2, 15), rows.GetRange(1, 1), 3270000m);
+                Load(screen, new DateTime(2024, 2, 15), "000014");
+                var closer = new Timer { Interval = 100 };
+                closer.Tick += (s, e) => Application.OpenForms.OfType<CloseLoan>().ToList().ForEach(f =>
+                {
+                    TestSupport.Field<CalcEdit>(f, "calcPaid").Value = 5000000m;
+                    TestSupport.Call(f, "btnOk_Click", null, EventArgs.Empty);
+                });
+                closer.Start();
+                TestSupport.Call(screen, "ceLossWage_CheckedChanged", null, EventArgs.Empty);
+                closer.Stop();
+                rows = Load(screen, new DateTime(2024, 2, 15), "000014");
+                Assert.Equal("0, 3270000, 5000000", string.Join(", ", rows.Take(3).Select(p => p.PaidAmount.ToString("0"))));
+            }
+        }
+
+        [Fact]
+        public void PrintedScheduleShowsTheLoanFigures()
+        {
+            CarLoanTests.CreateLoan("000015");
+            var printed = new List<DevExpress.XtraReports.UI.XtraReport>();
+            EventHandler<DevExpress.XtraReports.UI.ReportPrintedEventArgs> onPrinted = (s, e) => printed.Add(e.Report);
+            DevExpress.XtraReports.UI.ReportPrintTool.Printed += onPrinted;
+            try
+            {
+                using (var screen = new GraphicPayment())
+                {
+                    screen.Show();
+                    Load(screen, new DateTime(2024, 2, 15), "000015");
+                    TestSupport.Call(screen, "PintingPreview");
+                }
+            }
+            finally
+            {
+                DevExpress.XtraReports.UI.ReportPrintTool.Printed -= onPrinted;
+            }
+            var report = Assert.Single(printed);
+            Assert.Equal("Бат Дорж, 000015, 9810000.00, 9000000.00, 810000.00, 9000000", string.Join(", ", new[] { "Label13", "Label16", "DocumentAmount", "principalAmount", "interestAmount", "balanceAmount" }.Select(report.GetRenderedText)));
         }
 
         [Fact]
