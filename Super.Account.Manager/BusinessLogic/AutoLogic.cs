@@ -170,6 +170,13 @@ namespace Super.Account.Manager.BusinessLogic
             {
                 throw new Exception(AutoConst.Error_PaymentHasBeenPaid);
             }
+            // A partly paid row is kept as paid with what was paid on it (and counts as a kept
+            // period): the new part is worked out on the principal left after that payment.
+            contract.DurationMonth += SQLiteHelper.Execute("UPDATE PaymentSchedule SET Status = @Status, " +
+                "GiveLoanAmount = (SELECT SUM(g.GiveLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID), " +
+                "RateLoanAmount = (SELECT SUM(g.RateLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID), " +
+                "TotalAmount = (SELECT SUM(g.GiveLoanAmount + g.RateLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID) " +
+                "WHERE BillHdrID = @BillHdrID AND IFNULL(Status, '') <> @Status AND LoanDay <> 0 AND PaymentScheduleID IN (SELECT PaymentScheduleID FROM GraphicPayment)", key);
             SaveContract(contract, false);
             if (amountAdd > 0)
             {
@@ -187,13 +194,6 @@ namespace Super.Account.Manager.BusinessLogic
             {
                 SQLiteHelper.Execute("UPDATE BillHdr SET EndDate = @EndDate WHERE BillHdrID = @BillHdrID", new { EndDate = firstDue.ScheduleDate, BillHdrID = billHdrId });
             }
-            // A partly paid row is kept as paid with what was paid on it: the new part is worked
-            // out on the principal left after that payment.
-            SQLiteHelper.Execute("UPDATE PaymentSchedule SET Status = @Status, " +
-                "GiveLoanAmount = (SELECT SUM(g.GiveLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID), " +
-                "RateLoanAmount = (SELECT SUM(g.RateLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID), " +
-                "TotalAmount = (SELECT SUM(g.GiveLoanAmount + g.RateLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = PaymentSchedule.PaymentScheduleID) " +
-                "WHERE BillHdrID = @BillHdrID AND IFNULL(Status, '') <> @Status AND LoanDay <> 0 AND PaymentScheduleID IN (SELECT PaymentScheduleID FROM GraphicPayment)", key);
             // Kept rows (paid ones and the issue row) are already stored; only the others are
             // replaced. The new part's own opening row (LoanDay 0) repeats the stored issue row.
             SQLiteHelper.Execute("DELETE FROM PaymentSchedule WHERE BillHdrID = @BillHdrID AND IFNULL(Status, '') <> @Status AND LoanDay <> 0", key);

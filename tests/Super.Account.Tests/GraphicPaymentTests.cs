@@ -117,6 +117,7 @@ namespace Super.Account.Tests
                 Assert.Equal(1000000m, rows.Sum(p => p.PaidAmount));
                 Assert.Equal(TestSupport.Field<BillHdr>(screen, "billHdr").GiveAmount, rows.Sum(p => p.GiveLoanAmount));
                 Assert.Equal(new DateTime(2024, 3, 10), TestSupport.Field<BillHdr>(screen, "billHdr").EndDate);
+                Assert.Equal(7, AutoLogic.GetLoanInfo(id).BillContract.DurationMonth);
             }
         }
 
