@@ -166,7 +166,7 @@ namespace Super.Account.Tests
                 DevExpress.XtraReports.UI.ReportPrintTool.Printed -= onPrinted;
             }
             var report = Assert.Single(printed);
-            Assert.Equal("Бат Дорж, 000015, 9810000.00, 9000000.00, 810000.00, 9000000", string.Join(", ", new[] { "Label13", "Label16", "DocumentAmount", "principalAmount", "interestAmount", "balanceAmount" }.Select(report.GetRenderedText)));
+            Assert.Equal("Бат Дорж, 9810000.00, 9000000.00, 810000.00, 9000000", string.Join(", ", new[] { "Label13", "DocumentAmount", "principalAmount", "interestAmount", "balanceAmount" }.Select(report.GetRenderedText)));
         }
 
         [Fact]

@@ -49,10 +49,7 @@ namespace Super.Account.Manager.Data.Loan.Auto.Report
             get { return BorrowerAddress; }
         }
 
-        public string TinData
-        {
-            get { return BillNo; }
-        }
+        public string TinData { get; set; }
 
         public string LeftSignatureName
         {
