@@ -630,7 +630,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         gridView1.CustomDrawCell += new RowCellCustomDrawEventHandler(gridView1_CustomDrawCell);
         // colNumber
         colNumber.Caption = "";
-        colNumber.FieldName = "";
+        colNumber.FieldName = "BillNo";
         colNumber.MaxWidth = 120;
         colNumber.Name = "colNumber";
         colNumber.OptionsColumn.AllowEdit = false;
@@ -644,7 +644,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         colDate.Caption = "";
         colDate.DisplayFormat.FormatString = "";
         colDate.DisplayFormat.FormatType = FormatType.DateTime;
-        colDate.FieldName = "";
+        colDate.FieldName = "BillDate";
         colDate.MaxWidth = 120;
         colDate.Name = "colDate";
         colDate.OptionsColumn.AllowEdit = false;
@@ -653,7 +653,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         colDate.Width = 79;
         // colDescription
         colDescription.Caption = "";
-        colDescription.FieldName = "";
+        colDescription.FieldName = "Type";
         colDescription.MaxWidth = 160;
         colDescription.Name = "colDescription";
         colDescription.OptionsColumn.AllowEdit = false;
@@ -666,7 +666,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         colHiddenAmount.Caption = "";
         colHiddenAmount.DisplayFormat.FormatString = "";
         colHiddenAmount.DisplayFormat.FormatType = FormatType.Numeric;
-        colHiddenAmount.FieldName = "";
+        colHiddenAmount.FieldName = "OutcomeAmount";
         colHiddenAmount.MaxWidth = 120;
         colHiddenAmount.Name = "colHiddenAmount";
         colHiddenAmount.OptionsColumn.AllowEdit = false;
@@ -678,7 +678,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         colAmount.Caption = "";
         colAmount.DisplayFormat.FormatString = "";
         colAmount.DisplayFormat.FormatType = FormatType.Numeric;
-        colAmount.FieldName = "";
+        colAmount.FieldName = "IncomeAmount";
         colAmount.MaxWidth = 120;
         colAmount.Name = "colAmount";
         colAmount.OptionsColumn.AllowEdit = false;
@@ -688,7 +688,7 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
         colAmount.Width = 79;
         // colReceipt
         colReceipt.Caption = "";
-        colReceipt.FieldName = "";
+        colReceipt.FieldName = "Note";
         colReceipt.Name = "colReceipt";
         colReceipt.OptionsColumn.AllowEdit = false;
         colReceipt.Visible = true;

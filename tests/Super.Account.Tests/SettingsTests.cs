@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CloudLine.PosApi.Client.Models;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using Super.Account.Manager;
 using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager.Common;
@@ -58,6 +60,19 @@ namespace Super.Account.Tests
             Assert.Equal("Window Lombard", Configuration.OrganizationName);
             Assert.Equal("Window Lombard", Configuration.GetConfigurationById("OrganizationName"));
             Assert.True(Configuration.IsCalcRateAddedLoan == (Configuration.GetConfigurationById("IsCalcRateAddedLoan") ?? "0").Equals("1"));
+        }
+
+        [Fact]
+        public void TheReceiptListShowsEachReceiptAndTheirSum()
+        {
+            foreach (decimal amount in new[] { 15000m, 2500m })
+                LoanLogic.SaveOtherTransaction(new OtherTransaction { TransactionDate = DateTime.Today, Type = "1", TransactionType = Sort.LOAN_INCOME_EBARIMT, Amount = amount, Note = "receipt" });
+            using (var list = new Super.Account.UI.Ebarimt.EbarimtList())
+            {
+                GridColumn amountColumn = TestSupport.Field<GridColumn>(list, "colAmount");
+                Assert.Equal(15000m, TestSupport.Field<GridView>(list, "gridView1").GetRowCellValue(0, amountColumn));
+                Assert.Equal(17500m, amountColumn.SummaryItem.SummaryValue);
+            }
         }
 
         [Fact]
