@@ -1,3 +1,5 @@
+using System;
+
 namespace Super.Account.Manager.Common
 {
     /// <summary>
@@ -7,11 +9,22 @@ namespace Super.Account.Manager.Common
     /// </summary>
     public static partial class Configuration
     {
-        /// <summary>The folder that holds the database file.</summary>
-        public static string ServerURL { get; set; }
+        private static string serverURL;
+        private static string databaseName;
 
-        /// <summary>The name of the database file.</summary>
-        public static string DatabaseName { get; set; }
+        /// <summary>The folder that holds the database file; left empty, the program's folder.</summary>
+        public static string ServerURL
+        {
+            get { return string.IsNullOrEmpty(serverURL) ? AppDomain.CurrentDomain.BaseDirectory : serverURL; }
+            set { serverURL = value; }
+        }
+
+        /// <summary>The name of the database file; left empty, SuperAccount.</summary>
+        public static string DatabaseName
+        {
+            get { return string.IsNullOrEmpty(databaseName) ? "SuperAccount" : databaseName; }
+            set { databaseName = value; }
+        }
 
         public static string OrganizationName { get; set; }
 

@@ -15,15 +15,12 @@ namespace Super.Account.DAL.SQLite
     /// </summary>
     public static class SQLiteHelper
     {
-        private const string DefaultDatabaseName = "SuperAccount";
-
         public static string DatabaseFile
         {
             get
             {
-                string folder = string.IsNullOrEmpty(Configuration.ServerURL) ? AppDomain.CurrentDomain.BaseDirectory : Configuration.ServerURL;
-                string name = string.IsNullOrEmpty(Configuration.DatabaseName) ? DefaultDatabaseName : Configuration.DatabaseName;
-                return Path.Combine(folder, Path.HasExtension(name) ? name : name + ".db");
+                string name = Configuration.DatabaseName;
+                return Path.Combine(Configuration.ServerURL, Path.HasExtension(name) ? name : name + ".db");
             }
         }
 

@@ -40,11 +40,11 @@ namespace Super.Account.Tests
             support.Dispose();
         }
 
-        private Login LogIn(string userName, string password)
+        private Login LogIn(string userName, string password, string folder = null, string database = "test")
         {
             var login = new Login(Tools.CheckLicenseInfo());
-            TestSupport.Field<TextEdit>(login, "txtServerURL").Text = support.Folder;
-            TestSupport.Field<TextEdit>(login, "txtDatabaseName").Text = "test";
+            TestSupport.Field<TextEdit>(login, "txtServerURL").Text = folder ?? support.Folder;
+            TestSupport.Field<TextEdit>(login, "txtDatabaseName").Text = database;
             TestSupport.Field<TextEdit>(login, "txtUserName").Text = userName;
             TestSupport.Field<TextEdit>(login, "txtPassword").Text = password;
             TestSupport.Call(login, "btnConnect_Click", null, EventArgs.Empty);
@@ -83,6 +83,25 @@ namespace Super.Account.Tests
             Assert.Equal("Sai tên hệ thống hoặc mật khẩu", support.Messages.Last());
             // The empty field is refused before the database is reached.
             Assert.False(File.Exists(SQLiteHelper.DatabaseFile));
+        }
+
+        [Fact]
+        public void ADatabaseNameWithAnEmptyFolderIsKeptForTheNextStart()
+        {
+            string name = "test-" + Guid.NewGuid().ToString("N");
+            Assert.Equal(DialogResult.OK, LogIn("master", "0000", "", name).DialogResult);
+            try
+            {
+                var next = new Login(Tools.CheckLicenseInfo());
+                Assert.Equal(AppDomain.CurrentDomain.BaseDirectory, TestSupport.Field<TextEdit>(next, "txtServerURL").Text);
+                Assert.Equal(name, TestSupport.Field<TextEdit>(next, "txtDatabaseName").Text);
+            }
+            finally
+            {
+                for (int i = 0; i < 50 && Convert.ToInt32(SQLiteHelper.Scalar("SELECT COUNT(*) FROM UserLog")) == 0; i++)
+                    Thread.Sleep(100);
+                File.Delete(SQLiteHelper.DatabaseFile);
+            }
         }
 
         [Fact]
