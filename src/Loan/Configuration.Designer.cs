@@ -29,10 +29,10 @@ namespace Super.Account.UI.Loan
         private List<GridColumn> rowNumberColumns = new List<GridColumn>();
         private BindingList<LoanTime> loanTimes;
 
-        /// <summary>The editors SaveConfiguration stores: the ones LoadData fills.</summary>
+        /// <summary>The editors SaveConfiguration stores: the ones LoadData fills and the sub-district, which LoadSubDistricts fills.</summary>
         private List<BaseEdit> configControls
         {
-            get { return listControls; }
+            get { return new List<BaseEdit>(listControls) { subDistrictEdit }; }
         }
 
         private TextEdit txtInvoicenumberLoanPerfix, txtInvoiceNumberGlobalPerfix, txtEmailToAddress, txtOrganizationName, txtLombarTimeSheet, txtOrganizationPhone,
@@ -181,7 +181,7 @@ namespace Super.Account.UI.Loan
             txtBaseDistrictCode = Row(tabPageEBarimt, "Дүүрэг", new LookUpEdit(), "DistrictCode");
             txtBaseDistrictCode.EditValueChanged += OnDistrictEditValueChanged;
             // Configuration.4 finds this editor by its name, which is one of the hidden strings.
-            subDistrictEdit = Row(tabPageEBarimt, "Хороо", new LookUpEdit(), null);
+            subDistrictEdit = Row(tabPageEBarimt, "Хороо", new LookUpEdit(), "SubDistrictCode");
             subDistrictEdit.Name = AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(67094);
             editEBarimtOption = Row(tabPageEBarimt, "Баримтын төрөл", new RadioGroup(), "EBarimtOption");
             editEBarimtOption.Properties.Items.Add(new RadioGroupItem("1", "Хувь хүн"));

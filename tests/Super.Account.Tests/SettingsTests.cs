@@ -63,6 +63,18 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void TheSettingsWindowSavesTheSubDistrict()
+        {
+            using (var form = new Super.Account.UI.Loan.Configuration())
+            {
+                TestSupport.Field<DevExpress.XtraEditors.LookUpEdit>(form, "txtBaseDistrictCode").EditValue = "25";
+                TestSupport.Field<DevExpress.XtraEditors.LookUpEdit>(form, "subDistrictEdit").EditValue = "07";
+                TestSupport.Call(form, "SaveConfiguration");
+            }
+            Assert.Equal("2507", Configuration.DistrictCode + Configuration.SubDistrictCode);
+        }
+
+        [Fact]
         public void TheReceiptListShowsEachReceiptAndTheirSum()
         {
             foreach (decimal amount in new[] { 15000m, 2500m })
