@@ -19,8 +19,8 @@ namespace Super.Account.Manager.BusinessLogic
         /// </summary>
         public static void SetConfigurations(Dictionary<string, object> values, List<InterestConfigData> interestConfigs, List<GoodsGroup> goodsGroups, List<LoanTime> loanTimes)
         {
-            // The numbering series the window shows (SystemLogic.GetInvoiceNumberLoan1: { number, width }).
-            SaveInvoiceNumber(values, "loan", "InvoiceNumberLoanPrefix", "InvoiceNumberLoan");
+            // The numbering series the window shows (SystemLogic.GetInvoiceNumberLoan1(InvoiceType): { prefix, number }).
+            SaveInvoiceNumber(values, "BillNo", "InvoiceNumberLoanPrefix", "InvoiceNumberLoan");
             SaveInvoiceNumber(values, "global", "InvoiceNumberGlobalPrefix", "InvoiceNumberGlobal");
             foreach (KeyValuePair<string, object> item in values.Where(_ => !string.IsNullOrEmpty(_.Key)))
             {
@@ -71,10 +71,14 @@ namespace Super.Account.Manager.BusinessLogic
             }
         }
 
-        private static void SaveInvoiceNumber(Dictionary<string, object> values, string name, string numberKey, string widthKey)
+        /// <summary>Keeps the number in the series, at the series' width; the prefix is kept as a setting, as a whole number.</summary>
+        private static void SaveInvoiceNumber(Dictionary<string, object> values, string name, string prefixKey, string numberKey)
         {
-            if (values.ContainsKey(numberKey) && values.ContainsKey(widthKey))
-                SQLiteHelper.Execute("INSERT OR REPLACE INTO InvoiceNumber (Name, Number, Width) VALUES (@Name, @Number, @Width)", new { Name = name, Number = Convert.ToInt32(values[numberKey]), Width = Convert.ToInt32(values[widthKey]) });
+            if (values.ContainsKey(prefixKey) && values.ContainsKey(numberKey))
+            {
+                values[prefixKey] = Convert.ToInt32(values[prefixKey]);
+                SQLiteHelper.Execute("INSERT OR REPLACE INTO InvoiceNumber (Name, Number, Width) VALUES (@Name, @Number, @Width)", new { Name = name, Number = Convert.ToInt32(values[numberKey]), Width = SystemLogic.GetInvoiceNumberLoan1(name)[1] });
+            }
         }
 
         /// <summary>A setting's value as the Settings table keeps it: flags as 1/0, numbers and dates invariant.</summary>

@@ -63,6 +63,13 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void TheSettingsWindowShowsTheNextLoanNumber()
+        {
+            using (var form = new Super.Account.UI.Loan.Configuration())
+                Assert.Equal(SystemLogic.GetInvoiceNumberLoan1("BillNo")[0], TestSupport.Field<DevExpress.XtraEditors.SpinEdit>(form, "txtInvoiceNumberLoan").Value);
+        }
+
+        [Fact]
         public void TheSettingsWindowSavesTheSubDistrict()
         {
             using (var form = new Super.Account.UI.Loan.Configuration())
