@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid
 
         private readonly DataGridView _grid;
         private readonly Label _footer;
+        private readonly TextBox _findBox;
         private object _dataSource;
         private BaseView _mainView;
         private bool _initializing;
@@ -45,8 +46,19 @@ namespace DevExpress.XtraGrid
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2
             };
             _footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
+            _findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
+            _findBox.TextChanged += (s, e) => (_mainView as ColumnView)?.ApplyFindFilter(_findBox.Text);
+            _findBox.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter)
+                {
+                    _grid.Focus();
+                    e.Handled = true;
+                }
+            };
             Controls.Add(_grid);
             Controls.Add(_footer);
+            Controls.Add(_findBox);
             ViewCollection = new ViewRepositoryCollection(this);
             LevelTree = new GridLevelTree();
             RepositoryItems = new RepositoryItemCollection();
@@ -73,6 +85,12 @@ namespace DevExpress.XtraGrid
         internal Label Footer
         {
             get { return _footer; }
+        }
+
+        /// <summary>The find panel: typed text narrows the main view's rows (Down or Enter goes to the rows).</summary>
+        internal TextBox FindBox
+        {
+            get { return _findBox; }
         }
 
         [DefaultValue(null)]

@@ -221,12 +221,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
     /// <summary>
     /// A view with columns over the rows of the grid's data source. A row handle is the row's
-    /// position in the data source (no sorting, grouping or filtering of the rows is done).
+    /// position in the data source, or among the rows that the find panel's text leaves (no
+    /// sorting or grouping of the rows is done).
     /// </summary>
     public abstract class ColumnView : BaseView
     {
         private readonly Dictionary<object, Dictionary<string, object>> _unbound = new Dictionary<object, Dictionary<string, object>>();
         private IList _rows = new object[0];
+        private string _findFilterText = string.Empty;
 
         protected ColumnView()
         {
@@ -238,7 +240,21 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string ActiveFilterString { get; set; } = string.Empty;
         public bool ActiveFilterEnabled { get; set; } = true;
-        public string FindFilterText { get; set; } = string.Empty;
+
+        /// <summary>The find panel's text: only rows with a visible cell whose text contains it are shown.</summary>
+        public string FindFilterText
+        {
+            get { return _findFilterText; }
+            set
+            {
+                if (_findFilterText != (value ?? string.Empty))
+                {
+                    _findFilterText = value ?? string.Empty;
+                    RefreshData();
+                }
+            }
+        }
+
         public object ActiveFilter { get; } = new object();
         public object FormatRules { get; } = new object();
 
@@ -319,6 +335,18 @@ namespace DevExpress.XtraGrid.Views.Base
             if (IsShown && Columns.Count == 0 && GridControl.DataSource != null)
             {
                 PopulateColumns();
+            }
+            if (_findFilterText.Length > 0)
+            {
+                ArrayList found = new ArrayList();
+                for (int i = 0; i < _rows.Count; i++)
+                {
+                    if (VisibleColumns.Exists(c => GetRowCellDisplayText(i, c).IndexOf(_findFilterText, StringComparison.CurrentCultureIgnoreCase) >= 0))
+                    {
+                        found.Add(_rows[i]);
+                    }
+                }
+                _rows = ArrayList.ReadOnly(found);
             }
             if (before != _rows.Count)
             {

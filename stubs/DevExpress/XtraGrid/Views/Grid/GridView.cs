@@ -32,6 +32,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private List<GridColumn> _shownColumns = new List<GridColumn>();
         private bool _refreshing;
         private bool _syncingFocus;
+        private bool _posting;
 
         public GridView()
         {
@@ -272,9 +273,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid = grid;
             _grid.CurrentCellChanged += OnCurrentCellChanged;
             _grid.CellFormatting += OnCellFormatting;
-            _grid.CellParsing += OnCellParsing;
             _grid.CellValueChanged += OnGridCellValueChanged;
-            _grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
             _grid.CellMouseClick += OnCellMouseClick;
             _grid.CellMouseDown += OnCellMouseDown;
             _grid.CellContentClick += OnCellContentClick;
@@ -282,7 +281,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid.CellEndEdit += OnCellEndEdit;
             _grid.CellValidating += OnCellValidating;
             _grid.RowPostPaint += OnRowPostPaint;
-            _grid.UserAddedRow += OnUserAddedRow;
             _grid.SelectionChanged += OnGridSelectionChanged;
             _grid.ColumnWidthChanged += OnGridColumnWidthChanged;
             _grid.KeyDown += OnGridKeyDown;
@@ -304,9 +302,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             _grid.CurrentCellChanged -= OnCurrentCellChanged;
             _grid.CellFormatting -= OnCellFormatting;
-            _grid.CellParsing -= OnCellParsing;
             _grid.CellValueChanged -= OnGridCellValueChanged;
-            _grid.CurrentCellDirtyStateChanged -= OnCurrentCellDirtyStateChanged;
             _grid.CellMouseClick -= OnCellMouseClick;
             _grid.CellMouseDown -= OnCellMouseDown;
             _grid.CellContentClick -= OnCellContentClick;
@@ -314,7 +310,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid.CellEndEdit -= OnCellEndEdit;
             _grid.CellValidating -= OnCellValidating;
             _grid.RowPostPaint -= OnRowPostPaint;
-            _grid.UserAddedRow -= OnUserAddedRow;
             _grid.SelectionChanged -= OnGridSelectionChanged;
             _grid.ColumnWidthChanged -= OnGridColumnWidthChanged;
             _grid.KeyDown -= OnGridKeyDown;
@@ -376,9 +371,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (_grid.Columns.Count > 0)
                 {
                     int count = RowCount;
-                    if (count > 0)
+                    int shown = ShowsNewItemRow ? count + 1 : count;
+                    if (shown > 0)
                     {
-                        _grid.Rows.Add(count);
+                        _grid.Rows.Add(shown);
                     }
                     for (int r = 0; r < count; r++)
                     {
@@ -390,6 +386,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 _grid.ResumeLayout();
             }
+        }
+
+        /// <summary>
+        /// The new item row: a blank last row (the DataGridView's own new row adds a data row as
+        /// soon as the focus enters it). A row enters the data source once a value is typed into it.
+        /// </summary>
+        private bool ShowsNewItemRow
+        {
+            get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False && OptionsBehavior.Editable; }
         }
 
         private DataGridViewColumn CreateGridColumn(GridColumn column)
@@ -470,8 +475,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _grid.RowHeadersWidth = IndicatorWidth;
             }
             _grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-            _grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None
-                && OptionsBehavior.AllowAddRows != DefaultBoolean.False && OptionsBehavior.Editable;
             _grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (ColumnPanelRowHeight > 4)
             {
@@ -496,6 +499,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _grid.AlternatingRowsDefaultCellStyle.BackColor = Appearance.OddRow.BackColor;
             }
             GridControl.Footer.Visible = OptionsView.ShowFooter;
+            GridControl.FindBox.Visible = OptionsFind.AlwaysVisible;
+            if (GridControl.FindBox.Text != FindFilterText)
+            {
+                GridControl.FindBox.Text = FindFilterText;
+            }
             if (Appearance.FooterPanel.HasFont)
             {
                 GridControl.Footer.Font = Appearance.FooterPanel.Font;
@@ -523,7 +531,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CheckState state = check.GetStateByValue(value);
                 return check.AllowGrayed ? (object)state : state == CheckState.Checked;
             }
-            return value;
+            // Text: Mono's grid converts typed text to the type of the cell's value and fails on a
+            // lookup's text; the view parses it (ParseTypedText). The shown text is CellFormatting's.
+            return value == null ? null : Convert.ToString(value);
         }
 
         private object FromGridValue(GridColumn column, object gridValue)
@@ -577,9 +587,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             UpdateSummaries();
         }
 
+        /// <summary>Posts the cell being edited; nothing to do while the grid is posting it already.</summary>
         public override bool PostEditor()
         {
-            if (_grid != null && _grid.IsCurrentCellInEditMode)
+            if (_grid != null && _grid.IsCurrentCellInEditMode && !_posting)
             {
                 return _grid.EndEdit();
             }
@@ -806,21 +817,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        private void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        /// <summary>The value of a text typed into a cell; the cell keeps its value when ValidatingEditor refuses it.</summary>
+        private object ParseTypedText(int rowHandle, GridColumn column, string text)
         {
-            GridColumn column = ColumnAt(e.ColumnIndex);
-            if (column == null)
-            {
-                return;
-            }
-            object parsed = ParseCellText(column, e.Value as string);
+            object parsed = ParseCellText(column, text);
             string error;
             if (!RaiseValidatingEditor(ref parsed, out error))
             {
-                parsed = GetRowCellValue(e.RowIndex, column);
+                parsed = GetRowCellValue(rowHandle, column);
             }
-            e.Value = parsed;
-            e.ParsingApplied = true;
+            return parsed;
         }
 
         /// <summary>Turns typed text into a value of the column's type.</summary>
@@ -868,11 +874,28 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             }
             GridColumn column = ColumnAt(e.ColumnIndex);
-            if (column == null || !IsValidRowHandle(e.RowIndex) || _grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            if (column == null || _grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 return;
             }
-            RaiseCellValueChanging(e.RowIndex, column, ParseCellText(column, e.FormattedValue as string));
+            string typed = Convert.ToString(e.FormattedValue);
+            if (e.RowIndex == RowCount && ShowsNewItemRow && typed.Length > 0)
+            {
+                AddTypedRow(e.RowIndex);
+            }
+            if (!IsValidRowHandle(e.RowIndex))
+            {
+                return;
+            }
+            _posting = true;
+            try
+            {
+                RaiseCellValueChanging(e.RowIndex, column, ParseCellText(column, typed));
+            }
+            finally
+            {
+                _posting = false;
+            }
         }
 
         private void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -886,36 +909,43 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return;
             }
-            object value = FromGridValue(column, _grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-            SetRowCellValue(e.RowIndex, column, value);
-            if (column.ColumnEdit != null)
+            // Mono's grid raises no CellParsing: the text typed into a cell is parsed here.
+            object cellValue = _grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            object value = cellValue is string text ? ParseTypedText(e.RowIndex, column, text) : FromGridValue(column, cellValue);
+            _posting = true;
+            try
             {
-                BaseEdit editor = CreateInplaceEditor(column, value);
-                column.ColumnEdit.RaiseEditValueChanged(editor, EventArgs.Empty);
-                if (column.ColumnEdit is BaseRepositoryItemCheckEdit check)
+                SetRowCellValue(e.RowIndex, column, value);
+                if (column.ColumnEdit != null)
                 {
-                    check.RaiseCheckedChanged(editor, EventArgs.Empty);
+                    BaseEdit editor = CreateInplaceEditor(column, value);
+                    column.ColumnEdit.RaiseEditValueChanged(editor, EventArgs.Empty);
+                    if (column.ColumnEdit is BaseRepositoryItemCheckEdit check)
+                    {
+                        check.RaiseCheckedChanged(editor, EventArgs.Empty);
+                    }
                 }
+            }
+            finally
+            {
+                _posting = false;
             }
         }
 
-        private void OnCurrentCellDirtyStateChanged(object sender, EventArgs e)
+        /// <summary>
+        /// A click has ticked or cleared the current check box cell (Mono's grid raises no
+        /// CurrentCellDirtyStateChanged): raises CellValueChanging with the new value and posts it.
+        /// </summary>
+        private void PostCheckBoxCell()
         {
-            if (_refreshing || _grid.CurrentCell == null || !_grid.IsCurrentCellDirty)
+            GridColumn column = ColumnAt(_grid.CurrentCell.ColumnIndex);
+            int row = _grid.CurrentCell.RowIndex;
+            object newValue = FromGridValue(column, _grid.CurrentCell.EditedFormattedValue);
+            if (column != null && IsValidRowHandle(row))
             {
-                return;
+                RaiseCellValueChanging(row, column, newValue);
             }
-            if (_grid.CurrentCell is DataGridViewCheckBoxCell)
-            {
-                GridColumn column = ColumnAt(_grid.CurrentCell.ColumnIndex);
-                int row = _grid.CurrentCell.RowIndex;
-                object newValue = FromGridValue(column, _grid.CurrentCell.EditedFormattedValue);
-                if (column != null && IsValidRowHandle(row))
-                {
-                    RaiseCellValueChanging(row, column, newValue);
-                }
-                _grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            }
+            _grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -991,6 +1021,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (!_refreshing && _grid.IsCurrentCellInEditMode && _grid.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                PostCheckBoxCell();
+            }
             // Raised once the grid has done with the click: a handler that reloads the rows (a
             // delete link) would otherwise leave Mono's DataGridView reading a row that is gone.
             _grid.BeginInvoke((Action)(() => OnCellContentClickCore(e)));
@@ -1048,10 +1082,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        private void OnUserAddedRow(object sender, DataGridViewRowEventArgs e)
+        /// <summary>Adds a data row for the new item row that a value is typed into, and a blank new item row below it.</summary>
+        private void AddTypedRow(int rowIndex)
         {
-            object added = AddDataRow();
-            if (added == null)
+            if (AddDataRow() == null)
             {
                 return;
             }
@@ -1059,23 +1093,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 LoadRows();
+                _grid.Rows.Add();
             }
             finally
             {
                 _refreshing = false;
             }
-            int handle = e.Row.Index - 1;
-            if (!IsValidRowHandle(handle))
-            {
-                handle = RowCount - 1;
-            }
-            OnNewRowAdded(handle);
-            RefreshRow(handle);
+            OnNewRowAdded(rowIndex);
+            RefreshRow(rowIndex);
             int previous = _focusedRowHandle;
-            _focusedRowHandle = handle;
-            if (previous != handle)
+            _focusedRowHandle = rowIndex;
+            if (previous != rowIndex)
             {
-                RaiseFocusedRowChanged(previous, handle);
+                RaiseFocusedRowChanged(previous, rowIndex);
             }
         }
 
