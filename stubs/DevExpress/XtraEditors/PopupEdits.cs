@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A button editor whose drop-down button (or Alt+Down, F4) opens a popup control.</summary>
     public class PopupBaseEdit : ButtonEdit
     {
-        private ToolStripDropDown _dropDown;
+        private PopupDropDown _dropDown;
         private Control _popupContent;
 
         protected override RepositoryItem CreateRepositoryItem()
@@ -106,7 +106,7 @@ namespace DevExpress.XtraEditors
             }
             if (_dropDown == null)
             {
-                _dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+                _dropDown = new PopupDropDown { Padding = Padding.Empty, AutoClose = true };
                 _dropDown.Closed += (s, e) => Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
             }
             _dropDown.Items.Clear();
@@ -139,7 +139,7 @@ namespace DevExpress.XtraEditors
             Properties.RaiseCloseUp(this, args);
             if (_dropDown != null && _dropDown.Visible)
             {
-                _dropDown.Close();
+                _dropDown.Dismiss();
             }
             if (args.AcceptValue)
             {
@@ -174,10 +174,28 @@ namespace DevExpress.XtraEditors
             }
             base.OnInnerKeyDown(e);
         }
+
+        /// <summary>
+        /// The popup window. Mono hands the keyboard to a shown drop-down until it is dismissed
+        /// (as Escape does); one that is only closed keeps every key from the form.
+        /// </summary>
+        private sealed class PopupDropDown : ToolStripDropDown
+        {
+            public void Dismiss()
+            {
+                if (!ProcessDialogKey(Keys.Escape))
+                {
+                    Close();
+                }
+            }
+        }
     }
 
     public class DateEdit : PopupBaseEdit
     {
+        private bool _typed;
+        private bool _posting;
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemDateEdit();
@@ -222,6 +240,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditValueChanged()
         {
+            _typed = false;
             base.OnEditValueChanged();
             DateTimeChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -246,8 +265,14 @@ namespace DevExpress.XtraEditors
             return base.GetEditText(value);
         }
 
+        /// <summary>Typed text becomes the date when the editor is left or Enter is pressed, not at each keystroke.</summary>
         protected override object ParseEditText(string text)
         {
+            if (!_posting)
+            {
+                _typed = true;
+                return EditValue;
+            }
             if (string.IsNullOrWhiteSpace(text))
             {
                 return null;
@@ -289,6 +314,38 @@ namespace DevExpress.XtraEditors
             return current == DateTime.MinValue ? picked : picked.Add(current.TimeOfDay);
         }
 
+        protected override void OnInnerKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                PostTypedText();
+            }
+            base.OnInnerKeyDown(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            PostTypedText();
+            base.OnLeave(e);
+        }
+
+        private void PostTypedText()
+        {
+            if (!_typed)
+            {
+                return;
+            }
+            _posting = true;
+            try
+            {
+                SetEditValueCore(ParseEditText(Text), true);
+            }
+            finally
+            {
+                _posting = false;
+                _typed = false;
+            }
+        }
     }
 
     public class TimeEdit : ButtonEdit
