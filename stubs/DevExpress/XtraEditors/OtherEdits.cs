@@ -174,6 +174,7 @@ namespace DevExpress.XtraEditors
             int index = Properties.Items.GetItemIndexByValue(EditValue);
             bool indexChanged = index != _selectedIndex;
             _selectedIndex = index;
+            UpdateDisplay();
             base.OnEditValueChanged();
             if (indexChanged)
             {
