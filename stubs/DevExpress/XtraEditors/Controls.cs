@@ -71,6 +71,28 @@ namespace DevExpress.XtraEditors
             {
                 _autoSizeMode = value;
                 AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                FitHeight();
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            FitHeight();
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            FitHeight();
+        }
+
+        /// <summary>A label that grows vertically keeps its width and takes the height of its wrapped text.</summary>
+        private void FitHeight()
+        {
+            if (_autoSizeMode == LabelAutoSizeMode.Vertical)
+            {
+                Height = TextRenderer.MeasureText(Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
             }
         }
 
