@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -10,9 +9,9 @@ using DevExpress.XtraGrid;
 using Super.Account.DAL.SQLite;
 using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager.Common;
+using Super.Account.Manager.Data.System;
 using Super.Account.Manager.Entity.Loan;
 using Super.Account.Manager.Entity.Phone;
-using Super.Account.Manager.Data.System;
 using Super.Account.UI.Base.Enums;
 using Super.Account.UI.Info;
 using Super.Account.UI.Loan;
