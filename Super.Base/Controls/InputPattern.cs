@@ -5,7 +5,10 @@ using System.Windows.Forms;
 
 namespace Super.Base.Controls
 {
-    /// <summary>A pad of nine dots on which a phone's unlock pattern is traced with the mouse.</summary>
+    /// <summary>
+    /// A pad of nine dots on which a phone's unlock pattern is traced with the mouse. It starts hidden:
+    /// the goods dialog lays it over its summary and price boxes and never shows it.
+    /// </summary>
     public class InputPattern : UserControl
     {
         private readonly List<int> _path = new List<int>();
@@ -14,6 +17,7 @@ namespace Super.Base.Controls
         {
             DoubleBuffered = true;
             BackColor = Color.White;
+            Visible = false;
         }
 
         private Point DotCenter(int index)

@@ -273,5 +273,19 @@ namespace Super.Account.Tests
                 Assert.Contains(item.DetailValues, v => v.DetailInfoID == BaseData.GOODSGROUPDETAILINFO_IEMI && v.DetailID == "356938035643809");
             }
         }
+
+        [Fact]
+        public void GoodsInfoLeavesItsTotalPriceBoxInSight()
+        {
+            using (var goods = new GoodsInfo { GoodsGroupId = 1 })
+            {
+                goods.Show();
+                Application.DoEvents();
+                TestSupport.Field<CheckedListBoxControl>(goods, "lbGoodsGroup").SetItemChecked(0, true);
+                var total = TestSupport.Field<CalcEdit>(goods, "edtTotalCost");
+                var centre = new Point(total.Left + total.Width / 2, total.Top + total.Height / 2);
+                Assert.Same(total, TestSupport.Field<PanelControl>(goods, "itemPanel").GetChildAtPoint(centre, GetChildAtPointSkip.Invisible));
+            }
+        }
     }
 }
