@@ -96,7 +96,7 @@ namespace Super.Account.Manager.BusinessLogic
                 "FROM OtherTransaction WHERE date(TransactionDate) >= @From AND date(TransactionDate) <= @To " +
                 "UNION ALL SELECT 'Income', 'Sale ' || BillNo, 0, CashAmount, InvoiceDate, CreatedDate " +
                 "FROM Invoice WHERE date(InvoiceDate) >= @From AND date(InvoiceDate) <= @To AND IFNULL(Status, '') <> @Held ORDER BY 5",
-                new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Add = HistoryTypeAdd, Held = HeldInvoiceStatus });
+                new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Add = HistoryTypeAdd, Held = PosLogic.HeldStatus });
         }
 
         /// <summary>The sum lent on loans still out at the end of the day.</summary>

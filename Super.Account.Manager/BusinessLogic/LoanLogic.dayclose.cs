@@ -12,9 +12,6 @@ namespace Super.Account.Manager.BusinessLogic
     {
         private const string DayFormat = "yyyy-MM-dd";
 
-        /// <summary>The status of a cash-desk invoice held unpaid (PosLogic).</summary>
-        private const string HeldInvoiceStatus = "UserPaid";
-
         /// <summary>
         /// The day's figures: the stored ones of a closed day, else those computed now from the
         /// loans and payments. DailyInfo is null for a day after today.
@@ -169,7 +166,7 @@ namespace Super.Account.Manager.BusinessLogic
         private static DailyInfo CalcDay(DateTime fromDate, DateTime toDate, decimal beginBalance)
         {
             var info = new DailyInfo { DailyInfoID = fromDate, BeginBalance = beginBalance, IsCloseDay = 'N', IsReClose = 'N' };
-            var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Today = DateTime.Today.ToString(DayFormat), Add = HistoryTypeAdd, Held = HeldInvoiceStatus };
+            var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Today = DateTime.Today.ToString(DayFormat), Add = HistoryTypeAdd, Held = PosLogic.HeldStatus };
 
             // a bill's LoanAmount includes the amounts added to it later; they count on their own day
             DataRow loans = SQLiteHelper.QueryTable(

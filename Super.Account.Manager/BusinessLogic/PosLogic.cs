@@ -9,7 +9,7 @@ namespace Super.Account.Manager.BusinessLogic
     /// <summary>Invoices of the cash desk. A held invoice has the status "UserPaid" and bill number 0.</summary>
     public static partial class PosLogic
     {
-        private const string HeldStatus = "UserPaid";
+        internal const string HeldStatus = "UserPaid";
 
         /// <summary>The number the next paid invoice gets: one above the highest so far.</summary>
         public static int GetInvoiceBillNo()
