@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Net.NetworkInformation;
 
 namespace Super.Base.Util
@@ -49,7 +50,12 @@ namespace Super.Base.Util
         {
             var settings = new PrinterSettings();
             if (!string.IsNullOrEmpty(printerName))
+            {
+                // A printer that is not installed is offline; Mono throws when it is named.
+                if (!PrinterSettings.InstalledPrinters.Cast<string>().Contains(printerName))
+                    return true;
                 settings.PrinterName = printerName;
+            }
             return !settings.IsValid;
         }
 

@@ -287,5 +287,24 @@ namespace Super.Account.Tests
                 Assert.Same(total, TestSupport.Field<PanelControl>(goods, "itemPanel").GetChildAtPoint(centre, GetChildAtPointSkip.Invisible));
             }
         }
+
+        [Fact]
+        public void StatusReportsAReceiptPrinterThatIsNotInstalledAsOffline()
+        {
+            string printer = Super.Account.Manager.Common.Configuration.EBarimtPrinter;
+            Super.Account.Manager.Common.Configuration.EBarimtPrinter = "No such printer";
+            try
+            {
+                using (var status = new StatusInfo())
+                {
+                    TestSupport.Call(status, "labelControl3_Click", status, EventArgs.Empty);
+                    Assert.Equal(new[] { "#str56916" }, support.Messages);
+                }
+            }
+            finally
+            {
+                Super.Account.Manager.Common.Configuration.EBarimtPrinter = printer;
+            }
+        }
     }
 }
