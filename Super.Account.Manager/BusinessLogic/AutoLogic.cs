@@ -202,7 +202,8 @@ namespace Super.Account.Manager.BusinessLogic
 
         /// <summary>
         /// Deletes a payment of a car loan and opens its schedule rows again; a closed bill goes
-        /// back to the status a car loan has before it is closed.
+        /// back to the status a car loan has before it is closed, and interest is counted again
+        /// from where it was paid up to before the payment.
         /// </summary>
         public static void DeleteBillHistory(int billHdrId, int tranId)
         {
@@ -210,6 +211,7 @@ namespace Super.Account.Manager.BusinessLogic
             SQLiteHelper.Execute("UPDATE PaymentSchedule SET Status = @Status WHERE PaymentScheduleID IN (SELECT PaymentScheduleID FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID)", key);
             SQLiteHelper.Execute("UPDATE BillHdr SET Status = CASE Status WHEN 'C' THEN @Open ELSE Status END, GiveAmount = GiveAmount - (SELECT IFNULL(SUM(GiveLoanAmount), 0) FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID) WHERE BillHdrID = @BillHdrID", key);
             SQLiteHelper.Execute("DELETE FROM GraphicPayment WHERE BillHdrID = @BillHdrID AND TranID = @TranID", key);
+            LoanLogic.SetInterestPaidDate(billHdrId);
         }
 
         private static void SaveContract(BillContract contract, bool isNew)

@@ -106,6 +106,7 @@ namespace Super.Account.Manager.BusinessLogic
                     CloseSchedule(row.PaymentScheduleID);
                 }
             }
+            SetInterestPaidDate(billHdrId);
             return tranId;
         }
 
@@ -157,6 +158,18 @@ namespace Super.Account.Manager.BusinessLogic
                 new { BillHdrID = billHdrId, PaymentScheduleID = paymentScheduleId, TranID = tranId, InvDate = date, PaidAmount = paid, GiveLoanAmount = give, RateLoanAmount = rate,
                     LossAmount = loss, MorePaymentAmount = more, CreatedBy = StartupInfo.LoginName, CreatedDate = DateTime.Now });
             SQLiteHelper.Execute("UPDATE BillHdr SET GiveAmount = GiveAmount + @Give WHERE BillHdrID = @BillHdrID", new { Give = give, BillHdrID = billHdrId });
+        }
+
+        /// <summary>
+        /// BeginDate holds the date a car loan's interest is paid up to, from which the schedule
+        /// change and the payoff count interest: the due date of the last instalment whose
+        /// interest is paid in full, else the loan date.
+        /// </summary>
+        internal static void SetInterestPaidDate(int billHdrId)
+        {
+            SQLiteHelper.Execute("UPDATE BillHdr SET BeginDate = IFNULL((SELECT MAX(s.ScheduleDate) FROM PaymentSchedule s WHERE s.BillHdrID = BillHdr.BillHdrID AND s.LoanDay <> 0 " +
+                "AND s.RateLoanAmount <= (SELECT SUM(g.RateLoanAmount) FROM GraphicPayment g WHERE g.PaymentScheduleID = s.PaymentScheduleID)), BillDate) WHERE BillHdrID = @BillHdrID",
+                new { BillHdrID = billHdrId });
         }
 
         private static void CloseSchedule(int paymentScheduleId)

@@ -122,6 +122,34 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void InterestCountsFromWherePaidInstalmentsLeaveIt()
+        {
+            int id = CarLoanTests.CreateLoan("000016");
+            using (var screen = new GraphicPayment())
+            {
+                screen.Show();
+                List<GraphicPaymentItem> rows = Load(screen, new DateTime(2024, 2, 15), "000016");
+                using (var pay = new PaymentInfo(new DateTime(2024, 2, 15), TestSupport.Field<BillHdr>(screen, "billHdr"), rows.GetRange(1, 1), rows[0], null, 0m))
+                {
+                    TestSupport.Call(pay, "btnOk_Click", null, EventArgs.Empty);
+                }
+                TestSupport.Call(screen, "SetEachAmount", true);
+                // Instalment 1 paid its interest up to 10/02: 6,000,000 left with 5 days to 15/02.
+                Assert.Equal("6,030,000", TestSupport.Field<TextEdit>(screen, "textEdit11").Text);
+                using (var viewer = new Super.Account.UI.Loan.Auto.GraphicChangeViewer(id))
+                {
+                    TestSupport.Call(viewer, "LoadData");
+                    Assert.Equal(new DateTime(2024, 2, 10), TestSupport.Field<DateEdit>(viewer, "dtEdit_BillDate").DateTime);
+                }
+                var view = TestSupport.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(screen, "bandedGridView");
+                view.FocusedRowHandle = 1;
+                view.FocusedColumn = TestSupport.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(screen, "bandedGridColumnOwner");
+                TestSupport.Call(screen, "bandedGridView1_MouseDown", null, EventArgs.Empty);
+                Assert.Equal("9,324,000", TestSupport.Field<TextEdit>(screen, "textEdit11").Text);
+            }
+        }
+
+        [Fact]
         public void CloseWithLossBooksOnTheOpenInstalments()
         {
             int id = CarLoanTests.CreateLoan("000014");
