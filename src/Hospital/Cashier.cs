@@ -532,9 +532,9 @@ namespace Super.Account.UI.Hospital
                     billApiDetails.Add(t);
 
                     // Each detail becomes one WordprocessingML paragraph for the printed receipt.
-                    // Its text run joins a fixed run of spaces with the quantity, VAT, unit price
-                    // and line total, with no separators.
-                    string waybillLine = string.Format("<w:p xml:paraId=\"{0}\" w:rsidR=\"005F041D\" w:rsidRDefault=\"005F041D\"><w:pPr><w:pStyle w:val=\"HeaderCenter\"/></w:pPr><w:r><w:rPr><w:noProof/></w:rPr><w:t>{1}{2}{3}{4}{5}</w:t></w:r></w:p>",
+                    // Its text run holds the item name, a fixed run of spaces, then the quantity,
+                    // VAT, unit price and line total, each set apart by a space.
+                    string waybillLine = string.Format("<w:p w:rsidR=\"005F041D\" w:rsidRDefault=\"005F041D\"><w:pPr><w:pStyle w:val=\"HeaderCenter\"/></w:pPr><w:r><w:rPr><w:noProof/></w:rPr><w:t>{0}{1}{2} {3} {4} {5}</w:t></w:r></w:p>",
                     dtl.ItemName,"         ",t.qty,t.vat,t.unitPrice,t.totalAmount);
                     waybillDetails.Add(waybillLine);
                 }

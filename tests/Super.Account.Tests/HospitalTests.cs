@@ -58,6 +58,7 @@ namespace Super.Account.Tests
             Assert.Equal("Examination", info.BillDtls.Single().ItemName);
             Assert.Equal(2, PosLogic.GetInvoiceBillNo());
             Assert.Contains(Super.Base.Controls.API.PosPrinter.Receipts, t => t.Contains("Paid: 30,000  Change: 10,000"));
+            Assert.Contains(Super.Base.Controls.API.PosPrinter.Receipts, t => t.Contains("Paracetamol         2.00 0.00 2500.00 5000.00"));
         }
 
         [Fact]
