@@ -20,6 +20,9 @@ namespace Super.Account.Manager
 
         public string RegisterNo { get; set; }
 
+        /// <summary>The borrower's name, filled when the bill is found for a payment; not a column.</summary>
+        public string Name { get; set; }
+
         public int GoodsGroupID { get; set; }
 
         public string GoodsName { get; set; }

@@ -123,8 +123,9 @@ namespace Super.Account.Manager.BusinessLogic
                 BorrowerPhone = borrower.Phone1,
                 GoodsGroupName = group == null ? string.Empty : group.Name
             };
+            billHdr.Name = info.BorrowerName;
             int days = Math.Max(0, (date.Date - (billHdr.BeginDate ?? billHdr.BillDate).Date).Days);
-            int termDays = (int)billHdr.LoanDay;
+            int termDays = (billHdr.EndDate.Date - (billHdr.BeginDate ?? billHdr.BillDate).Date).Days;
             info.LoanDay = Math.Min(days, termDays);
             info.LossDay = Math.Max(0, days - termDays);
             decimal balance = billHdr.LoanAmount - billHdr.GiveAmount;
@@ -361,10 +362,14 @@ namespace Super.Account.Manager.BusinessLogic
             foreach (BillHdr billHdr in SQLiteHelper.Query<BillHdr>("SELECT h.* FROM BillHdr h WHERE " + where + " ORDER BY h.BillDate", new { Today = date.Date, Tomorrow = date.Date.AddDays(1) }))
             {
                 LoanPaymentInfo info = GetPaymentInfo(billHdr, DateTime.Now);
+                decimal interest = info.InterestAmount;
+                if (interest <= Configuration.MinInterestAmount && (!Configuration.MinInterestAmountFirst || billHdr.ExtendCount <= 0))
+                    interest = Configuration.MinInterestAmount;
                 list.Add(new LoanListData
                 {
                     BillHdr = billHdr,
                     BillHdrID = billHdr.BillHdrID,
+                    BillDtlID = billHdr.BillHdrID,
                     BillNo = billHdr.BillNo,
                     LoanType = billHdr.LoanType,
                     GoodsGroupName = info.GoodsGroupName,
@@ -372,8 +377,8 @@ namespace Super.Account.Manager.BusinessLogic
                     Phone = info.BorrowerPhone,
                     LoanAmount = billHdr.LoanAmount,
                     BalanceAmount = billHdr.LoanAmount - billHdr.GiveAmount,
-                    CalcTotalRateAmount = info.InterestAmount + info.LossAmount,
-                    TotalBalanceAmount = billHdr.LoanAmount - billHdr.GiveAmount + info.InterestAmount + info.LossAmount
+                    CalcTotalRateAmount = interest + info.LossAmount,
+                    TotalBalanceAmount = billHdr.LoanAmount - billHdr.GiveAmount + interest + info.LossAmount
                 });
             }
             return list;

@@ -50,8 +50,8 @@ namespace Super.Account.UI.Loan {
                 paymentInfo.BillHdr.EndDate.ToString("yyyy-MM-dd"));
             txtBorrower.Text = string.Format("{0} / {1}", paymentInfo.BorrowerName, paymentInfo.BorrowerPhone);
             txtCategory.Text = paymentInfo.GoodsGroupName;
-            txtGoodsName.Text = paymentInfo.BillHdr.GoodsName;
-            txtLocation.Text = paymentInfo.BillHdr.Location;
+            txtGoodsNameClose.Text = paymentInfo.BillHdr.GoodsName;
+            txtLocationClose.Text = paymentInfo.BillHdr.Location;
             txtCost.Text = Tools.NumberToStringFormat(paymentInfo.BillHdr.Cost);
             txtDay.Text = string.Format("{0}天{1}", paymentInfo.BillHdr.LoanDay, paymentInfo.BillHdr.ExtendCount > 0 ? "+" + paymentInfo.BillHdr.ExtendCount.ToString() : string.Empty);
             txtLoanAmount.Text = Tools.NumberToStringFormat(paymentInfo.BillHdr.LoanAmount);

@@ -47,7 +47,7 @@ namespace Super.Account.UI.Loan
         private GridLookUpEdit NCsyeHZWXJ;
         private GridLookUpEdit LoanLookGroup;
         private HyperLinkEdit LoanLookGoods;
-        private LabelControl CountPanel;
+        private SpinEdit CountPanel;
         private TextEdit txtGoodsName;
         private TextEdit VoeyNJR3XI;
         private TextEdit LoanTxtGoodsName;
@@ -325,11 +325,10 @@ namespace Super.Account.UI.Loan
             cboGroup = new GridLookUpEdit();
             NCsyeHZWXJ = LoanLookGroup = goodsGroupLookUpEdit = cboGroup;
             LoanLookGoods = new HyperLinkEdit();
-            CountPanel = new LabelControl();
             txtGoodsName = new TextEdit();
             VoeyNJR3XI = LoanTxtGoodsName = txtGoodsName;
             numBuyQty = new SpinEdit();
-            KUrVCv6ILf = LoanTxtCount = numBuyQty;
+            KUrVCv6ILf = LoanTxtCount = CountPanel = numBuyQty;
             txtBuyGoodsWeight = new SpinEdit();
             DTcVgZX8OH = LoanTxtGramm = txtBuyGoodsWeight;
             txtBuyGoodsStandart = new SpinEdit();
@@ -354,8 +353,7 @@ namespace Super.Account.UI.Loan
             cm3yWP2jNN = new CheckEdit();
             chkDirectGiveBillMoney = billMoneyCheckEdit = cm3yWP2jNN;
             txtLocation = new TextEdit();
-            Yr4VPerX1D = txtLocation;
-            TxtNote = new TextEdit();
+            Yr4VPerX1D = TxtNote = txtLocation;
             LoanPrintBill = new CheckEdit();
             printBillCheckEdit = LoanPrintBill;
             LoanCheckPrintEnvestors = new CheckEdit();
@@ -484,7 +482,6 @@ namespace Super.Account.UI.Loan
             Place(loanTabPage, "Address", txtAddress, 8, 204, 200);
             Place(loanTabPage, "Goods group", cboGroup, 8, 232, 200);
             Place(loanTabPage, "Goods details", LoanLookGoods, 8, 260, 200);
-            Place(loanTabPage, "Goods count", CountPanel, 8, 288, 200);
             Place(loanTabPage, "Goods", txtGoodsName, 8, 316, 200);
             Place(loanTabPage, "Quantity", numBuyQty, 8, 344, 200);
             Place(loanTabPage, "Weight", txtBuyGoodsWeight, 8, 372, 200);
@@ -501,8 +498,7 @@ namespace Super.Account.UI.Loan
             Place(loanTabPage, "Interest", BeHCPt5esL, 448, 204, 200);
             Place(loanTabPage, "Total to repay", gOaC7MOSu2, 448, 232, 200);
             Place(loanTabPage, "Bill money paid now", cm3yWP2jNN, 448, 260, 200);
-            Place(loanTabPage, "Location", txtLocation, 448, 288, 200);
-            Place(loanTabPage, "Note", TxtNote, 448, 316, 200);
+            Place(loanTabPage, "Location / note", txtLocation, 448, 288, 200);
             Place(loanTabPage, "Print the bill", LoanPrintBill, 448, 344, 200);
             Place(loanTabPage, "Leave bill money off the bill", LoanCheckPrintEnvestors, 448, 372, 200);
             Place(loanTabPage, "", gMXVcpnuo5, 448, 400, 200);

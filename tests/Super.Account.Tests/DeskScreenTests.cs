@@ -169,6 +169,85 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void ThePaymentPageShowsTheGoodsAndLocationOfTheBill()
+        {
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 3, 300000m);
+                TestSupport.Field<TextEdit>(desk, "txtLocation").Text = "Shelf 3";
+                TestSupport.Call(desk, "ActionProc");
+
+                LoadBill(desk, "1", DateTime.Today);
+                Assert.Equal("Ring, Chain", TestSupport.Field<TextEdit>(desk, "txtGoodsNameClose").Text);
+                Assert.Equal("Shelf 3", TestSupport.Field<TextEdit>(desk, "txtLocationClose").Text);
+            }
+        }
+
+        [Fact]
+        public void SavingANewLoanClearsTheGoodsCountAndTheNote()
+        {
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 3, 300000m);
+                TestSupport.Field<Control>(desk, "CountPanel").Text = "2";
+                TestSupport.Field<TextEdit>(desk, "TxtNote").Text = "Scratched";
+                TestSupport.Call(desk, "ActionProc");
+
+                Assert.Equal("1", TestSupport.Field<Control>(desk, "CountPanel").Text);
+                Assert.Equal(string.Empty, TestSupport.Field<TextEdit>(desk, "TxtNote").Text);
+            }
+        }
+
+        [Fact]
+        public void TwoBillsOfOneBorrowerCanBeToldApartInTheSearchList()
+        {
+            foreach (var bill in new[] { new BillHdr { BillNo = "81", BillDate = DateTime.Today.AddDays(-40), EndDate = DateTime.Today.AddDays(-10), LoanAmount = 100000m },
+                new BillHdr { BillNo = "82", BillDate = DateTime.Today, EndDate = DateTime.Today.AddDays(30), LoanAmount = 50000m } })
+            {
+                bill.RegisterNo = "УБ99112233";
+                LoanLogic.SetLoanBill(bill, null, new Borrower { RegNo = "УБ99112233", LastName = "Dorj", Name = "Bat" }, null, false, null);
+            }
+            var rows = new List<string>();
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                TestSupport.Field<XtraTabControl>(desk, "tabControl").SelectedTabPage = TestSupport.Field<XtraTabPage>(desk, "detailTabPage");
+                TestSupport.Field<TextEdit>(desk, "teNo").Text = "УБ99112233";
+                WithDialog<LoanListSearch>(f =>
+                {
+                    GridView view = TestSupport.Field<GridView>(f, "aClLossGridGrid");
+                    for (int i = 0; i < 2; i++)
+                        rows.Add(string.Join("|", new[] { "col이름", "col주민번호", "col연체정보", "col대출잔액" }.Select(c => view.GetRowCellDisplayText(i, TestSupport.Field<GridColumn>(f, c)))));
+                    rows.Add(TestSupport.Field<GridColumn>(f, "col대출잔액").SummaryItem.SummaryText);
+                    f.Close();
+                }, () => TestSupport.Call(desk, "ShowBillData", false));
+            }
+            Assert.Equal(new[] { "Dorj Bat|УБ99112233|10 days overdue|100,000원", "Dorj Bat|УБ99112233|due " + DateTime.Today.AddDays(30).ToString("yyyy-MM-dd") + "|50,000원", "150000.0" }, rows);
+        }
+
+        [Fact]
+        public void ABillPickedInTodaysBillsLoadsOnThePaymentPage()
+        {
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 3, 300000m);
+                TestSupport.Call(desk, "ActionProc");
+
+                TestSupport.Field<GridView>(entry, "viewLoans").FocusedRowHandle = 0;
+                TestSupport.Call(entry, "SelectRow");
+                Assert.Equal("1", TestSupport.Field<TextEdit>(desk, "teSAbb").Text);
+                Assert.Equal("Ring, Chain", TestSupport.Field<TextEdit>(desk, "txtGoodsNameClose").Text);
+            }
+        }
+
+        [Fact]
         public void PayingOffPartOfTheLoanRemovesTheGoodsTickedInTheDeductionDialog()
         {
             using (var entry = new LoanEntry())

@@ -70,6 +70,23 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void AnExtensionIsChargedOnItsOwnTerm()
+        {
+            BillHdr billHdr = NewLoan("12", 100000m, DateTime.Today.AddDays(-28));
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = billHdr.BillHdrID, BillDate = DateTime.Today.AddDays(-14), ExtendDay = 7 }, null, false, true, false);
+
+            LoanPaymentInfo info = LoanLogic.SearchLoanRegister(BillType.SAbb, "12", DateTime.Today, false).Single();
+            Assert.Equal(new[] { 7, 7 }, new[] { info.LoanDay, info.LossDay });
+        }
+
+        [Fact]
+        public void TodaysBillsChargeTheMinimumInterest()
+        {
+            NewLoan("13", 1000m, DateTime.Today);
+            Assert.Equal(Configuration.MinInterestAmount, LoanLogic.GetLoanListByAlert(string.Empty, DateTime.Today).Single().CalcTotalRateAmount);
+        }
+
+        [Fact]
         public void ExtensionWithAPartPaymentReleasesGoodsAndCloseEndsTheBill()
         {
             BillHdr billHdr = NewLoan("9", 100000m, DateTime.Today.AddDays(-14));

@@ -7,7 +7,7 @@ namespace Super.Account.Manager.Data.Loan
 
         public int BillHdrID { get; set; }
 
-        /// <summary>The payment row of the bill the list row stands for (0 for the bill itself).</summary>
+        /// <summary>The id the desk opens a payment row by: the bill's BillHdrID.</summary>
         public int BillDtlID { get; set; }
 
         public string BillNo { get; set; }

@@ -422,6 +422,11 @@ namespace DevExpress.XtraGrid
             {
                 format = SummaryType == SummaryItemType.Count ? "{0}" : SummaryType == SummaryItemType.Sum ? "SUM={0}" : SummaryType + "={0}";
             }
+            else if (format.IndexOf('{') < 0)
+            {
+                // a bare number format ("0.0") formats the value itself
+                format = "{0:" + format + "}";
+            }
             try
             {
                 return string.Format(format, value);
