@@ -10,8 +10,8 @@ namespace Super.Account.Manager.BusinessLogic
 {
     public static partial class LoanLogic
     {
-        /// <summary>A loan still out: no payment on it other than an extension.</summary>
-        private const string OpenLoanFilter = "NOT EXISTS (SELECT 1 FROM PaymentHistory p WHERE p.BillHdrID = b.BillHdrID AND UPPER(p.HistoryType) NOT LIKE '%EXTEND%' AND date(p.HistoryDate) <= @Day)";
+        /// <summary>A loan still out: no payment on it other than an extension or an amount added.</summary>
+        private const string OpenLoanFilter = "NOT EXISTS (SELECT 1 FROM PaymentHistory p WHERE p.BillHdrID = b.BillHdrID AND UPPER(p.HistoryType) NOT LIKE '%EXTEND%' AND p.HistoryType <> @Add AND date(p.HistoryDate) <= @Day)";
 
         /// <summary>
         /// The loans out on the date by state: NORMAL (in term), NOMAL_EXTEND (in term, extended)
@@ -24,7 +24,7 @@ namespace Super.Account.Manager.BusinessLogic
                 "SUM(LoanAmount) AS ArgumentValue FROM (SELECT b.LoanAmount, CASE WHEN date(b.EndDate) < @Day THEN 'NORMAL_PLOAN' " +
                 "WHEN b.ExtendCount > 0 OR EXISTS (SELECT 1 FROM PaymentHistory e WHERE e.BillHdrID = b.BillHdrID AND UPPER(e.HistoryType) LIKE '%EXTEND%') THEN 'NOMAL_EXTEND' ELSE 'NORMAL' END AS ArgumentId " +
                 "FROM BillHdr b WHERE date(b.BillDate) <= @Day AND " + OpenLoanFilter + ") GROUP BY ArgumentId ORDER BY ArgumentId",
-                new { Day = date.ToString(DayFormat) });
+                new { Day = date.ToString(DayFormat), Add = HistoryTypeAdd });
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Super.Account.Manager.BusinessLogic
         /// <summary>The sum lent on loans still out at the end of the day.</summary>
         private static decimal GetLoanBalance(DateTime day)
         {
-            return Convert.ToDecimal(SQLiteHelper.Scalar("SELECT IFNULL(SUM(b.LoanAmount), 0) FROM BillHdr b WHERE date(b.BillDate) <= @Day AND " + OpenLoanFilter, new { Day = day.ToString(DayFormat) }));
+            return Convert.ToDecimal(SQLiteHelper.Scalar("SELECT IFNULL(SUM(b.LoanAmount), 0) FROM BillHdr b WHERE date(b.BillDate) <= @Day AND " + OpenLoanFilter, new { Day = day.ToString(DayFormat), Add = HistoryTypeAdd }));
         }
 
         private static decimal SumLoans(string filter, DateTime month)
@@ -117,12 +117,12 @@ namespace Super.Account.Manager.BusinessLogic
 
         private static decimal SumRepayments(DateTime month)
         {
-            return Convert.ToDecimal(SQLiteHelper.Scalar("SELECT IFNULL(SUM(PaymentAmount), 0) FROM PaymentHistory WHERE date(HistoryDate) >= @From AND date(HistoryDate) < @To", MonthRange(month)));
+            return Convert.ToDecimal(SQLiteHelper.Scalar("SELECT IFNULL(SUM(PaymentAmount), 0) FROM PaymentHistory WHERE date(HistoryDate) >= @From AND date(HistoryDate) < @To AND HistoryType <> @Add", MonthRange(month)));
         }
 
         private static object MonthRange(DateTime month)
         {
-            return new { From = month.ToString(DayFormat), To = month.AddMonths(1).ToString(DayFormat), Last = month.AddMonths(1).AddDays(-1).ToString(DayFormat) };
+            return new { From = month.ToString(DayFormat), To = month.AddMonths(1).ToString(DayFormat), Last = month.AddMonths(1).AddDays(-1).ToString(DayFormat), Add = HistoryTypeAdd };
         }
     }
 }

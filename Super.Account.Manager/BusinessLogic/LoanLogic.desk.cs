@@ -293,16 +293,14 @@ namespace Super.Account.Manager.BusinessLogic
             };
         }
 
-        /// <summary>The day's cash so far (loans given out and money taken in) and the bills due.</summary>
+        /// <summary>The day's cash so far, as the day close counts it, and the bills due.</summary>
         public static DailyInfo GetDailyInfoByAlert()
         {
             var args = new { Today = DateTime.Today, Tomorrow = DateTime.Today.AddDays(1) };
-            decimal given = Convert.ToDecimal(SQLiteHelper.Scalar("SELECT IFNULL(SUM(LoanAmount), 0) FROM BillHdr WHERE BillDate >= @Today AND BillDate < @Tomorrow", args));
-            decimal taken = Convert.ToDecimal(SQLiteHelper.Scalar("SELECT IFNULL(SUM(TotalAmount), 0) FROM PaymentHistory WHERE HistoryDate >= @Today AND HistoryDate < @Tomorrow", args));
             return new DailyInfo
             {
                 DailyInfoID = DateTime.Today,
-                CashAmount = taken - given,
+                CashAmount = CalcDay(DateTime.Today, DateTime.Today.AddDays(1), 0).CashAmount,
                 MustPaidLoanCountPayment = Convert.ToDecimal(SQLiteHelper.Scalar("SELECT COUNT(*) FROM BillHdr WHERE Status = 'C' AND EndDate < @Tomorrow AND ModifiedDate >= @Today", args))
             };
         }

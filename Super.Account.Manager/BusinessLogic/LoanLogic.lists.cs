@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Super.Account.DAL.SQLite;
 using Super.Account.Manager.Common;
@@ -164,7 +165,12 @@ namespace Super.Account.Manager.BusinessLogic
             BillHdr bill = SQLiteHelper.Query<BillHdr>("SELECT * FROM BillHdr WHERE BillHdrID = @BillHdrID", new { BillHdrID = billHdrID }).FirstOrDefault();
             if (bill == null)
                 throw new InvalidOperationException("Bill " + billHdrID + " not found.");
-            bill.GiveAmount = Math.Max(0m, bill.GiveAmount - paymentAmount);
+            // the payment and those after it are taken back: the principal repaid, the fees paid and the amounts added
+            DataRow since = SQLiteHelper.QueryTable("SELECT IFNULL(SUM(CASE WHEN HistoryType = @Add THEN 0 ELSE PaymentAmount END), 0) AS Repaid, IFNULL(SUM(CASE WHEN HistoryType = @Add THEN PaymentAmount ELSE 0 END), 0) AS Added, " +
+                "IFNULL(SUM(BillMoney), 0) AS Fee FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryDate >= @HistoryDate", new { BillHdrID = billHdrID, Add = HistoryTypeAdd, HistoryDate = historyDate }).Rows[0];
+            bill.LoanAmount -= Convert.ToDecimal(since["Added"]);
+            bill.GiveAmount = Math.Max(0m, bill.GiveAmount - Convert.ToDecimal(since["Repaid"]));
+            bill.GiveBillMoney -= Convert.ToDecimal(since["Fee"]);
             PaymentHistory start = SQLiteHelper.Query<PaymentHistory>("SELECT * FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryType IN (@Extend, @Add) AND HistoryDate < @HistoryDate ORDER BY HistoryDate DESC LIMIT 1",
                 new { BillHdrID = billHdrID, Extend = HistoryTypeExtend, Add = HistoryTypeAdd, HistoryDate = historyDate }).FirstOrDefault();
             bill.BeginDate = start == null ? bill.BillDate : start.HistoryDate;
@@ -187,6 +193,8 @@ namespace Super.Account.Manager.BusinessLogic
                 bill.GiveAmount -= old.PaymentAmount;
             bill.GiveBillMoney -= old.BillMoney;
             decimal giveAmount = Math.Max(0m, request.GiveAmount);
+            // the bill's term and state stay as a later payment set them
+            bool isLast = Convert.ToInt32(SQLiteHelper.Scalar("SELECT COUNT(*) FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryDate > @HistoryDate", new { old.BillHdrID, old.HistoryDate })) == 0;
             decimal billMoney = request.IsCompleted ? request.GiveBillMoney : 0m;
             var history = new
             {
@@ -207,7 +215,7 @@ namespace Super.Account.Manager.BusinessLogic
             {
                 bill.Status = "C";
             }
-            else
+            else if (isLast)
             {
                 bill.Status = "A";
                 bill.LastExtendDay = request.ExtendDay;

@@ -158,6 +158,24 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void AnAmountAddedToALoanIsPaidOutInTheDashboardCashListAndDesk()
+        {
+            AddLoan("B1", today, 1000);
+            AddLoan("B2", today.AddDays(-40), 300);
+            AddPayment("B2", "ADD", today.AddDays(-35), 100, 0);
+            // the desk adds 200 to the loan and takes 5 interest so far
+            LoanLogic.SetLoanPayment(new Manager.Data.Loan.LoanPaymentRequest { BillHdrID = LoanLogic.GetLoanList("B1", null, today, today, "", 0m, "", true).Single().BillHdrID, BillDate = DateTime.Now, GiveAmount = 200, InterestAmount = 5 }, null, true, true, false);
+
+            Assert.Equal(1200, LoanLogic.GetDashboardPieChartData(today).Single(p => p.ArgumentId == "NORMAL").ArgumentValue);
+            Assert.Equal(0m, ((HashMap)LoanLogic.GetDashboardLineChartData(today).GetObject(0)).Get("REPAYMENTMONTH"));
+            Assert.Equal(-195m, Convert.ToDecimal(CashLogic.GetCashListData(today).Rows[0]["SUMITEM"]));
+            var day = LoanLogic.GetDailyInfoClose(today);
+            Assert.Equal(day.EndBalance - day.BeginBalance, LoanLogic.GetDailyInfoByAlert().CashAmount);
+            // B2 is past its end date with nothing paid back
+            Assert.Equal(1, day.DailyInfo.WarningLoanCount);
+        }
+
+        [Fact]
         public void DashboardAndCashListsReadTheLoans()
         {
             AddLoan("B1", today.AddDays(-40), 1000);

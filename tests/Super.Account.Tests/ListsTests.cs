@@ -127,6 +127,31 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void ACorrectedEarlierPaymentStartsFromTheBillBeforeItAndKeepsTheLaterTerm()
+        {
+            BillHdr bill = NewBill("303", "AA00000006", 1, DateTime.Today.AddDays(-20), 50000m);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Now.AddHours(-1), InterestAmount = 1000m, GiveAmount = 10000m, ExtendDay = 30 }, null, false, true, false);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Now, InterestAmount = 0m, GiveAmount = 5000m, ExtendDay = 7 }, null, false, true, false);
+            PaymentHistory first = LoanLogic.GetLoanInfo(bill.BillHdrID).PaymentHistory.First();
+            // both payments are taken back: the first was made on the whole loan
+            Assert.Equal(0m, LoanLogic.GetLoanPaymentInfo(bill.BillHdrID, first.HistoryDate, first.PaymentAmount).Single().BillHdr.GiveAmount);
+
+            DateTime endDate = LoanLogic.GetLoanInfo(bill.BillHdrID).BillHdr.EndDate;
+            LoanLogic.SetLoanPaymentEdit(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = first.HistoryDate, InterestAmount = 1000m, GiveAmount = 10000m, ExtendDay = 30 }, first, true);
+            Assert.Equal(endDate, LoanLogic.GetLoanInfo(bill.BillHdrID).BillHdr.EndDate);
+        }
+
+        [Fact]
+        public void TheCorrectionOfAClosingPaymentKeepsItsFee()
+        {
+            BillHdr bill = NewBill("304", "AA00000007", 1, DateTime.Today, 50000m);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Now, InterestAmount = 1000m, GiveAmount = 50000m, GiveBillMoney = 1000m, IsCompleted = true }, null, false, false, false);
+            PaymentHistory paid = LoanLogic.GetLoanInfo(bill.BillHdrID).PaymentHistory.Single();
+            using (var form = new LoanEntryPaymentEdit(paid, bill.BillNo))
+                Assert.Equal(52000m, TestSupport.Field<TextEdit>(form, "textEditLoanAmount").Tag);
+        }
+
+        [Fact]
         public void OtherTransactionsAreAddedListedByKindAndDeleted()
         {
             var form = new Super.Account.UI.Loan.OtherTransaction();
