@@ -129,6 +129,24 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void ALoanSavedAfterADialogWasOpenTakesTheNextNumber()
+        {
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 3, 300000m);
+                TestSupport.Call(desk, "ActionProc");
+                // An open dialog disables the desk until it closes.
+                entry.Enabled = false;
+                entry.Enabled = true;
+                FillNewLoan(desk, 3, 300000m);
+                TestSupport.Call(desk, "ActionProc");
+            }
+            Assert.Single(LoanLogic.SearchLoanRegister(BillType.SAbb, "2", DateTime.Today, false));
+        }
+
+        [Fact]
         public void WithPrintingTurnedOnInTheSettingsANewLoanPrintsItsBillAndContract()
         {
             using (var settings = new Super.Account.UI.Loan.Configuration())
@@ -242,6 +260,20 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void TheCorrectionOfAClosingPaymentSavesOnTheFirstOk()
+        {
+            var bill = new BillHdr { BillNo = "72", BillDate = DateTime.Today.AddDays(-10), EndDate = DateTime.Today.AddDays(20), RegisterNo = "УБ99112233", LoanAmount = 1000m, LoanDay = 30 };
+            LoanLogic.SetLoanBill(bill, null, new Borrower { RegNo = "УБ99112233", Name = "Bat" }, null, false, null);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today, GiveAmount = 1000m, InterestAmount = 50000m, IsCompleted = true }, null, false, false, false);
+            using (var edit = new LoanEntryPaymentEdit(LoanLogic.GetLoanPaymentHistoryClose(bill.BillHdrID), "72"))
+            {
+                edit.Show();
+                TestSupport.Call(edit, "simpleButtonOK_Click", edit, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+            }
+        }
+
+        [Fact]
         public void PhotoViewerSavesTheGalleryToTheBill()
         {
             var bill = new BillHdr { BillNo = "70", BillDate = DateTime.Today, EndDate = DateTime.Today.AddDays(30), RegisterNo = "УБ99112233", LoanAmount = 1000m };
@@ -271,6 +303,19 @@ namespace Super.Account.Tests
                 Assert.Equal(2, item.GoodsGroupID);
                 Assert.Equal("IMEI 356938035643809.", item.GoodsName);
                 Assert.Contains(item.DetailValues, v => v.DetailInfoID == BaseData.GOODSGROUPDETAILINFO_IEMI && v.DetailID == "356938035643809");
+            }
+        }
+
+        [Fact]
+        public void PledgedGoodsShowTheirStoredGroupAndPrice()
+        {
+            var stored = new List<BillGoods> { new BillGoods { BillGoodsID = 1, GoodsGroupID = 2, GoodsName = "IMEI 356938035643809.", Cost = 250000m, GoodsQty = 1, DetailValues = new List<BillGoodsDetailValue>() } };
+            using (var goods = new GoodsInfo { ListBillGoods = stored, GoodsGroupId = 2, ViewMode = true })
+            {
+                goods.Show();
+                Application.DoEvents();
+                Assert.Equal(new object[] { 1 }, TestSupport.Field<CheckedListBoxControl>(goods, "lbGoodsGroup").CheckedIndices.Cast<object>());
+                Assert.Equal(250000m, TestSupport.Field<CalcEdit>(goods, "edtTotalCost").Value);
             }
         }
 

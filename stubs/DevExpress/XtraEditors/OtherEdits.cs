@@ -241,7 +241,12 @@ namespace DevExpress.XtraEditors
                 panel.Controls.Add(button, i % columns, i / columns);
             }
             panel.ResumeLayout();
-            _selectedIndex = Properties.Items.GetItemIndexByValue(EditValue);
+            // The chosen item stands while it still holds the value: items may share one (or none),
+            // and a group with no value chosen shows no item.
+            if (_selectedIndex >= count || !SameValue(_selectedIndex < 0 ? null : Properties.Items[_selectedIndex].Value, EditValue))
+            {
+                _selectedIndex = Properties.Items.GetItemIndexByValue(EditValue);
+            }
             UpdateDisplay();
         }
 
@@ -681,15 +686,18 @@ namespace DevExpress.XtraEditors
             {
                 Items[index].CheckState = state;
             }
-            // The inner list changes the state after this event; ours is raised once it has.
-            if (IsHandleCreated)
+            // The inner list changes the state after this event: it is changed here first, so that
+            // ours is raised at once with the new state in place.
+            _writing = true;
+            try
             {
-                BeginInvoke(new Action(() => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(index, state))));
+                _list.SetItemCheckState(index, state);
             }
-            else
+            finally
             {
-                ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(index, state));
+                _writing = false;
             }
+            ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(index, state));
         }
 
         public void BeginInit()

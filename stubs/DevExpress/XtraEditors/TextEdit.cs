@@ -55,6 +55,17 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        [Bindable(true)]
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set
+            {
+                _textSetByCode = false;
+                base.EditValue = value;
+            }
+        }
+
         public int SelectionStart
         {
             get { return TextBox.SelectionStart; }
@@ -157,6 +168,12 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateDisplay()
         {
+            if (_textSetByCode)
+            {
+                // A text set by code stands until a value is set or typed: the mask shapes only
+                // what the editor writes.
+                return;
+            }
             WriteText(ContainsFocus && !IsTextEditorDisabled ? GetEditText(EditValue) : DisplayText);
         }
 
