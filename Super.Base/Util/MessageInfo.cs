@@ -15,7 +15,22 @@ namespace Super.Base.Util
         /// <summary>
         /// Shows a message box and returns the answer; tests may put another function in its place.
         /// </summary>
-        public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> Show = (text, caption, buttons, icon) => MessageBox.Show(text, caption, buttons, icon);
+        public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> Show = (text, caption, buttons, icon) =>
+        {
+            DialogResult result = MessageBox.Show(text, caption, buttons, icon);
+            // Mono leaves an answered box undisposed among the owned forms of the window it was shown
+            // over; finalized with a dialog that is never disposed, it lays that dialog out on the
+            // finalizer thread, measuring with fonts finalized before it.
+            foreach (Form form in Application.OpenForms)
+            {
+                foreach (Form owned in form.OwnedForms)
+                {
+                    if (owned.GetType().DeclaringType == typeof(MessageBox) && !owned.Visible)
+                        owned.Dispose();
+                }
+            }
+            return result;
+        };
 
         public static void ShowWait(string message, string caption = "")
         {

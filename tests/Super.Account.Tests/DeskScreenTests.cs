@@ -18,6 +18,7 @@ using Super.Account.Manager.Data.Loan;
 using Super.Account.Manager.Entity;
 using Super.Account.Manager.Entity.Loan;
 using Super.Account.UI.Loan;
+using Super.Base.Util;
 using Xunit;
 
 namespace Super.Account.Tests
@@ -304,6 +305,38 @@ namespace Super.Account.Tests
             finally
             {
                 Super.Account.Manager.Common.Configuration.EBarimtPrinter = printer;
+            }
+        }
+
+        [Fact]
+        public void StatusKeepsNoMessageBoxOfItsLinksOnceAnswered()
+        {
+            // The program's own message boxes, not the recorder of TestSupport.
+            var recorder = MessageInfo.Show;
+            typeof(MessageInfo).TypeInitializer.Invoke(null, null);
+            string printer = Super.Account.Manager.Common.Configuration.EBarimtPrinter;
+            Super.Account.Manager.Common.Configuration.EBarimtPrinter = "No such printer";
+            try
+            {
+                using (var status = new StatusInfo())
+                using (var answer = new Timer { Interval = 200 })
+                {
+                    answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Owner == status)?.Close();
+                    status.Shown += (s, e) =>
+                    {
+                        answer.Start();
+                        TestSupport.Call(status, "labelControl3_Click", status, EventArgs.Empty);
+                        status.Close();
+                    };
+                    status.ShowDialog();
+                    // A box left owned by a dialog that is never disposed lays it out on the finalizer thread.
+                    Assert.Empty(status.OwnedForms);
+                }
+            }
+            finally
+            {
+                Super.Account.Manager.Common.Configuration.EBarimtPrinter = printer;
+                MessageInfo.Show = recorder;
             }
         }
     }
