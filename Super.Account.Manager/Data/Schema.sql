@@ -718,8 +718,8 @@ INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", Parent
 INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('2', 1, 'Apple', 2, NULL);
 INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('3', 2, 'Galaxy S10', 1, '|1|');
 INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('4', 2, 'iPhone 11', 2, '|2|');
-INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('5', 3, 'Black', 1, NULL);
-INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('6', 3, 'White', 2, NULL);
+INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('5', 3, 'Black', 1, '|3|4|');
+INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('6', 3, 'White', 2, '|3|4|');
 INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('7', 7, '24K', 1, NULL);
 INSERT INTO GoodsGroupDetailValue (DetailID, DetailInfoID, Name, "Order", ParentDetailID) VALUES ('8', 7, '18K', 2, NULL);
 

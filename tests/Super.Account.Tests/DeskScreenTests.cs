@@ -400,6 +400,22 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void TickingAPhoneModelListsTheColoursOfTheNextLevel()
+        {
+            using (var goods = new GoodsInfo { GoodsGroupId = 2 })
+            {
+                goods.Show();
+                Application.DoEvents();
+                TestSupport.Field<CheckedListBoxControl>(goods, "lbGoodsGroup").SetItemChecked(1, true);
+                Func<int, CheckedListBoxControl> level = id => TestSupport.Field<XtraScrollableControl>(goods, "layoutControl").Controls.OfType<GroupControl>()
+                    .Single(g => ((GoodsGroupDetailInfo)g.Tag).DetailInfoID == id).Controls.OfType<CheckedListBoxControl>().Single();
+                level(1).SetItemChecked(1, true);
+                level(2).SetItemChecked(0, true);
+                Assert.Equal(2, level(3).ItemCount);
+            }
+        }
+
+        [Fact]
         public void GoodsInfoLeavesItsTotalPriceBoxInSight()
         {
             using (var goods = new GoodsInfo { GoodsGroupId = 1 })
