@@ -232,7 +232,7 @@ namespace Super.Account.Manager.BusinessLogic
 
             DataRow warning = SQLiteHelper.QueryTable(
                 "SELECT COUNT(*) AS WarningCount, IFNULL(SUM(CASE WHEN ContactStatus > 0 THEN 1 ELSE 0 END), 0) AS ContactedCount " +
-                "FROM BillHdr b WHERE date(b.EndDate) < @Today AND " + OpenLoanFilter.Replace("@Day", "@Today"), range).Rows[0];
+                "FROM BillHdr b WHERE date(b.EndDate) < @Day AND " + OpenLoanFilter, new { Day = range.Today, range.Add }).Rows[0];
             info.WarningLoanCount = Convert.ToDecimal(warning["WarningCount"]);
             info.WarningLoanContactedCount = Convert.ToDecimal(warning["ContactedCount"]);
 
