@@ -476,6 +476,11 @@ namespace Super.Account.UI.Loan
             // A CurrentLoanListData of null throws here. The parent must set it before raising
             // RowSelected.
             FillEditMode(isLoan ? loanListData.BillHdrID : loanListData.BillDtlID, isLoan);
+            // The payment page is worked out, and saved, on the bill a search by its number loads.
+            if (!isLoan)
+            {
+                ShowBillData(true);
+            }
         }
 
         public void InitializeControls()

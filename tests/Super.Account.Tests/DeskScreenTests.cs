@@ -258,11 +258,17 @@ namespace Super.Account.Tests
                 var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
                 FillNewLoan(desk, 3, 300000m);
                 TestSupport.Call(desk, "ActionProc");
+                FillNewLoan(desk, 3, 500000m);
+                TestSupport.Call(desk, "ActionProc");
+                LoadBill(desk, "1", DateTime.Today);
 
-                TestSupport.Field<GridView>(entry, "viewLoans").FocusedRowHandle = 0;
+                TestSupport.Field<GridView>(entry, "viewLoans").FocusedRowHandle = 1;
                 TestSupport.Call(entry, "SelectRow");
-                Assert.Equal("1", TestSupport.Field<TextEdit>(desk, "teSAbb").Text);
+                Assert.Equal("2", TestSupport.Field<TextEdit>(desk, "teSAbb").Text);
                 Assert.Equal("Ring, Chain", TestSupport.Field<TextEdit>(desk, "txtGoodsNameClose").Text);
+                // Shown as a search by its number shows it, on the bill a save acts on: its own labels, the minimum interest.
+                Assert.Equal("2", TestSupport.Field<LabelControl>(desk, "txtBillNo").Text);
+                Assert.Equal(502000m, TestSupport.Field<TextEdit>(desk, "txtTrueReceiveAmount").Tag);
             }
         }
 
