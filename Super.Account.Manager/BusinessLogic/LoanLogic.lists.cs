@@ -174,6 +174,12 @@ namespace Super.Account.Manager.BusinessLogic
             PaymentHistory start = SQLiteHelper.Query<PaymentHistory>("SELECT * FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryType IN (@Extend, @Add) AND HistoryDate < @HistoryDate ORDER BY HistoryDate DESC LIMIT 1",
                 new { BillHdrID = billHdrID, Extend = HistoryTypeExtend, Add = HistoryTypeAdd, HistoryDate = historyDate }).FirstOrDefault();
             bill.BeginDate = start == null ? bill.BillDate : start.HistoryDate;
+            // the term ends where that extension set it, otherwise the bill's own term from its begin
+            bill.EndDate = start != null && start.HistoryType == HistoryTypeExtend ? start.EndDate : bill.BeginDate.Value.AddDays(bill.LoanDay);
+            // the extension shown is the one the payment made
+            PaymentHistory paid = SQLiteHelper.Query<PaymentHistory>("SELECT * FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryDate = @HistoryDate", new { BillHdrID = billHdrID, HistoryDate = historyDate }).FirstOrDefault();
+            if (paid != null && paid.HistoryType == HistoryTypeExtend)
+                bill.LastExtendDay = (paid.EndDate.Date - paid.BeginDate.Date).Days;
             return new List<LoanPaymentInfo> { GetPaymentInfo(bill, historyDate) };
         }
 

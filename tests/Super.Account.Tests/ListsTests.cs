@@ -129,12 +129,16 @@ namespace Super.Account.Tests
         [Fact]
         public void ACorrectedEarlierPaymentStartsFromTheBillBeforeItAndKeepsTheLaterTerm()
         {
-            BillHdr bill = NewBill("303", "AA00000006", 1, DateTime.Today.AddDays(-20), 50000m);
+            BillHdr bill = NewBill("303", "AA00000006", 1, DateTime.Today.AddDays(-40), 50000m);
             LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Now.AddHours(-1), InterestAmount = 1000m, GiveAmount = 10000m, ExtendDay = 30 }, null, false, true, false);
             LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Now, InterestAmount = 0m, GiveAmount = 5000m, ExtendDay = 7 }, null, false, true, false);
             PaymentHistory first = LoanLogic.GetLoanInfo(bill.BillHdrID).PaymentHistory.First();
-            // both payments are taken back: the first was made on the whole loan
-            Assert.Equal(0m, LoanLogic.GetLoanPaymentInfo(bill.BillHdrID, first.HistoryDate, first.PaymentAmount).Single().BillHdr.GiveAmount);
+            // both payments are taken back: the first was made on the whole loan, 10 days past the
+            // bill's 30-day term, and extended it by 30 days
+            LoanPaymentInfo before = LoanLogic.GetLoanPaymentInfo(bill.BillHdrID, first.HistoryDate, first.PaymentAmount).Single();
+            Assert.Equal(0m, before.BillHdr.GiveAmount);
+            Assert.Equal(10, before.LossDay);
+            Assert.Equal(30, before.BillHdr.LastExtendDay);
 
             DateTime endDate = LoanLogic.GetLoanInfo(bill.BillHdrID).BillHdr.EndDate;
             LoanLogic.SetLoanPaymentEdit(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = first.HistoryDate, InterestAmount = 1000m, GiveAmount = 10000m, ExtendDay = 30 }, first, true);
