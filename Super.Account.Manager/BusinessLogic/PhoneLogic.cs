@@ -38,10 +38,7 @@ namespace Super.Account.Manager.BusinessLogic
             return SQLiteHelper.Query<Cargo>("SELECT * FROM Cargo ORDER BY Name");
         }
 
-        /// <summary>
-        /// The rows of an order, each with its picture. Order 0 holds the phones entered but not yet
-        /// put on an order: they come marked "INSERT", so the next saved order takes them.
-        /// </summary>
+        /// <summary>The rows of an order, each with its picture.</summary>
         public static BindingList<PhoneOrderList> GetPhoneOrderItems(int orderID)
         {
             var rows = SQLiteHelper.Query<PhoneOrderList>("SELECT * FROM PhoneOrderList WHERE PhoneOrderID = @PhoneOrderID ORDER BY PhoneOrderListID",
@@ -51,8 +48,6 @@ namespace Super.Account.Manager.BusinessLogic
                 var data = SQLiteHelper.Scalar("SELECT FileData FROM PhoneOrderList WHERE PhoneOrderListID = @PhoneOrderListID", new { row.PhoneOrderListID }) as byte[];
                 if (data != null)
                     row.File = new PhoneOrderFile { FileName = row.FileName, Data = data };
-                if (orderID == 0)
-                    row.Status = "INSERT";
             }
             return new BindingList<PhoneOrderList>(rows);
         }

@@ -26,6 +26,9 @@ namespace Super.Account.UI.Phone
 
 		int m_itemID;
 
+		/// <summary>The phone saved here, a row marked INSERT that the order stores when it is saved.</summary>
+		public Account.Manager.Entity.Phone.PhoneOrderList Item { get; private set; }
+
 		List<Account.Manager.Entity.Phone.Mark> m_allMarks;
 
 		System.Windows.Forms.Panel pnlBottom;
@@ -148,9 +151,9 @@ namespace Super.Account.UI.Phone
 			try
 			{
 				m_saved = true;
-				// The phone is stored as a row of order m_orderID (0: not yet on an order).
+				// The phone is handed back as a row of order m_orderID, not stored until the order is saved.
 				int.TryParse(lueSupplier.EditValue?.ToString(), out int supplierID);
-				var item = new Account.Manager.Entity.Phone.PhoneOrderList
+				Item = new Account.Manager.Entity.Phone.PhoneOrderList
 				{
 					PhoneOrderListID = m_itemID,
 					PhoneOrderID = m_orderID,
@@ -166,9 +169,9 @@ namespace Super.Account.UI.Phone
 					Quantity = 1,
 					Price = calcPurchasePrice.Value,
 					Amount = calcOrderAmount.Value,
-					AmountFcy = calcOrderAmount.Value
+					AmountFcy = calcOrderAmount.Value,
+					Status = "INSERT"
 				};
-				Account.Manager.BusinessLogic.PhoneLogic.SetPhoneOrderItem(item);
 				DialogResult = DialogResult.OK;
 				Close();
 			}

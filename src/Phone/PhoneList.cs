@@ -372,9 +372,13 @@ namespace Super.Account.UI.Phone
 				stop_events = true;
 				MessageInfo.ShowWait(Strings.Уншиж_байна_, Strings._Новш_);
 				PhoneEntry form = new PhoneEntry();
-				// A saved phone waits on order 0 until this order is saved, so the list shows it.
+				// A saved phone is a new row of this order, stored when the order is saved.
 				if (form.ShowDialog() == DialogResult.OK)
-					gridControl1.DataSource = PhoneLogic.GetPhoneOrderItems(orderNo);
+				{
+					var list = gridControl1.DataSource as BindingList<PhoneOrderList> ?? new BindingList<PhoneOrderList>();
+					list.Add(form.Item);
+					gridControl1.DataSource = list;
+				}
 			}
 			catch (Exception ex)
 			{

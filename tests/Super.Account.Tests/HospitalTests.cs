@@ -162,17 +162,28 @@ namespace Super.Account.Tests
         }
 
         [Fact]
-        public void PhoneEnteredGoesOnTheNextSavedOrder()
+        public void PhoneEnteredGoesOnTheNextSavedOrderUnlessItsLineIsDeleted()
         {
-            using (var entry = new PhoneEntry())
-            {
-                TestSupport.Field<LookUpEdit>(entry, "lueSupplier").EditValue = 1;
-                TestSupport.Field<CalcEdit>(entry, "calcPurchasePrice").Value = 500;
-                TestSupport.Call(entry, "SaveData");
-            }
             using (var list = new PhoneList())
+            using (var timer = new Timer { Interval = 100 })
             {
-                TestSupport.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource = PhoneLogic.GetPhoneOrderItems(0);
+                decimal price = 0;
+                timer.Tick += (s, e) => Application.OpenForms.OfType<PhoneEntry>().Where(f => f.Visible).ToList().ForEach(entry =>
+                {
+                    TestSupport.Field<LookUpEdit>(entry, "lueSupplier").EditValue = 1;
+                    TestSupport.Field<CalcEdit>(entry, "calcPurchasePrice").Value = price;
+                    TestSupport.Call(entry, "SaveData");
+                });
+                timer.Start();
+                price = 300;
+                TestSupport.Call(list, "ShowPhoneEntry");
+                TestSupport.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1").FocusedColumn = TestSupport.Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colDelete");
+                TestSupport.Call(list, "View");
+                price = 500;
+                TestSupport.Call(list, "ShowPhoneEntry");
+                timer.Stop();
+                var rows = (IEnumerable<PhoneOrderList>)TestSupport.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource;
+                Assert.Equal(new[] { 500m }, rows.Select(t => t.Price));
                 TestSupport.Field<TextEdit>(list, "txt_uniqueid").Text = "7";
                 TestSupport.Field<TextEdit>(list, "txt_name").Text = "First order";
                 TestSupport.Call(list, "Save");
