@@ -301,7 +301,7 @@ namespace Super.Account.Manager.BusinessLogic
             return new DailyInfo
             {
                 DailyInfoID = DateTime.Today,
-                CashAmount = CalcDay(DateTime.Today, DateTime.Today.AddDays(1), 0).CashAmount,
+                CashAmount = CalcDay(DateTime.Today, DateTime.Today.AddDays(1), GetBeginBalance(DateTime.Today)).CashAmount,
                 MustPaidLoanCountPayment = Convert.ToDecimal(SQLiteHelper.Scalar("SELECT COUNT(*) FROM BillHdr WHERE Status = 'C' AND EndDate < @Tomorrow AND ModifiedDate >= @Today", args))
             };
         }

@@ -170,7 +170,7 @@ namespace Super.Account.Tests
             Assert.Equal(0m, ((HashMap)LoanLogic.GetDashboardLineChartData(today).GetObject(0)).Get("REPAYMENTMONTH"));
             Assert.Equal(-195m, Convert.ToDecimal(CashLogic.GetCashListData(today).Rows[0]["SUMITEM"]));
             var day = LoanLogic.GetDailyInfoClose(today);
-            Assert.Equal(day.EndBalance - day.BeginBalance, LoanLogic.GetDailyInfoByAlert().CashAmount);
+            Assert.Equal(day.EndBalance, LoanLogic.GetDailyInfoByAlert().CashAmount);
             // B2 is past its end date with nothing paid back
             Assert.Equal(1, day.DailyInfo.WarningLoanCount);
         }
