@@ -104,7 +104,9 @@ namespace Super.Account.Manager.BusinessLogic
         /// </summary>
         public static List<LoanPaymentInfo> SearchLoanRegister(string billType, string no, DateTime date, bool includeClosed, string loanType = null)
         {
-            string column = billType == BillType.S ? "h.RegisterNo" : "h.BillNo";
+            // Car-loan bill numbers are stored zero-padded (AutoLogic.GetNextBillNo) while the bill
+            // box reads a number as typed, so a search within a loan type matches them by value.
+            string column = billType == BillType.S ? "h.RegisterNo" : loanType == null ? "h.BillNo" : "CAST(h.BillNo AS INTEGER)";
             string sql = "SELECT h.* FROM BillHdr h WHERE " + column + " = @No" + (includeClosed ? "" : " AND h.Status = 'A'") + (loanType == null ? "" : " AND h.LoanType = @LoanType") + " ORDER BY h.BillDate";
             var list = new List<LoanPaymentInfo>();
             foreach (BillHdr billHdr in SQLiteHelper.Query<BillHdr>(sql, new { No = no, LoanType = loanType }))

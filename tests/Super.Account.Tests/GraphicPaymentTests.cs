@@ -198,6 +198,22 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void InstalmentSearchFindsALoanByTheNumberTyped()
+        {
+            CarLoanTests.CreateLoan("000017");
+            using (var screen = new GraphicPayment())
+            {
+                screen.Show();
+                // The car-loan group (Автомашин), the last one listed.
+                var groups = TestSupport.Field<RadioGroup>(screen, "radioPriceGroup");
+                groups.SelectedIndex = groups.Properties.Items.Count - 1;
+                Assert.Equal(4, Load(screen, new DateTime(2024, 1, 20), "17").Count);
+                Assert.Equal("000017", TestSupport.Field<TextEdit>(screen, "textEdit3").Text);
+            }
+            Assert.Empty(support.Messages);
+        }
+
+        [Fact]
         public void ChangedScheduleIsShownOnTheInstalmentScreenAndPrinted()
         {
             int id = CarLoanTests.CreateLoan("000012");
