@@ -201,6 +201,7 @@ namespace Super.Account.Tests
         public void InstalmentSearchFindsALoanByTheNumberTyped()
         {
             CarLoanTests.CreateLoan("000017");
+            CarLoanTests.CreateLoan("000018");
             using (var screen = new GraphicPayment())
             {
                 screen.Show();
@@ -208,7 +209,12 @@ namespace Super.Account.Tests
                 var groups = TestSupport.Field<RadioGroup>(screen, "radioPriceGroup");
                 groups.SelectedIndex = groups.Properties.Items.Count - 1;
                 Assert.Equal(4, Load(screen, new DateTime(2024, 1, 20), "17").Count);
-                Assert.Equal("000017", TestSupport.Field<TextEdit>(screen, "textEdit3").Text);
+                var box = TestSupport.Field<TextEdit>(screen, "textEdit3");
+                Assert.Equal("000017", box.Text);
+                // Typed over the loaded loan, the number stays in the box as the form clears.
+                box.InnerControl.Text = "18";
+                TestSupport.Call(screen, "SearchUser", true);
+                Assert.Equal("000018", box.Text);
             }
             Assert.Empty(support.Messages);
         }

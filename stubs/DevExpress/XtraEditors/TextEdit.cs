@@ -368,11 +368,19 @@ namespace DevExpress.XtraEditors
             if (!_writingText)
             {
                 _textSetByCode = false;
-                object value = ParseEditText(TextBox.Text);
+                string typed = TextBox.Text;
+                object value = ParseEditText(typed);
                 int caret = TextBox.SelectionStart;
                 if (!SetEditValueCore(value, true))
                 {
                     TextBox.SelectionStart = Math.Min(Math.Max(caret - 1, 0), TextBox.Text.Length);
+                }
+                else if (TextBox.Text != typed && SameValue(EditValue, value))
+                {
+                    // A text the Changing handlers set gives way to the typed value they let pass.
+                    _textSetByCode = false;
+                    WriteText(typed);
+                    TextBox.SelectionStart = caret;
                 }
             }
             OnTextChanged(EventArgs.Empty);
