@@ -198,6 +198,28 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void InstalmentSearchFindsALoanByTheNumberTyped()
+        {
+            CarLoanTests.CreateLoan("000017");
+            CarLoanTests.CreateLoan("000018");
+            using (var screen = new GraphicPayment())
+            {
+                screen.Show();
+                // The car-loan group (Автомашин), the last one listed.
+                var groups = TestSupport.Field<RadioGroup>(screen, "radioPriceGroup");
+                groups.SelectedIndex = groups.Properties.Items.Count - 1;
+                Assert.Equal(4, Load(screen, new DateTime(2024, 1, 20), "17").Count);
+                var box = TestSupport.Field<TextEdit>(screen, "textEdit3");
+                Assert.Equal("000017", box.Text);
+                // Typed over the loaded loan, the number stays in the box as the form clears.
+                box.InnerControl.Text = "18";
+                TestSupport.Call(screen, "SearchUser", true);
+                Assert.Equal("000018", box.Text);
+            }
+            Assert.Empty(support.Messages);
+        }
+
+        [Fact]
         public void ChangedScheduleIsShownOnTheInstalmentScreenAndPrinted()
         {
             int id = CarLoanTests.CreateLoan("000012");
