@@ -37,6 +37,7 @@ namespace Super.Account.UI.Loan
             gridLoans = new GridControl { Dock = DockStyle.Right, Width = 380 };
             viewLoans = new GridView(gridLoans);
             gridLoans.MainView = viewLoans;
+            viewLoans.OptionsBehavior.Editable = false;
             AddColumn("BillNo", "Bill");
             AddColumn("BorrowerName", "Borrower");
             AddColumn("LoanAmount", "Amount");

@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
@@ -262,8 +264,17 @@ namespace Super.Account.Tests
                 TestSupport.Call(desk, "ActionProc");
                 LoadBill(desk, "1", DateTime.Today);
 
+                // A double click on the focused row; each press goes to what lies under the pointer, a cell editor if one opened.
                 TestSupport.Field<GridView>(entry, "viewLoans").FocusedRowHandle = 1;
-                TestSupport.Call(entry, "SelectRow");
+                DataGridView grid = TestSupport.Field<GridControl>(entry, "gridLoans").InnerGrid;
+                Rectangle cell = grid.GetCellDisplayRectangle(0, 1, false);
+                var point = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+                foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick", "OnMouseDown", "OnMouseUp", "OnMouseDoubleClick" })
+                {
+                    Control target = grid.GetChildAtPoint(point) ?? grid;
+                    target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(target, new object[] { new MouseEventArgs(MouseButtons.Left, 1, point.X, point.Y, 0) });
+                    Application.DoEvents();
+                }
                 Assert.Equal("2", TestSupport.Field<TextEdit>(desk, "teSAbb").Text);
                 Assert.Equal("Ring, Chain", TestSupport.Field<TextEdit>(desk, "txtGoodsNameClose").Text);
                 // Shown as a search by its number shows it, on the bill a save acts on: its own labels, the minimum interest.
