@@ -106,8 +106,11 @@ namespace Super.Account.Manager.BusinessLogic
         {
             // Car-loan bill numbers are stored zero-padded (AutoLogic.GetNextBillNo) while the bill
             // box reads a number as typed, so a search within a loan type matches them by value.
-            string column = billType == BillType.S ? "h.RegisterNo" : loanType == null ? "h.BillNo" : "CAST(h.BillNo AS INTEGER)";
-            string sql = "SELECT h.* FROM BillHdr h WHERE " + column + " = @No" + (includeClosed ? "" : " AND h.Status = 'A'") + (loanType == null ? "" : " AND h.LoanType = @LoanType") + " ORDER BY h.BillDate";
+            // Desk bills are stored as typed and the desk's box shows them zero-masked ("000001"),
+            // so with no loan type a desk bill (one without a car-loan request) matches by value
+            // too and any other bill by its text.
+            string column = billType == BillType.S ? "h.RegisterNo" : loanType == null ? "h.BillNo = @No OR h.BillHdrID NOT IN (SELECT BillHdrID FROM BillHdrRequest) AND CAST(h.BillNo AS INTEGER)" : "CAST(h.BillNo AS INTEGER)";
+            string sql = "SELECT h.* FROM BillHdr h WHERE (" + column + " = @No)" + (includeClosed ? "" : " AND h.Status = 'A'") + (loanType == null ? "" : " AND h.LoanType = @LoanType") + " ORDER BY h.BillDate";
             var list = new List<LoanPaymentInfo>();
             foreach (BillHdr billHdr in SQLiteHelper.Query<BillHdr>(sql, new { No = no, LoanType = loanType }))
                 list.Add(GetPaymentInfo(billHdr, date));

@@ -190,6 +190,7 @@ namespace Super.Account.Tests
         [Fact]
         public void ThePaymentPageShowsTheGoodsAndLocationOfTheBill()
         {
+            CarLoanTests.CreateLoan("000001");
             using (var entry = new LoanEntry())
             {
                 entry.Show();
@@ -201,6 +202,11 @@ namespace Super.Account.Tests
                 LoadBill(desk, "1", DateTime.Today);
                 Assert.Equal("Ring, Chain", TestSupport.Field<TextEdit>(desk, "txtGoodsNameClose").Text);
                 Assert.Equal("Shelf 3", TestSupport.Field<TextEdit>(desk, "txtLocationClose").Text);
+
+                // Enter again on the number as its mask shows it, ten days on: 300000 + 6000 interest + 1000 bill money.
+                LoadBill(desk, "000001", DateTime.Today.AddDays(10));
+                Assert.Equal("Shelf 3", TestSupport.Field<TextEdit>(desk, "txtLocationClose").Text);
+                Assert.Equal(307000m, Convert.ToDecimal(TestSupport.Field<TextEdit>(desk, "txtTrueReceiveAmount").Tag));
             }
         }
 
