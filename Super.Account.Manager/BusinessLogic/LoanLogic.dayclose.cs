@@ -166,7 +166,7 @@ namespace Super.Account.Manager.BusinessLogic
         private static DailyInfo CalcDay(DateTime fromDate, DateTime toDate, decimal beginBalance)
         {
             var info = new DailyInfo { DailyInfoID = fromDate, BeginBalance = beginBalance, IsCloseDay = 'N', IsReClose = 'N' };
-            var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Today = DateTime.Today.ToString(DayFormat), Add = HistoryTypeAdd, Held = PosLogic.HeldStatus };
+            var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Add = HistoryTypeAdd, Held = PosLogic.HeldStatus };
 
             // a bill's LoanAmount includes the amounts added to it later; they count on their own day
             DataRow loans = SQLiteHelper.QueryTable(
@@ -232,7 +232,7 @@ namespace Super.Account.Manager.BusinessLogic
 
             DataRow warning = SQLiteHelper.QueryTable(
                 "SELECT COUNT(*) AS WarningCount, IFNULL(SUM(CASE WHEN ContactStatus > 0 THEN 1 ELSE 0 END), 0) AS ContactedCount " +
-                "FROM BillHdr b WHERE date(b.EndDate) < @Day AND " + OpenLoanFilter, new { Day = range.Today, range.Add }).Rows[0];
+                "FROM BillHdr b WHERE date(b.EndDate) < @Day AND " + OpenLoanFilter, new { Day = range.From, range.Add }).Rows[0];
             info.WarningLoanCount = Convert.ToDecimal(warning["WarningCount"]);
             info.WarningLoanContactedCount = Convert.ToDecimal(warning["ContactedCount"]);
 

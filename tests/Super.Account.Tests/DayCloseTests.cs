@@ -173,6 +173,17 @@ namespace Super.Account.Tests
             Assert.Equal(day.EndBalance, LoanLogic.GetDailyInfoByAlert().CashAmount);
             // B2 is past its end date with nothing paid back
             Assert.Equal(1, day.DailyInfo.WarningLoanCount);
+
+            // the two days before, closed today, keep their own overdue loans: B4 ends two days ago
+            // and is paid back today, B3 ends yesterday
+            AddLoan("B3", today.AddDays(-31), 100);
+            AddLoan("B4", today.AddDays(-32), 100);
+            AddPayment("B4", "PAY", today, 100, 0);
+            LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(-2), CloseNote = "closed later" });
+            LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(-1), CloseNote = "closed later" });
+            Assert.Equal(1, LoanLogic.GetDailyInfoClose(today.AddDays(-2)).DailyInfo.WarningLoanCount);
+            Assert.Equal(2, LoanLogic.GetDailyInfoClose(today.AddDays(-1)).DailyInfo.WarningLoanCount);
+            Assert.Equal(2, LoanLogic.GetDailyInfoClose(today).DailyInfo.WarningLoanCount);
         }
 
         [Fact]
