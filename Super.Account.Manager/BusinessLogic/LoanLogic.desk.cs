@@ -358,7 +358,8 @@ namespace Super.Account.Manager.BusinessLogic
                     where = "h.Status = 'A' AND date(h.EndDate, '+' || h.WaitDay || ' days') < date(@Today)";
                     break;
                 default:
-                    where = "h.BillDate >= @Today AND h.BillDate < @Tomorrow";
+                    // the day's bills the desk works: a car loan (one with a request) is not one
+                    where = "h.BillDate >= @Today AND h.BillDate < @Tomorrow AND h.BillHdrID NOT IN (SELECT BillHdrID FROM BillHdrRequest)";
                     break;
             }
             var list = new List<LoanListData>();

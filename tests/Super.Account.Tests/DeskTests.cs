@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Super.Account.DAL.SQLite;
 using Super.Account.Manager;
 using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager.Common;
@@ -83,6 +84,8 @@ namespace Super.Account.Tests
         public void TodaysBillsChargeTheMinimumInterest()
         {
             NewLoan("13", 1000m, DateTime.Today);
+            // a car loan made today is not one of the desk's bills
+            SQLiteHelper.Execute("UPDATE BillHdr SET BillDate = @Day WHERE BillHdrID = @Id", new { Day = DateTime.Today, Id = CarLoanTests.CreateLoan("000013") });
             Assert.Equal(Configuration.MinInterestAmount, LoanLogic.GetLoanListByAlert(string.Empty, DateTime.Today).Single().CalcTotalRateAmount);
         }
 
