@@ -22,6 +22,9 @@ namespace Super.Account.Manager.BusinessLogic
 
         public const string HistoryTypeAdd = "ADD";
 
+        /// <summary>A bill the desk made: car loans are the bills with a car-loan request.</summary>
+        private const string DeskBillFilter = "h.BillHdrID NOT IN (SELECT BillHdrID FROM BillHdrRequest)";
+
         /// <summary>Loads the loan terms and interest brackets into the settings.</summary>
         public static void LoadLoanSettings()
         {
@@ -107,10 +110,9 @@ namespace Super.Account.Manager.BusinessLogic
             // Car-loan bill numbers are stored zero-padded (AutoLogic.GetNextBillNo) while the bill
             // box reads a number as typed, so a search within a loan type matches them by value.
             // Desk bills are stored as typed and the desk's box shows them zero-masked ("000001"),
-            // so with no loan type a desk bill (one without a car-loan request) matches by value
-            // too and any other bill by its text.
-            string column = billType == BillType.S ? "h.RegisterNo" : loanType == null ? "h.BillNo = @No OR h.BillHdrID NOT IN (SELECT BillHdrID FROM BillHdrRequest) AND CAST(h.BillNo AS INTEGER)" : "CAST(h.BillNo AS INTEGER)";
-            string sql = "SELECT h.* FROM BillHdr h WHERE (" + column + " = @No)" + (includeClosed ? "" : " AND h.Status = 'A'") + (loanType == null ? "" : " AND h.LoanType = @LoanType") + " ORDER BY h.BillDate";
+            // so with no loan type a desk bill matches by value too and any other bill by its text.
+            string match = billType == BillType.S ? "h.RegisterNo = @No" : loanType != null ? "CAST(h.BillNo AS INTEGER) = @No" : "(h.BillNo = @No OR " + DeskBillFilter + " AND CAST(h.BillNo AS INTEGER) = @No)";
+            string sql = "SELECT h.* FROM BillHdr h WHERE " + match + (includeClosed ? "" : " AND h.Status = 'A'") + (loanType == null ? "" : " AND h.LoanType = @LoanType") + " ORDER BY h.BillDate";
             var list = new List<LoanPaymentInfo>();
             foreach (BillHdr billHdr in SQLiteHelper.Query<BillHdr>(sql, new { No = no, LoanType = loanType }))
                 list.Add(GetPaymentInfo(billHdr, date));
@@ -358,8 +360,7 @@ namespace Super.Account.Manager.BusinessLogic
                     where = "h.Status = 'A' AND date(h.EndDate, '+' || h.WaitDay || ' days') < date(@Today)";
                     break;
                 default:
-                    // the day's bills the desk works: a car loan (one with a request) is not one
-                    where = "h.BillDate >= @Today AND h.BillDate < @Tomorrow AND h.BillHdrID NOT IN (SELECT BillHdrID FROM BillHdrRequest)";
+                    where = "h.BillDate >= @Today AND h.BillDate < @Tomorrow AND " + DeskBillFilter;
                     break;
             }
             var list = new List<LoanListData>();
