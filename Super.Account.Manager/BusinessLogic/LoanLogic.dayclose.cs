@@ -13,6 +13,14 @@ namespace Super.Account.Manager.BusinessLogic
         private const string DayFormat = "yyyy-MM-dd";
 
         /// <summary>
+        /// The end date bill b had on @Day: the term set by its last extension or added amount on or
+        /// before the day, else its own term (its end date while nothing moved it).
+        /// </summary>
+        private const string EndDateOnDay = "COALESCE((SELECT CASE WHEN e.HistoryType = @Add THEN date(e.HistoryDate, '+' || b.LoanDay || ' days') ELSE date(e.EndDate) END " +
+            "FROM PaymentHistory e WHERE e.BillHdrID = b.BillHdrID AND e.HistoryType IN (@Extend, @Add) AND date(e.HistoryDate) <= @Day ORDER BY e.HistoryDate DESC, e.PaymentHistoryID DESC LIMIT 1), " +
+            "CASE WHEN EXISTS (SELECT 1 FROM PaymentHistory e WHERE e.BillHdrID = b.BillHdrID AND e.HistoryType IN (@Extend, @Add)) THEN date(b.BillDate, '+' || b.LoanDay || ' days') ELSE date(b.EndDate) END)";
+
+        /// <summary>
         /// The day's figures: the stored ones of a closed day, else those computed now from the
         /// loans and payments. DailyInfo is null for a day after today.
         /// </summary>
@@ -166,7 +174,7 @@ namespace Super.Account.Manager.BusinessLogic
         private static DailyInfo CalcDay(DateTime fromDate, DateTime toDate, decimal beginBalance)
         {
             var info = new DailyInfo { DailyInfoID = fromDate, BeginBalance = beginBalance, IsCloseDay = 'N', IsReClose = 'N' };
-            var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Add = HistoryTypeAdd, Held = PosLogic.HeldStatus };
+            var range = new { From = fromDate.ToString(DayFormat), To = toDate.ToString(DayFormat), Day = fromDate.ToString(DayFormat), Add = HistoryTypeAdd, Extend = HistoryTypeExtend, Held = PosLogic.HeldStatus };
 
             // a bill's LoanAmount includes the amounts added to it later; they count on their own day
             DataRow loans = SQLiteHelper.QueryTable(
@@ -226,13 +234,13 @@ namespace Super.Account.Manager.BusinessLogic
             DataRow due = SQLiteHelper.QueryTable(
                 "SELECT COUNT(*) AS MustCount, IFNULL(SUM(CASE WHEN EXISTS (SELECT 1 FROM PaymentHistory p WHERE p.BillHdrID = b.BillHdrID " +
                 "AND date(p.HistoryDate) >= @From AND date(p.HistoryDate) < @To) THEN 1 ELSE 0 END), 0) AS PaidCount " +
-                "FROM BillHdr b WHERE date(b.EndDate) >= @From AND date(b.EndDate) < @To", range).Rows[0];
+                "FROM BillHdr b WHERE " + EndDateOnDay + " >= @From AND " + EndDateOnDay + " < @To", range).Rows[0];
             info.MustPaidLoanCount = Convert.ToDecimal(due["MustCount"]);
             info.MustPaidLoanCountPayment = Convert.ToDecimal(due["PaidCount"]);
 
             DataRow warning = SQLiteHelper.QueryTable(
                 "SELECT COUNT(*) AS WarningCount, IFNULL(SUM(CASE WHEN ContactStatus > 0 THEN 1 ELSE 0 END), 0) AS ContactedCount " +
-                "FROM BillHdr b WHERE date(b.EndDate) < @Day AND " + OpenLoanFilter, new { Day = range.From, range.Add }).Rows[0];
+                "FROM BillHdr b WHERE " + EndDateOnDay + " < @Day AND " + OpenLoanFilter, range).Rows[0];
             info.WarningLoanCount = Convert.ToDecimal(warning["WarningCount"]);
             info.WarningLoanContactedCount = Convert.ToDecimal(warning["ContactedCount"]);
 

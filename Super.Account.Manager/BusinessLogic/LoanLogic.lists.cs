@@ -207,6 +207,9 @@ namespace Super.Account.Manager.BusinessLogic
                 old.PaymentHistoryID,
                 HistoryType = request.IsCompleted ? HistoryTypeClose : HistoryTypeExtend,
                 HistoryDate = request.BillDate,
+                // an extension keeps the term it now sets, as the day close reads it back
+                BeginDate = request.IsCompleted ? (DateTime?)null : request.BillDate,
+                EndDate = request.IsCompleted ? (DateTime?)null : request.BillDate.AddDays(request.ExtendDay),
                 PaymentAmount = giveAmount,
                 PaymentInterestAmount = request.InterestAmount,
                 PaymentLossAmount = request.LossAmount,
@@ -229,7 +232,7 @@ namespace Super.Account.Manager.BusinessLogic
                 bill.EndDate = request.BillDate.AddDays(request.ExtendDay);
             }
             bill.ModifiedDate = DateTime.Now;
-            SQLiteHelper.Execute("UPDATE PaymentHistory SET HistoryType = @HistoryType, HistoryDate = @HistoryDate, PaymentAmount = @PaymentAmount, PaymentInterestAmount = @PaymentInterestAmount, PaymentLossAmount = @PaymentLossAmount, MustInterestAmount = @MustInterestAmount, BillMoney = @BillMoney, BillMoneyLoss = @BillMoneyLoss, TotalAmount = @TotalAmount WHERE PaymentHistoryID = @PaymentHistoryID", history);
+            SQLiteHelper.Execute("UPDATE PaymentHistory SET HistoryType = @HistoryType, HistoryDate = @HistoryDate, BeginDate = IFNULL(@BeginDate, BeginDate), EndDate = IFNULL(@EndDate, EndDate), PaymentAmount = @PaymentAmount, PaymentInterestAmount = @PaymentInterestAmount, PaymentLossAmount = @PaymentLossAmount, MustInterestAmount = @MustInterestAmount, BillMoney = @BillMoney, BillMoneyLoss = @BillMoneyLoss, TotalAmount = @TotalAmount WHERE PaymentHistoryID = @PaymentHistoryID", history);
             SQLiteHelper.Execute("UPDATE BillHdr SET LoanAmount = @LoanAmount, GiveAmount = @GiveAmount, GiveBillMoney = @GiveBillMoney, Status = @Status, LastExtendDay = @LastExtendDay, BeginDate = @BeginDate, EndDate = @EndDate, ModifiedDate = @ModifiedDate WHERE BillHdrID = @BillHdrID", bill);
         }
 

@@ -29,7 +29,7 @@ namespace Super.Account.Tests
 
         private static void AddLoan(string billNo, DateTime date, decimal amount)
         {
-            SQLiteHelper.Execute("INSERT INTO BillHdr (BillNo, BillDate, EndDate, RegisterNo, LoanAmount) VALUES (@BillNo, @BillDate, @EndDate, 'AA00000000', @LoanAmount)",
+            SQLiteHelper.Execute("INSERT INTO BillHdr (BillNo, BillDate, EndDate, LoanDay, RegisterNo, LoanAmount) VALUES (@BillNo, @BillDate, @EndDate, 30, 'AA00000000', @LoanAmount)",
                 new { BillNo = billNo, BillDate = date, EndDate = date.AddDays(30), LoanAmount = amount });
         }
 
@@ -179,11 +179,17 @@ namespace Super.Account.Tests
             AddLoan("B3", today.AddDays(-31), 100);
             AddLoan("B4", today.AddDays(-32), 100);
             AddPayment("B4", "PAY", today, 100, 0);
+            Assert.Equal(2, LoanLogic.GetDailyInfoClose(today).DailyInfo.WarningLoanCount);
+            // B2 and B3, due yesterday, are extended today, before the two days are closed
+            foreach (string billNo in new[] { "B2", "B3" })
+                LoanLogic.SetLoanPayment(new Manager.Data.Loan.LoanPaymentRequest { BillHdrID = Convert.ToInt32(SQLiteHelper.Scalar("SELECT BillHdrID FROM BillHdr WHERE BillNo = @BillNo", new { BillNo = billNo })), BillDate = DateTime.Now, InterestAmount = 5, ExtendDay = 7 }, null, false, true, false);
             LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(-2), CloseNote = "closed later" });
             LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(-1), CloseNote = "closed later" });
             Assert.Equal(1, LoanLogic.GetDailyInfoClose(today.AddDays(-2)).DailyInfo.WarningLoanCount);
+            Assert.Equal(1, LoanLogic.GetDailyInfoClose(today.AddDays(-2)).DailyInfo.MustPaidLoanCount);
             Assert.Equal(2, LoanLogic.GetDailyInfoClose(today.AddDays(-1)).DailyInfo.WarningLoanCount);
-            Assert.Equal(2, LoanLogic.GetDailyInfoClose(today).DailyInfo.WarningLoanCount);
+            Assert.Equal(1, LoanLogic.GetDailyInfoClose(today.AddDays(-1)).DailyInfo.MustPaidLoanCount);
+            Assert.Equal(0, LoanLogic.GetDailyInfoClose(today).DailyInfo.WarningLoanCount);
         }
 
         [Fact]

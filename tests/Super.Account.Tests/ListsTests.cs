@@ -118,11 +118,12 @@ namespace Super.Account.Tests
             Assert.Equal(0m, before.BillHdr.GiveAmount);
             Assert.Equal(500m, before.InterestAmount);
 
-            LoanLogic.SetLoanPaymentEdit(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today, InterestAmount = 500m, GiveAmount = 5000m, ExtendDay = 30 }, paid, true);
+            LoanLogic.SetLoanPaymentEdit(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today, InterestAmount = 500m, GiveAmount = 5000m, ExtendDay = 14 }, paid, true);
 
             LoanInfo saved = LoanLogic.GetLoanInfo(bill.BillHdrID);
             Assert.Equal(5000m, saved.GiveAmount);
             Assert.Equal(5000m, saved.PaymentHistory.Single().PaymentAmount);
+            Assert.Equal(DateTime.Today.AddDays(14), saved.PaymentHistory.Single().EndDate);
             Assert.Equal("A", saved.BillHdr.Status);
         }
 
