@@ -171,16 +171,22 @@ namespace Super.Account.Manager.BusinessLogic
             bill.LoanAmount -= Convert.ToDecimal(since["Added"]);
             bill.GiveAmount = Math.Max(0m, bill.GiveAmount - Convert.ToDecimal(since["Repaid"]));
             bill.GiveBillMoney -= Convert.ToDecimal(since["Fee"]);
-            PaymentHistory start = SQLiteHelper.Query<PaymentHistory>("SELECT * FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryType IN (@Extend, @Add) AND HistoryDate < @HistoryDate ORDER BY HistoryDate DESC LIMIT 1",
-                new { BillHdrID = billHdrID, Extend = HistoryTypeExtend, Add = HistoryTypeAdd, HistoryDate = historyDate }).FirstOrDefault();
-            bill.BeginDate = start == null ? bill.BillDate : start.HistoryDate;
-            // the term ends where that extension set it, otherwise the bill's own term from its begin
-            bill.EndDate = start != null && start.HistoryType == HistoryTypeExtend ? start.EndDate : bill.BeginDate.Value.AddDays(bill.LoanDay);
+            SetTermBefore(bill, historyDate);
             // the extension shown is the one the payment made
             PaymentHistory paid = SQLiteHelper.Query<PaymentHistory>("SELECT * FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryDate = @HistoryDate", new { BillHdrID = billHdrID, HistoryDate = historyDate }).FirstOrDefault();
             if (paid != null && paid.HistoryType == HistoryTypeExtend)
                 bill.LastExtendDay = (paid.EndDate.Date - paid.BeginDate.Date).Days;
             return new List<LoanPaymentInfo> { GetPaymentInfo(bill, historyDate) };
+        }
+
+        /// <summary>Sets the bill's term to the one it had before the payment of historyDate.</summary>
+        private static void SetTermBefore(BillHdr bill, DateTime historyDate)
+        {
+            PaymentHistory start = SQLiteHelper.Query<PaymentHistory>("SELECT * FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryType IN (@Extend, @Add) AND HistoryDate < @HistoryDate ORDER BY HistoryDate DESC LIMIT 1",
+                new { bill.BillHdrID, Extend = HistoryTypeExtend, Add = HistoryTypeAdd, HistoryDate = historyDate }).FirstOrDefault();
+            bill.BeginDate = start == null ? bill.BillDate : start.HistoryDate;
+            // the term ends where that extension set it, otherwise the bill's own term from its begin
+            bill.EndDate = start != null && start.HistoryType == HistoryTypeExtend ? start.EndDate : bill.BeginDate.Value.AddDays(bill.LoanDay);
         }
 
         /// <summary>
@@ -202,14 +208,18 @@ namespace Super.Account.Manager.BusinessLogic
             // the bill's term and state stay as a later payment set them
             bool isLast = Convert.ToInt32(SQLiteHelper.Scalar("SELECT COUNT(*) FROM PaymentHistory WHERE BillHdrID = @BillHdrID AND HistoryDate > @HistoryDate", new { old.BillHdrID, old.HistoryDate })) == 0;
             decimal billMoney = request.IsCompleted ? request.GiveBillMoney : 0m;
+            // a close takes back the term the replaced payment set and records the term before it
+            var term = new BillHdr { BillHdrID = bill.BillHdrID, BillDate = bill.BillDate, LoanDay = bill.LoanDay };
+            if (request.IsCompleted)
+                SetTermBefore(term, old.HistoryDate);
             var history = new
             {
                 old.PaymentHistoryID,
                 HistoryType = request.IsCompleted ? HistoryTypeClose : HistoryTypeExtend,
                 HistoryDate = request.BillDate,
                 // an extension keeps the term it now sets, as the day close reads it back
-                BeginDate = request.IsCompleted ? (DateTime?)null : request.BillDate,
-                EndDate = request.IsCompleted ? (DateTime?)null : request.BillDate.AddDays(request.ExtendDay),
+                BeginDate = request.IsCompleted ? term.BeginDate : request.BillDate,
+                EndDate = request.IsCompleted ? term.EndDate : request.BillDate.AddDays(request.ExtendDay),
                 PaymentAmount = giveAmount,
                 PaymentInterestAmount = request.InterestAmount,
                 PaymentLossAmount = request.LossAmount,
@@ -223,6 +233,11 @@ namespace Super.Account.Manager.BusinessLogic
             if (request.IsCompleted)
             {
                 bill.Status = "C";
+                if (isLast)
+                {
+                    bill.BeginDate = term.BeginDate;
+                    bill.EndDate = term.EndDate;
+                }
             }
             else if (isLast)
             {
@@ -232,7 +247,7 @@ namespace Super.Account.Manager.BusinessLogic
                 bill.EndDate = request.BillDate.AddDays(request.ExtendDay);
             }
             bill.ModifiedDate = DateTime.Now;
-            SQLiteHelper.Execute("UPDATE PaymentHistory SET HistoryType = @HistoryType, HistoryDate = @HistoryDate, BeginDate = IFNULL(@BeginDate, BeginDate), EndDate = IFNULL(@EndDate, EndDate), PaymentAmount = @PaymentAmount, PaymentInterestAmount = @PaymentInterestAmount, PaymentLossAmount = @PaymentLossAmount, MustInterestAmount = @MustInterestAmount, BillMoney = @BillMoney, BillMoneyLoss = @BillMoneyLoss, TotalAmount = @TotalAmount WHERE PaymentHistoryID = @PaymentHistoryID", history);
+            SQLiteHelper.Execute("UPDATE PaymentHistory SET HistoryType = @HistoryType, HistoryDate = @HistoryDate, BeginDate = @BeginDate, EndDate = @EndDate, PaymentAmount = @PaymentAmount, PaymentInterestAmount = @PaymentInterestAmount, PaymentLossAmount = @PaymentLossAmount, MustInterestAmount = @MustInterestAmount, BillMoney = @BillMoney, BillMoneyLoss = @BillMoneyLoss, TotalAmount = @TotalAmount WHERE PaymentHistoryID = @PaymentHistoryID", history);
             SQLiteHelper.Execute("UPDATE BillHdr SET LoanAmount = @LoanAmount, GiveAmount = @GiveAmount, GiveBillMoney = @GiveBillMoney, Status = @Status, LastExtendDay = @LastExtendDay, BeginDate = @BeginDate, EndDate = @EndDate, ModifiedDate = @ModifiedDate WHERE BillHdrID = @BillHdrID", bill);
         }
 
