@@ -217,7 +217,7 @@ namespace Super.Account.Manager.BusinessLogic
                 old.PaymentHistoryID,
                 HistoryType = request.IsCompleted ? HistoryTypeClose : HistoryTypeExtend,
                 HistoryDate = request.BillDate,
-                // an extension keeps the term it now sets, as the day close reads it back
+                // the row keeps the term the payment now sets, as the day close reads it back
                 BeginDate = request.IsCompleted ? term.BeginDate : request.BillDate,
                 EndDate = request.IsCompleted ? term.EndDate : request.BillDate.AddDays(request.ExtendDay),
                 PaymentAmount = giveAmount,
