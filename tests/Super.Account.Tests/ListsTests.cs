@@ -131,8 +131,8 @@ namespace Super.Account.Tests
         public void ACorrectedEarlierPaymentStartsFromTheBillBeforeItAndKeepsTheLaterTerm()
         {
             BillHdr bill = NewBill("303", "AA00000006", 1, DateTime.Today.AddDays(-40), 50000m);
-            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Now.AddHours(-1), InterestAmount = 1000m, GiveAmount = 10000m, ExtendDay = 30 }, null, false, true, false);
-            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Now, InterestAmount = 0m, GiveAmount = 5000m, ExtendDay = 7 }, null, false, true, false);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today.AddMinutes(1), InterestAmount = 1000m, GiveAmount = 10000m, ExtendDay = 30 }, null, false, true, false);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today.AddMinutes(2), InterestAmount = 0m, GiveAmount = 5000m, ExtendDay = 7 }, null, false, true, false);
             PaymentHistory first = LoanLogic.GetLoanInfo(bill.BillHdrID).PaymentHistory.First();
             // both payments are taken back: the first was made on the whole loan, 10 days past the
             // bill's 30-day term, and extended it by 30 days
