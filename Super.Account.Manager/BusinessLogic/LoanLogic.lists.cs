@@ -230,6 +230,11 @@ namespace Super.Account.Manager.BusinessLogic
             };
             bill.GiveAmount += giveAmount;
             bill.GiveBillMoney += billMoney;
+            // the bill counts its extensions as the desk does
+            if (old.HistoryType == HistoryTypeExtend && request.IsCompleted)
+                bill.ExtendCount--;
+            else if (old.HistoryType == HistoryTypeClose && !request.IsCompleted)
+                bill.ExtendCount++;
             if (request.IsCompleted)
             {
                 bill.Status = "C";
@@ -248,7 +253,7 @@ namespace Super.Account.Manager.BusinessLogic
             }
             bill.ModifiedDate = DateTime.Now;
             SQLiteHelper.Execute("UPDATE PaymentHistory SET HistoryType = @HistoryType, HistoryDate = @HistoryDate, BeginDate = @BeginDate, EndDate = @EndDate, PaymentAmount = @PaymentAmount, PaymentInterestAmount = @PaymentInterestAmount, PaymentLossAmount = @PaymentLossAmount, MustInterestAmount = @MustInterestAmount, BillMoney = @BillMoney, BillMoneyLoss = @BillMoneyLoss, TotalAmount = @TotalAmount WHERE PaymentHistoryID = @PaymentHistoryID", history);
-            SQLiteHelper.Execute("UPDATE BillHdr SET LoanAmount = @LoanAmount, GiveAmount = @GiveAmount, GiveBillMoney = @GiveBillMoney, Status = @Status, LastExtendDay = @LastExtendDay, BeginDate = @BeginDate, EndDate = @EndDate, ModifiedDate = @ModifiedDate WHERE BillHdrID = @BillHdrID", bill);
+            SQLiteHelper.Execute("UPDATE BillHdr SET LoanAmount = @LoanAmount, GiveAmount = @GiveAmount, GiveBillMoney = @GiveBillMoney, Status = @Status, ExtendCount = @ExtendCount, LastExtendDay = @LastExtendDay, BeginDate = @BeginDate, EndDate = @EndDate, ModifiedDate = @ModifiedDate WHERE BillHdrID = @BillHdrID", bill);
         }
 
         /// <summary>The borrower of the bill (object 0) and the contacts with them (list 0), newest first.</summary>

@@ -183,11 +183,12 @@ namespace Super.Account.Tests
             // B2 and B3, due yesterday, are extended today, before the two days are closed
             foreach (string billNo in new[] { "B2", "B3" })
                 LoanLogic.SetLoanPayment(new Manager.Data.Loan.LoanPaymentRequest { BillHdrID = Convert.ToInt32(SQLiteHelper.Scalar("SELECT BillHdrID FROM BillHdr WHERE BillNo = @BillNo", new { BillNo = billNo })), BillDate = DateTime.Now, InterestAmount = 5, ExtendDay = 7 }, null, false, true, false);
-            // B3's extension corrected into a close takes its term back: yesterday B3 was still due
+            // B3's extension corrected into a close takes back its term and its count: yesterday B3 was still due
             int b3 = Convert.ToInt32(SQLiteHelper.Scalar("SELECT BillHdrID FROM BillHdr WHERE BillNo = 'B3'"));
             PaymentHistory extension = LoanLogic.GetLoanInfo(b3).PaymentHistory.Single();
             LoanLogic.SetLoanPaymentEdit(new Manager.Data.Loan.LoanPaymentRequest { BillHdrID = b3, BillDate = extension.HistoryDate, InterestAmount = 5, GiveAmount = 100, IsCompleted = true }, extension, true);
             Assert.Equal(today.AddDays(-1), LoanLogic.GetLoanInfo(b3).BillHdr.EndDate);
+            Assert.Equal(0, LoanLogic.GetLastExtendCount(b3));
             LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(-2), CloseNote = "closed later" });
             LoanLogic.SetDailyInfoClose(new DailyInfo { DailyInfoID = today.AddDays(-1), CloseNote = "closed later" });
             Assert.Equal(1, LoanLogic.GetDailyInfoClose(today.AddDays(-2)).DailyInfo.WarningLoanCount);
