@@ -72,8 +72,9 @@ namespace Super.Account.UI.Cash
                 // its date and trans type are loaded.
                 gridList.DataSource = gcFilter.Visible ? CashLogic.GetCashListData(dEFFilterTransDate.DateTime, cmbFilterTransType.Text) : CashLogic.GetCashListData();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Super.Base.Util.MessageInfo.ShowError(ex.Message);
                 return;
             }
             finally
