@@ -95,13 +95,14 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
             // are passed as "" and 0.
             gridControl1.DataSource = LoanLogic.GetLoanTransaction(textSearch.Text, transType, dateBegin.DateTime, dateEnd.DateTime, "", 0);
         }
-        catch
+        catch (Exception ex)
         {
+            MessageInfo.ShowError("Гүйлгээ ачаалахад алдаа гарлаа " + ex.Message);
         }
         finally
         {
             // The finally block clears the flag and hides the loading panel even when the query
-            // throws. Because the exception is swallowed, the grid then keeps its previous data
+            // throws. When the query fails, the grid then keeps its previous data
             // source.
             Execute = false;
             gridView1.HideLoadingPanel();
