@@ -125,7 +125,7 @@ namespace Super.Account.UI.Hospital {
                     goodsGroups = goodsGroup.Split(',').Select(t => int.Parse(t)).ToList();
                 }
 
-                // Any exception from parsing or loading is swallowed. The finally block still
+                // Any exception from parsing or loading is shown to the user. The finally block still
                 // clears the flag and hides the loading panel, so the form stays usable.
                 this.gridControl.DataSource = LoanLogic.GetLoanList(
                     this.textKeyword.Text,
@@ -136,7 +136,8 @@ namespace Super.Account.UI.Hospital {
                     this.calcAmount.Value,
                     string.Empty + lookUpState.EditValue?.ToString(),
                     this.checkOption.Checked);
-            } catch {
+            } catch (Exception exception) {
+                MessageInfo.ShowError(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(11510) + exception.Message, AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(5758));
             } finally {
                 this.isRefresh = false;
                 this.bandedGridView.HideLoadingPanel();
