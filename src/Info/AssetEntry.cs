@@ -72,9 +72,9 @@ namespace Super.Account.UI.Info
         public override void SaveLocal()
         {
             CurrentObject.AssetTypeName = txtAssetType.Text;
-            // Converts the editor's decimal to int, so any fractional part shown by the "n2"
-            // format is dropped on save; 12.75 is stored as 12.
-            CurrentObject.AssetAmount = (int)txtAmount.Value;
+            // Keeps the editor's decimal as it is, so the fractional part shown by the "n2"
+            // format is kept on save.
+            CurrentObject.AssetAmount = txtAmount.Value;
             CurrentObject.AssetOrg = txtAssetOrg.Text;
             CurrentObject.AssetGerchilgeeNo = txtGerchilgeeNo.Text;
             CurrentObject.AssetRealGerchilgeeNo = txtRealGerchilgeeNo.Text;
