@@ -21,6 +21,7 @@ namespace Super.Account.UI.Info
         private LabelControl labelControl2;
         private TextEdit txtS1;
         private LabelControl labelControl3;
+        private AutoColor _currentObject;
 
         public LoanColorEntry()
         {
@@ -34,6 +35,7 @@ namespace Super.Account.UI.Info
         public LoanColorEntry(AutoColor currentObject) : this()
         {
             IsEditMode = true;
+            _currentObject = currentObject;
             txtS1.Text = currentObject.Name;
         }
 
@@ -47,12 +49,11 @@ namespace Super.Account.UI.Info
         /// </summary>
         public override void SaveLocal()
         {
-            // The flag is true only for a new colour and false when editing. Only the typed name
-            // is sent, at most 20 characters by the text box limit.
-            InfoLogic.SetAutoColor(new AutoColor
-            {
-                Name = txtS1.Text
-            }, IsEditMode == false);
+            // The flag is true only for a new colour and false when editing. When editing, the
+            // original record is sent with the typed name, at most 20 characters by the text box limit.
+            AutoColor color = _currentObject ?? new AutoColor();
+            color.Name = txtS1.Text;
+            InfoLogic.SetAutoColor(color, IsEditMode == false);
         }
 
         protected override void Dispose(bool disposing)
