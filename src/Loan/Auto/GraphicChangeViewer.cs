@@ -179,6 +179,10 @@ namespace Super.Account.UI.Loan.Auto
                     {
                         rate = calc_Rate.Value;
                     }
+                    if (!AppConst.PAY_WEEK.Equals(radio_PayType.EditValue))
+                    {
+                        rate = rate / 2;
+                    }
                 }
                 double pv = Convert.ToDouble(rate / 100);
                 // Annuity factor (1 - (1 + pv)^-n) / pv over the amortising periods. For example,
