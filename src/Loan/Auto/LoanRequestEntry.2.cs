@@ -261,7 +261,7 @@ namespace Super.Account.UI.Loan.Auto
                 // This is the present-value annuity factor for a fixed per-period rate. For
                 // example, 2% over 12 periods gives (1 - 1/1.02^12) / 0.02 ≈ 10.575, so a loan of
                 // 100000 gives an installment of about 9456.
-                double annuityFactor = (1.0 - (1.0 / Math.Pow(1.0 + rateFraction, (double) periodCount))) / rateFraction;
+                double annuityFactor = (rateFraction == 0.0) ? ((double) periodCount) : ((1.0 - (1.0 / Math.Pow(1.0 + rateFraction, (double) periodCount))) / rateFraction);
                 List<PaymentSchedule> dataSource = new List<PaymentSchedule>();
                 double installment = Math.Round((double) loanAmount / annuityFactor, 0);
                 // With exactly one period after the interest-only months, no installment is shown.
@@ -296,7 +296,7 @@ namespace Super.Account.UI.Loan.Auto
                 }
                 // Undo the halving so that periodRate is a monthly rate again. It is then split
                 // into a daily rate over a 30-day month, so 1.5 gives 0.05 per day.
-                if (!"D".Equals(this.cmbPaymentFrequency.EditValue))
+                if (!"D".Equals(this.cmbPaymentFrequency.EditValue) && !"D".Equals(this.cmbRateDay.EditValue))
                 {
                     periodRate *= 2M;
                 }
