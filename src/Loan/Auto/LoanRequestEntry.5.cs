@@ -98,11 +98,11 @@ namespace Super.Account.UI.Loan.Auto
                     BillAsset bind = this.gridView1.GetFocusedRow() as BillAsset;
                     if (bind != null)
                     {
-                        // Items in STATUS_DOWN_LOAD are dropped from the grid without being
-                        // tracked. Every other item is marked STATUS_UN_LOAD and kept in
-                        // bindingDeletedContainer, so it is still held as no longer in use after
-                        // it leaves the grid.
-                        if (!BillAsset.STATUS_DOWN_LOAD.Equals(bind.EntityStatus))
+                        // Items never stored (no BillAssetID yet) are dropped from the grid without
+                        // being tracked. Every stored item, edited or not, is marked STATUS_UN_LOAD
+                        // and kept in bindingDeletedContainer, so it is still held as no longer in
+                        // use after it leaves the grid.
+                        if (bind.BillAssetID > 0)
                         {
                             bind.EntityStatus = BillAsset.STATUS_UN_LOAD;
                             bindingDeletedContainer.Add(bind);
