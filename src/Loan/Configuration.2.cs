@@ -349,9 +349,9 @@ namespace Super.Account.UI.Loan
             {
                 var autoTemplateConfigurationData = AutoLogic.GetTemplateByGroups();
 
-                // This line dereferences the result before the null check below, so that check
-                // never protects it.
-                gridControl12.DataSource = autoTemplateConfigurationData.Datas;
+                // A null result leaves the grid without data; the check below guards the
+                // column captions.
+                gridControl12.DataSource = autoTemplateConfigurationData?.Datas;
                 // Only four goods-group columns exist. Groups after the fourth get no column, and
                 // the loop below hides columns from index i onward, so with two groups, columns 6
                 // and 7 are hidden.
