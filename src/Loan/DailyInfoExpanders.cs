@@ -92,9 +92,9 @@ namespace Super.Account.UI.Loan
 
                     // Each value goes through its string form into a double; a decimal separator
                     // that does not match the current culture makes Parse throw, which the catch
-                    // shows as an error. The first bar gets CashAmount although its label is the
+                    // shows as an error. The first bar gets BeginBalance, matching its label of
                     // opening cash.
-                    chartCash.Series[0].Points[0].Values[0] = double.Parse(string.Empty + ((Manager.DailyInfo)dailyInfo.DailyInfo).CashAmount.ToString());
+                    chartCash.Series[0].Points[0].Values[0] = double.Parse(string.Empty + ((Manager.DailyInfo)dailyInfo.DailyInfo).BeginBalance.ToString());
                     chartCash.Series[0].Points[1].Values[0] = double.Parse(string.Empty + incomeTotalAmount.ToString());
                     chartCash.Series[0].Points[2].Values[0] = double.Parse(string.Empty + outcomeTotalAmount.ToString());
 
