@@ -253,10 +253,8 @@ namespace Super.Account.UI.Loan
 				_model.Id = Tools.ConvertObjectToInt(_txtID.Text);
 				_model.Name = _txtName.Text;
 				_model.DisplayName = _txtDisplayName.Text;
-				// The blob is taken again from the editor, not from the copy saved after the
-				// design dialog, so whatever the shared editor holds at this moment is what gets
-				// stored.
-				_model.DesignFileBlob = Encoding.UTF8.GetBytes(_document.richEdit.RtfText);
+				// The blob stored is the copy saved on the model after the design dialog, not
+				// whatever the shared editor holds at this moment.
 				LoanLogic.SaveTemplate(_model);
 				// Reset runs before the editor is cleared, so the grid and a fresh "N" model are
 				// ready before the text goes away.
