@@ -366,7 +366,7 @@ namespace Super.Account.UI.Loan
         {
             // IsLoading stops re-entry: setting editor values below would raise EditValueChanged,
             // which calls back into this method.
-            if (IsLoading)
+            if (IsLoading || CurrentGoods == null)
             {
                 return;
             }
@@ -381,7 +381,10 @@ namespace Super.Account.UI.Loan
                 // DetailValues is replaced, not appended to, so one rebuild always reflects
                 // exactly the current control state.
                 CurrentGoods.DetailValues = new List<BillGoodsDetailValue>();
-                CurrentGoods.GoodsGroupID = SelectedGoodsGroup.GoodsGroupID;
+                if (SelectedGoodsGroup != null)
+                {
+                    CurrentGoods.GoodsGroupID = SelectedGoodsGroup.GoodsGroupID;
+                }
                 //遍历所有动态控件
                 for (int i = layoutControlCount; i > 0; i--)
                 {
@@ -729,7 +732,7 @@ namespace Super.Account.UI.Loan
         /// <param name="e"></param>
         private void EditValueChanged_CalcEdit(object sender, EventArgs e)
         {
-            if (IsLoading)
+            if (IsLoading || CurrentGoods == null)
             {
                 return;
             }
@@ -758,7 +761,7 @@ namespace Super.Account.UI.Loan
         /// <param name="e"></param>
         private void EditValueChanged_SpinEdit(object sender, EventArgs e)
         {
-            if (IsLoading)
+            if (IsLoading || CurrentGoods == null)
             {
                 return;
             }
