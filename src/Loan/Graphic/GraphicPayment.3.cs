@@ -35,7 +35,7 @@ namespace Super.Account.UI.Loan.Graphic
                 }
             } else if (e.Column == OZjmHIoJwm3) {
                 // The cast can yield null, so it is checked below before Status is read.
-                var locItem = AOBmHQILwhB.GetRow(e.ListSourceRowIndex) as Super.Account.Manager.GraphicPayment;
+                var locItem = AOBmHQILwhB.GetRow(AOBmHQILwhB.GetRowHandle(e.ListSourceRowIndex)) as Super.Account.Manager.GraphicPayment;
                 if (e.ListSourceRowIndex  == 0) {
                     e.DisplayText = string.Empty;
                 }
@@ -43,9 +43,9 @@ namespace Super.Account.UI.Loan.Graphic
                     e.DisplayText = string.Empty;
                 }
             } else {
-                // Unlike the branch above, locItem is dereferenced without a null check, so every
-                // row reaching here must be a Super.Account.Manager.GraphicPayment.
-                var locItem = AOBmHQILwhB.GetRow(e.ListSourceRowIndex) as Super.Account.Manager.GraphicPayment;
+                // Rows that are not a Super.Account.Manager.GraphicPayment keep their display text.
+                var locItem = AOBmHQILwhB.GetRow(AOBmHQILwhB.GetRowHandle(e.ListSourceRowIndex)) as Super.Account.Manager.GraphicPayment;
+                if (locItem == null) { return; }
                 // A row counts as settled when its status is "تسویه" or its remaining loan amount
                 // is exactly zero; either one hides the amount columns.
                 if (locItem.Status == "تسویه" || locItem.MustLoanAmount == decimal.Zero) {
