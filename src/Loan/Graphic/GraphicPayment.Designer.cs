@@ -585,7 +585,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.txtrate1.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.txtrate1.Properties.Appearance.Options.UseFont = true;
 			this.txtrate1.Properties.Mask.EditMask = "p";
-			this.txtrate1.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+			this.txtrate1.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
 			this.txtrate1.Size = new System.Drawing.Size(264, 22);
 			this.txtrate1.TabIndex = 2;
 			this.txtrate1.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.UsernameBindingSource_CurrentChanging);
