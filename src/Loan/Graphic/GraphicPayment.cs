@@ -244,15 +244,15 @@ namespace Super.Account.UI.Loan.Graphic
         private void AmountCustomDrawColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
             Super.Account.Manager.GraphicPayment graphic = this.bandedGridView.GetRow(e.RowHandle) as Super.Account.Manager.GraphicPayment;
-            if (graphic.Status == DisplayText.Graphic_Inactive || 
-                graphic.Status == DisplayText.Graphic_Active)
+            if (graphic != null && (graphic.Status == DisplayText.Graphic_Inactive || 
+                graphic.Status == DisplayText.Graphic_Active))
             {
                 e.Appearance.BackColor = Color.DodgerBlue;
                 e.Appearance.ForeColor = Color.White;
                 e.Appearance.Options.UseBackColor = true;
                 e.Appearance.Options.UseForeColor = true;
             }
-            else if (graphic.GraphicPaymentID == 0 && e.Column != null)
+            else if (graphic != null && graphic.GraphicPaymentID == 0 && e.Column != null)
             {
                 var column = e.Column as BandedGridColumn;
                 if (column != null && this.gridBandPayment.Columns.Contains(column))
@@ -275,7 +275,7 @@ namespace Super.Account.UI.Loan.Graphic
 
         private void RateLoanEditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            calculate();
+            this.BeginInvoke((MethodInvoker)calculate);
         }
         /// <summary>
         /// Rejects any new loan amount above the appraised maximum in calcMaxAmount. The check is
@@ -317,6 +317,10 @@ namespace Super.Account.UI.Loan.Graphic
                 return;
             }
             List<Super.Account.Manager.GraphicPayment> graphics = this.gridControlGraphic.DataSource as List<Super.Account.Manager.GraphicPayment>;            
+            if (graphics == null)
+            {
+                return;
+            }
             var activeGraphics = graphics.Where(p => p.Status == DisplayText.Graphic_Active).ToList();
             if (activeGraphics == null || activeGraphics.Count == 0)
             {
