@@ -97,6 +97,7 @@ namespace Super.Account.UI.Loan
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             m_PhoneTextEdit.Focus();
         }
         #endregion
