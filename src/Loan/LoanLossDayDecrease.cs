@@ -93,9 +93,15 @@ namespace Super.Account.UI.Loan
 
 				return;
 			}
-			// Throws FormatException if the editor value is null, since the fallback string cannot
-			// parse.
-			LossDay = int.Parse(lossDayCalcEdit.EditValue?.ToString() ?? "");
+			// An empty or unparsable editor value blocks saving.
+			int parsedLossDay;
+			if (!int.TryParse(lossDayCalcEdit.EditValue?.ToString() ?? "", out parsedLossDay))
+			{
+				MessageInfo.ShowWarning("Please enter the number of days.", "WARNING");
+
+				return;
+			}
+			LossDay = parsedLossDay;
 			// On demo databases non-owners may waive at most three days: with 10 current days, 7
 			// passes and 6 is refused.
 			if (AppConfiguration.DatabaseName.Contains("demo") && !StartupInfo.IsOwner && this.maxLossDay > 3 && this.maxLossDay - 3 > this.LossDay)
