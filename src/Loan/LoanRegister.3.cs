@@ -135,9 +135,8 @@ namespace Super.Account.UI.Loan
             }
             else if (AppConfiguration.LoanRateCalculateType == "New2")
             {
-                // Any exception in this path is swallowed by the empty catch, and the labels keep
-                // their previous values. For example, First throws when no LoanTime matches the
-                // chosen day.
+                // Any exception in this path is caught below, and the rate, fee and total labels
+                // are cleared. For example, First throws when no LoanTime matches the chosen day.
                 try
                 {
                     decimal InterestValue = 0;
@@ -292,9 +291,8 @@ namespace Super.Account.UI.Loan
 
                     if (AppConfiguration.DatabaseName.Contains("100408"))
                     {
-                        // The test is whether goods group 8 exists at all, not whether the pledged
-                        // item belongs to it.
-                        if (LoanLogic.GetGoodsGroup().Count(o => o.GoodsGroupID == 8) > 0)
+                        // The test is whether the pledged item belongs to goods group 8.
+                        if (Tools.ConvertUniversal<int>(this.NCsyeHZWXJ.EditValue) == 8)
                         {
                             switch (loanDay)
                             {
@@ -342,7 +340,12 @@ namespace Super.Account.UI.Loan
                     this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
                     this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
                 }
-                catch { }
+                catch
+                {
+                    this.JQqyq2UZ30.Text = string.Empty;
+                    this.gOaC7MOSu2.Text = string.Empty;
+                    this.BeHCPt5esL.Text = string.Empty;
+                }
             }
             else
             {
