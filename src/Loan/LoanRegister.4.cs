@@ -161,9 +161,10 @@ namespace Super.Account.UI.Loan
 					{
 						if (AppConfiguration.DatabaseName.Contains("san_callatia"))
 						{
-							// selectedBorrower is dereferenced without a null check in this
-							// branch. Group and term pairs not listed keep a MonthRate of 0.
-							if (this.selectedBorrower.GoodsGroupID == 3)
+							// With no selected borrower the bill's own goods group is used. Group
+							// and term pairs not listed keep a MonthRate of 0.
+							int borrowerGroupID = this.selectedBorrower != null ? this.selectedBorrower.GoodsGroupID : billHdr.GoodsGroupID;
+							if (borrowerGroupID == 3)
 							{
 								if (billHdr.LoanDay == 7)
 								{
@@ -178,7 +179,7 @@ namespace Super.Account.UI.Loan
 									billHdr.MonthRate = 8M;
 								}
 							}
-							else if (this.selectedBorrower.GoodsGroupID == 6)
+							else if (borrowerGroupID == 6)
 							{
 								if (billHdr.LoanDay == 7)
 								{
@@ -189,7 +190,7 @@ namespace Super.Account.UI.Loan
 									billHdr.MonthRate = 6M;
 								}
 							}
-							else if (this.selectedBorrower.GoodsGroupID == 2 || this.selectedBorrower.GoodsGroupID == 12)
+							else if (borrowerGroupID == 2 || borrowerGroupID == 12)
 							{
 								billHdr.MonthRate = 6M;
 							}
@@ -199,6 +200,7 @@ namespace Super.Account.UI.Loan
 							// the error.
 							billHdr.DayRate = billHdr.MonthRate / billHdr.LoanDay;
 							billHdr.LostDayRate = billHdr.DayRate;
+							percent = billHdr.DayRate;
 						}
 						else
 						{
@@ -215,7 +217,7 @@ namespace Super.Account.UI.Loan
 									// Only tests whether the borrower's group is among the known
 									// goods groups. Terms other than 7, 10, 14 or 30 give a rate
 									// of 0.
-									bool flag = LoanLogic.GetGoodsGroup().Count((GoodsGroup m) => m.GoodsGroupID == this.selectedBorrower.GoodsGroupID) > 0;
+									bool flag = LoanLogic.GetGoodsGroup().Count((GoodsGroup m) => m.GoodsGroupID == (this.selectedBorrower != null ? this.selectedBorrower.GoodsGroupID : billHdr.GoodsGroupID)) > 0;
 									decimal num6 = 0M;
 									if (flag)
 									{
@@ -246,7 +248,7 @@ namespace Super.Account.UI.Loan
 									billHdr.MonthRate = num6;
 									billHdr.DayRate = d2;
 								}
-								else if (AppConfiguration.DatabaseName.Contains("elbenia_pelvatra") && this.selectedBorrower.GoodsGroupID != 3)
+								else if (AppConfiguration.DatabaseName.Contains("elbenia_pelvatra") && (this.selectedBorrower != null ? this.selectedBorrower.GoodsGroupID : billHdr.GoodsGroupID) != 3)
 								{
 									// Only 7- and 14-day terms get a rate; every other term is
 									// saved with 0.
@@ -321,8 +323,8 @@ namespace Super.Account.UI.Loan
 					billHdr.GiveAmount = 0M;
 					billHdr.GiveBillMoney = this.chkDirectGiveBillMoney.Checked ? (decimal)AppConfiguration.BillMoney : 0M;
 					billHdr.IsMultiGoods = 'N';
-					// This assignment replaces any LostDayRate set in the "random" branch above
-					// with the loss percent, which may come from the borrower's own LossRate.
+					// LostDayRate takes the loss percent, which may come from the borrower's own
+					// LossRate or from the day rate set in the "random" branch above.
 					billHdr.LostDayRate = percent;
 					billHdr.WaitDay = AppConfiguration.LoanWaitDay;
 					if (AppConfiguration.DatabaseName.Contains("evmenix_lombard") && billHdr.LoanDay != 30)
@@ -451,7 +453,7 @@ namespace Super.Account.UI.Loan
 							{
 								d4 = 6M;
 							}
-							decimal dayRate = d4 / extendDay;
+							decimal dayRate = extendDay != 0 ? d4 / extendDay : 0M;
 							loanPaymentRequest.MonthRate = d4;
 							loanPaymentRequest.DayRate = dayRate;
 						}
