@@ -303,6 +303,7 @@ namespace Super.Account.UI.Loan
             qlMCxviY3u.Text = "本次赎当";
             HsICNEYsns.Text = "应还总费用";
             VBmC2Hnud3.Text = "本次续当手续费";
+            VBmC2Hnud3.Visible = UQHVHo1Oda.Visible = true;
             if (nRiy8Snmeo != null)
             {
                 var moneyGive2 = Tools.ConvertUniversal<decimal>(ib1VYWPTiW.Tag);
