@@ -94,11 +94,11 @@ namespace Super.Account.UI.Loan
 				loanBillContract.LoanGiveAmount = this.LoanTxtGiveAmount.Text + ((this.LoanCheckPrintEnvestors.Checked || AppConfiguration.BillMoney <= 0) ? "" : (" + veresija " + Tools.NumberToStringFormat(AppConfiguration.BillMoney, 0, true)));
 				loanBillContract.LoanDay = this.SauthTime();
 				loanBillContract.LoanRateAmount = this.LoanTxtRate.Text;
-				// Both placeholders are filled from the rate text box and MonthRate, not DayRate,
-				// so the "daily" figure shows the header's MonthRate, rounded to 2 places here and
+				// Both placeholders are filled from the rate text box and DayRate,
+				// so the "daily" figure shows the header's DayRate, rounded to 2 places here and
 				// to 4 in LoanMonthRate.
-				loanBillContract.LoanRateFullAmount = string.Format("{0}% месечно, {1}% дневно", this.LoanTxtRate.Text, Tools.NumberToStringFormat(prmBillHdr.MonthRate, 2, false));
-				loanBillContract.LoanMonthRate = string.Format("{0}% месечно ({1}% дневна каматна стапка)", this.LoanTxtRate.Text, Tools.NumberToStringFormat(prmBillHdr.MonthRate, 4, false));
+				loanBillContract.LoanRateFullAmount = string.Format("{0}% месечно, {1}% дневно", this.LoanTxtRate.Text, Tools.NumberToStringFormat(prmBillHdr.DayRate, 2, false));
+				loanBillContract.LoanMonthRate = string.Format("{0}% месечно ({1}% дневна каматна стапка)", this.LoanTxtRate.Text, Tools.NumberToStringFormat(prmBillHdr.DayRate, 4, false));
 				loanBillContract.LoanRate = Tools.NumberToStringFormat(prmBillHdr.MonthRate, 4, false);
 				loanBillContract.DayRate = Tools.NumberToStringFormat(prmBillHdr.DayRate, 4, false);
 				loanBillContract.LostRate = Tools.NumberToStringFormat(prmBillHdr.LostDayRate, 4, false);
