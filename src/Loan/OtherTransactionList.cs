@@ -132,8 +132,9 @@ namespace Super.Account.UI.Loan
                 // value.
                 gridTransaction.DataSource = LoanLogic.GetLoanTransaction(txtNumber.Text, TypeId, dateFrom.DateTime, dateTo.DateTime, "" + cmbOperator.EditValue?.ToString(), calcAmount.Value);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageInfo.ShowError("خطا در حین عملیات:" + ex.Message, "خطا در عملیات");
             }
             finally
             {
