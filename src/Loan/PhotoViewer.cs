@@ -132,7 +132,8 @@ namespace Super.Account.UI.Loan
         }
 
         /// <summary>
-        /// Builds one gallery group per bill that has photos. In Edit mode with no photos it still
+        /// Builds one gallery group per bill that has photos, and in Edit mode always one for the
+        /// edited bill, whose ID comes first. In Edit mode with no photos it still
         /// creates an empty group so that the add and apply handlers have a Groups[0]. In Preview
         /// with no photos it shows a message and the form closes.
         /// </summary>
@@ -157,7 +158,7 @@ namespace Super.Account.UI.Loan
                 listBillHdr.ForEach(t =>
                 {
                     var lstPic = listBillPicture.Where(p => p.BillHdrID == t.BillHdrID).ToList();
-                    if (lstPic.Count > 0)
+                    if (lstPic.Count > 0 || (mode == PhotoViewerMode.Edit && t.BillHdrID == _billHdrID))
                     {
                         // A missing BeginDate collapses both date parts to empty strings, so the
                         // caption becomes "PHIẾU SỐ:<no>   <cost>" with the cost formatted to 0
@@ -210,9 +211,12 @@ namespace Super.Account.UI.Loan
                     {
                         using (fs)
                         {
-                            // The image is decoded while the stream is still open; the resulting
-                            // GalleryItem is what ends up in Groups[0].
-                            Image img = Image.FromStream(fs);
+                            // The image is decoded from an in-memory copy of the file that stays
+                            // open with the image; the resulting GalleryItem is what ends up in Groups[0].
+                            MemoryStream ms = new MemoryStream();
+                            fs.CopyTo(ms);
+                            ms.Position = 0;
+                            Image img = Image.FromStream(ms);
                             galleryControl.Gallery.BeginUpdate();
                             galleryControl.Gallery.Groups[0].Items.Add(new GalleryItem(img, "", ""));
                             galleryControl.Gallery.EndUpdate();
@@ -273,10 +277,7 @@ namespace Super.Account.UI.Loan
                 }
                 // New entries are appended to any list the caller set beforehand, so a reused list
                 // keeps its old items as well as the new ones.
-                if (ListBillPicture == null)
-                {
-                    ListBillPicture = new List<BillPicture>();
-                }
+                List<BillPicture> pictures = ListBillPicture == null ? new List<BillPicture>() : new List<BillPicture>(ListBillPicture);
 
                 // Every item is re-encoded from its Image, including ones loaded from the
                 // database. The whole list is saved, not just the additions.
@@ -284,13 +285,14 @@ namespace Super.Account.UI.Loan
                 {
                     BillPicture billPicture = new BillPicture();
                     billPicture.Picture = Tools.ImageToByteArray(item.Image);
-                    ListBillPicture.Add(billPicture);
+                    pictures.Add(billPicture);
                 }
 
                 // Only Edit mode writes to the database. In New mode the caller reads
                 // ListBillPicture after DialogResult.OK.
                 if (mode == PhotoViewerMode.Edit)
-                    LoanLogic.SaveBillPicture(_billHdrID, ListBillPicture);
+                    LoanLogic.SaveBillPicture(_billHdrID, pictures);
+                ListBillPicture = pictures;
 
                 this.DialogResult = DialogResult.OK;
                 this.Close();
