@@ -94,8 +94,10 @@ namespace Super.Account.UI.Loan
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageInfo.ShowError("Е-баримт илгээхэд системд алдаа гарлаа. " + ex.Message, SuperMobil.translate("income.loan.msgPartner"));
+                return;
             }
             if (posApiResult == null)
             {
