@@ -132,8 +132,9 @@ namespace Super.Account.UI.Loan
                     intList = ((IEnumerable<string>)s.Split(',')).Select<string, int>((Func<string, int>)(t => int.Parse(t))).ToList<int>();
                 this.gridControl.DataSource = (object)Super.Account.Manager.BusinessLogic.LoanLogic.GetRcvList(stringList, this.dateFrom.DateTime, this.dateTo.DateTime, intList);
             }
-            catch
+            catch (Exception ex)
             {
+                Super.Base.Util.MessageInfo.ShowError("系統錯誤：" + ex.Message, "錯誤");
             }
             finally
             {
