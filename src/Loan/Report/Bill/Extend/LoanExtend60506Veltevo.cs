@@ -203,9 +203,8 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 var lblIntPay = GetLabelWithBorder("xrLabel5461", intPayString, DevExpress.XtraPrinting.TextAlignment.MiddleLeft, textWidth, DefaultHeight, xPos, yPos, false);
                 yPos += lblIntPay.SizeF.Height;
 
-                // Reuses the formatted total, including principal and fees, not only the interest
-                // figure.
-                string intTotalString = @"利息は￥" + total;
+                // Prints the interest figure alone, without principal and fees.
+                string intTotalString = @"利息は￥" + Tools.NumberToStringFormat(payment.PaymentInterestAmount, 0, true);
                 var lbl54 = GetLabel("xrLabel554", intTotalString, DevExpress.XtraPrinting.TextAlignment.MiddleLeft, textWidth, DefaultHeight, xPos, yPos);
                 yPos += lbl54.SizeF.Height;
 
