@@ -85,7 +85,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     var nx = 100 + pnum * 200;
                     var label1 = GetLabel("lbl_col_0", p7, TextAlignment.MiddleLeft, 200, yrIncreasement, nx, ny);
                     this.Detail.Controls.Add(label1);
-                    var p8 = $"= 1,000.00";
+                    var p8 = $"= {p6}";
                     nx = 100 + (pnum - 1) * 200;
 
                     var label6 = GetLabel("lbl_col_-1", p8, TextAlignment.MiddleLeft, 200, yrIncreasement, nx, ny);
