@@ -168,8 +168,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend {
 
                 float x = 150;
                 float width = 733.15f;
-                // Inside this custom date format, "mm" means minutes, not month.
-                string text = "" + $"{paymentInfo.HistoryDate:yyyyÄê mmÔÂ ddÈÕ}";
+                string text = "" + $"{paymentInfo.HistoryDate:yyyyÄê MMÔÂ ddÈÕ}";
                 var label1 = GetLabel("LabelBreachDay374", text, TextAlignment.TopLeft, width, STREET_HEIGHT, x, y);
                 // The total line is placed directly below the date line, offset by one label
                 // height.
@@ -190,7 +189,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend {
             if (h >= 7) {
                 h = h + 1;
             }
-            h = h % 7;
+            h = (h > 7 && h % 7 == 0) ? 7 : h % 7;
             return (h - 1) * STREET_HEIGHT + startPos;
         }
 
