@@ -94,9 +94,9 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     // The repayment and break-contract cells sit side by side at the same y0. Each
                     // x advances by the previous label's width (300, then 300), so the amount cell
                     // starts 600 units to the right.
-                    var payLabel1 = GetLabel(".偿还", isBreakContract ? payAmount : "", DevExpress.XtraPrinting.TextAlignment.MiddleCenter, 300f, mLineHeightMax, x0, y0);
+                    var payLabel1 = GetLabel(".偿还", isBreakContract ? "" : payAmount, DevExpress.XtraPrinting.TextAlignment.MiddleCenter, 300f, mLineHeightMax, x0, y0);
                     x0 += payLabel1.SizeF.Width;
-                    var payLabel2 = GetLabel(".撕票", isBreakContract ? "" : payAmount, DevExpress.XtraPrinting.TextAlignment.MiddleCenter, 300f, mLineHeightMax, x0, y0);
+                    var payLabel2 = GetLabel(".撕票", isBreakContract ? payAmount : "", DevExpress.XtraPrinting.TextAlignment.MiddleCenter, 300f, mLineHeightMax, x0, y0);
                     x0 += payLabel2.SizeF.Width;
                     var payLabel3 = GetLabel(".方数", debitAmount, DevExpress.XtraPrinting.TextAlignment.MiddleCenter, 240f, mLineHeightMax, x0, y0);
                     this.Detail.Controls.Add(payLabel1);
