@@ -183,6 +183,12 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 			string moneymore = "支付金额=" + sx6;
 			var xxx1u = GetLabel("xxx1u", moneymore, TextAlignment.MiddleLeft, x3u, HR, x2u, y1u, 9.75f);
 
+			Detail.Controls.Add(xrip12);
+			Detail.Controls.Add(xrip13);
+			Detail.Controls.Add(xrip14);
+			Detail.Controls.Add(xrip15);
+			Detail.Controls.Add(xrip16);
+			Detail.Controls.Add(xrip17);
 			Detail.Controls.Add(xxx2u);
 			Detail.Controls.Add(xxx1u);
 		}
