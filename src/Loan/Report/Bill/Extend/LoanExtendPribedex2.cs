@@ -50,12 +50,12 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // throws ArgumentOutOfRangeException.
                 PaymentHistory infoLast = paymentInfos[count - 1];
                 string textTodayShort = infoLast.BeginDate.ToString("dd/MM/yyyy");
-                // "hh" is the 12-hour clock with no AM/PM marker, so 14:05 and 02:05 print the
-                // same.
-                string textTodayLong = infoLast.BeginDate.ToString("hh:mm:ss");
+                // "HH" is the 24-hour clock, so 14:05 and 02:05 print
+                // differently.
+                string textTodayLong = infoLast.BeginDate.ToString("HH:mm:ss");
 
                 string endDateShort = infoLast.EndDate.ToString("dd/MM/yyyy");
-                string endDateLong = infoLast.EndDate.ToString("hh:mm:ss");
+                string endDateLong = infoLast.EndDate.ToString("HH:mm:ss");
 
                 // The balance labels are added only when the last entry carries a principal
                 // payment. The balance shown is the loanAmount argument, not a figure from the
