@@ -141,11 +141,12 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
         }
         /// <summary>
         /// Maps a payment count onto a seven-row cycle in which the count 7 is skipped. Counts 1-6
-        /// give rows 1-6, count 7 becomes 8 and wraps to 1, 8 becomes 9 and wraps to 2, and so on.
+        /// give rows 1-6, count 7 becomes 8 and wraps to 1, 8 becomes 9 and wraps to 2, and so on;
+        /// 13 becomes 14 and is taken as row 7.
         /// Row 0 is never reached from a count of 7 or more, and 0 itself yields (0 - 1) * height,
         /// i.e. one row above start.
         /// </summary>
-        private float GetCycledRowY(int row, float start, float height) { if (row >= 7) { row++; } row %= 7; return (row - 1) * height + start; }
+        private float GetCycledRowY(int row, float start, float height) { if (row >= 7) { row++; } row = (row > 7 && row % 7 == 0) ? 7 : row % 7; return (row - 1) * height + start; }
 
         private float GetRowY(int row, float start, float height) { return (row - 1) * height + start; }
 
