@@ -49,9 +49,9 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 int count = paymentInfos.Count;
                 PaymentHistory lastPayment = paymentInfos[count - 1];
                 string text = lastPayment.BeginDate.ToString("yyyy-MM-dd");
-                // The trailing plus is added whenever BillMoney is positive, yet BillMoney's own
-                // amount is never appended to this cell.
-                string text11 = string.Concat(Tools.NumberToStringFormat(lastPayment.PaymentInterestAmount, 0, true), lastPayment.BillMoney > decimal.Zero ? " + " : "");
+                // Whenever BillMoney is positive, a plus and BillMoney's own amount are appended
+                // to this cell.
+                string text11 = string.Concat(Tools.NumberToStringFormat(lastPayment.PaymentInterestAmount, 0, true), lastPayment.BillMoney > decimal.Zero ? " + " + Tools.NumberToStringFormat(lastPayment.BillMoney, 0, true) : "");
                 if (lastPayment.PaymentLossAmount > decimal.Zero)
                 {
                     text11 += " + ";
