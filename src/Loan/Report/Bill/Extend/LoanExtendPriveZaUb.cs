@@ -66,9 +66,8 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // it.
                 float startYn = GetStartYn(count + 1, startPosition + 136, this.rowHeight);
                 float startXn = startX;
-                // This first cell is placed one rowHeight lower than the other six cells of the
-                // same row, which all use startYn.
-                XRLabel label1 = GetLabel("lbOrder", str19, TextAlignment.MiddleCenter, 130f, this.rowHeight, startXn, startYn + this.rowHeight, 8f);
+                // This first cell is placed at startYn like the other six cells of the same row.
+                XRLabel label1 = GetLabel("lbOrder", str19, TextAlignment.MiddleCenter, 130f, this.rowHeight, startXn, startYn, 8f);
                 startXn += label1.SizeF.Width;
 
                 XRLabel label2 = GetLabel("lbLendDeritemMoney", str3, TextAlignment.MiddleLeft, 100f, this.rowHeight, startXn, startYn, 8f);
