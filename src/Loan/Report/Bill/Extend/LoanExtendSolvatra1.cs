@@ -132,7 +132,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 paymentOffsetY = startPosition + 80;
                 var paymentOffsetX = 130f;
                 var paymentWidth = 733.15f;
-                var paymentDate = GetLabel("paymentDate", "Ngày đóng: " + paymentInfo.HistoryDate.ToString("hh:mm"),
+                var paymentDate = GetLabel("paymentDate", "Ngày đóng: " + date + " " + paymentInfo.HistoryDate.ToString("HH:mm"),
                     TextAlignment.MiddleLeft, paymentWidth, LineHeight - 30, paymentOffsetX, paymentOffsetY, 9);
                 // The lines are stacked using each label's height of LineHeight - 30 = 30, so the
                 // three lines take 90 units.
