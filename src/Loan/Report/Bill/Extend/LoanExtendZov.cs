@@ -186,7 +186,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 var beginX = 130;
                 var itemWidth = 733.15f + 0f; // 等寬
 
-                current2 = $"貸款金額：{paymentinfo.HistoryDate:yyyyMMdd} 貸款天數：{loanDay}天";
+                current2 = $"貸款金額：{Base.Util.Tools.NumberToStringFormat(paymentinfo.PaymentAmount, 0, true)} 貸款天數：{loanDay}天";
                 var label1 = GetLabel("jNKbvMtJQl6", current2, DevExpress.XtraPrinting.TextAlignment.MiddleLeft, itemWidth, space - 30, beginX, nowY, (float)9);
 
                 // Each line is stacked by the height of the one before, which is space-30 = 50
