@@ -137,13 +137,15 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend.Zenvetra
     /// <summary>
     /// Maps a payment count to a row offset. Counts of 7 or more skip one slot before wrapping
     /// modulo 7; for example count 7 becomes 8, then 8 % 7 = 1, giving row 0. A count of 6 gives
-    /// row 5. Counts 13, 20 and so on give num1 = 0 and land one row above the start.
+    /// row 5. Counts 13, 20 and so on give num1 = 0, which is taken as 7, giving row 6.
     /// </summary>
     private float GetRowPosition(int dayOfTheWeek, float startPosition, float labelHeight)
     {
       if (dayOfTheWeek >= 7)
         ++dayOfTheWeek;
       int num1 = dayOfTheWeek % 7;
+      if (num1 == 0)
+        num1 = 7;
       return (float) (num1 - 1) * labelHeight + startPosition;
     }
 
