@@ -130,11 +130,11 @@ namespace Super.Account.UI.Loan.Report.Bill.Good
         private float GetRowY(int d, float e, float i)
         {
             // Maps a 1-based row number onto a form with six usable rows: 1..6 stay as is, 7
-            // becomes 8 and wraps to row 1, 8 becomes 9 and wraps to row 2. Without the increment,
-            // 7 would give 0 and a Y one row above the first row.
+            // wraps to row 1, 8 wraps to row 2, and 13 wraps to row 1 again, so no row number
+            // gives 0 and a Y one row above the first row.
             if (d >= 7)
             {
-                d++;
+                d = (d - 1) % 6 + 1;
             }
             d %= 7;
             // Row 1 sits at the start position e; each later row is i lower. Example with i = 55,
