@@ -19,10 +19,11 @@ namespace Super.Account.UI.Loan.Report.Bill {
             var BorrowerRegNo =  lstLoanBillContract[0].BorrowerRegNo;
             // A null or empty number becomes ten full-width spaces, so every box prints blank and
             // all ten Substring calls stay in range. A non-empty number shorter than ten
-            // characters throws ArgumentOutOfRangeException.
+            // characters is padded with full-width spaces, so its remaining boxes print blank.
             if (string.IsNullOrEmpty( BorrowerRegNo)) {
                 BorrowerRegNo = "　　　　　　　　　　";
             }
+            BorrowerRegNo = BorrowerRegNo.PadRight(10, '\u3000');
             // Each box takes exactly one character. This overwrites the designer's placeholder
             // text, such as "－" and "×".
             xrLabel_CustomerRegNo01.Text = BorrowerRegNo.Substring(0, 1);
