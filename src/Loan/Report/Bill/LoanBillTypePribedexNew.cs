@@ -684,7 +684,7 @@ namespace Super.Account.UI.Loan.Report.Bill {
             this.topRowDayLabel.BorderWidth = 1F;
             this.topRowDayLabel.Dpi = 254F;
             this.topRowDayLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[CalInterestRate]+\'%\'")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[LoanDay]")});
             this.topRowDayLabel.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.topRowDayLabel.LocationFloat = new DevExpress.Utils.PointFloat(1297.801F, 104.375F);
             this.topRowDayLabel.Name = "topRowDayLabel";
