@@ -31,10 +31,10 @@ namespace Super.Account.UI.Loan
             textTotalCost.Text = Tools.NumberToStringFormat(_packetNo * Tools.SMS_UNIT_PRICE, 0, true);
 
             labelInfo.Text = string.Format(
-                @"شما در حال حاضر {0} عدد بسته پیامک در صف کاری جهت تسویه دارید می باشید ، جهت تسویه هزینه یک بسته {1} تومان ({2} پیامک)",
+                @"شما در حال حاضر {0} عدد بسته پیامک در صف کاری جهت تسویه دارید می باشید ، جهت تسویه هزینه یک بسته {1} تومان (جمع کل {2} تومان)",
                 Tools.NumberToStringFormat(_packetNo, 0, true),
-                textTotalCost.Text,
-                Tools.SMS_UNIT_PRICE);
+                Tools.NumberToStringFormat(Tools.SMS_UNIT_PRICE, 0, true),
+                textTotalCost.Text);
 
         }
 
