@@ -201,6 +201,8 @@ namespace Super.Account.UI.Loan
 					{
 						MessageInfo.ShowError(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(57220) + posApiResult.errorCode + AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(57122) + posApiResult.message, AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(5758));
 					}
+					chkLosePrint.Checked = false;
+					return;
 				}
 				else
 				{
@@ -212,6 +214,8 @@ namespace Super.Account.UI.Loan
 					if (posApiResult.success != null && posApiResult.success.ToLower() == AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(57012))
 					{
 						MessageInfo.ShowError(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(57026) + posApiResult.errorCode + AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(57122) + posApiResult.message, AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(5758));
+						chkLosePrint.Checked = false;
+						return;
 					}
 					else
 					{
