@@ -211,7 +211,7 @@ namespace Super.Account.UI.Phone
 			// TryParse leaves 0 when EditValue is null or not numeric, so only marks with BrandID
 			// 0 would be listed.
 			int.TryParse(lueBrand.EditValue?.ToString(), out selectBrandID);
-			var marks = m_allMarks.Where(t => t.BrandID == selectBrandID);
+			var marks = m_allMarks.Where(t => t.BrandID == selectBrandID).ToList();
 			lueMark.Properties.DataSource = marks;
 		}
 
@@ -295,7 +295,7 @@ namespace Super.Account.UI.Phone
 			}
 			else
 			{
-				content = content.Substring(0, content.Length - 2);
+				content = content.Substring(0, content.Length - 1);
 			}
 			lnkRestore.Text = content;
 		}
@@ -403,7 +403,7 @@ namespace Super.Account.UI.Phone
 			}
 			else
 			{
-				content = content.Substring(0, content.Length - 2);
+				content = content.Substring(0, content.Length - 1);
 			}
 			lnkFault.Text = content;
 		}
