@@ -109,7 +109,7 @@ namespace Super.Account.UI.Phone
 			catch (Exception ex)
 			{
 				MessageInfo.ShowError(Strings.PhoneEntry_PhoneList_PhoneList_Баримт_дууссаны_дараа_алдаа_гарсан_ + ex.Message, Strings._Мэдээлэл_);
-				Close();
+				Load += (s, e) => Close();
 			}
 		}
 
@@ -259,6 +259,10 @@ namespace Super.Account.UI.Phone
 								// path until it is viewed or saved.
 								item.File = filemodel;
 								item.FileName = name;
+								if (item.Status != "INSERT")
+								{
+									item.Status = "UPDATE";
+								}
 							}
 						}
 					}
