@@ -188,7 +188,7 @@ namespace Super.Account.UI.Loan.Auto
                 // Annuity factor (1 - (1 + pv)^-n) / pv over the amortising periods. For example,
                 // at pv = 0.01 and n = 12, x ≈ 11.255, so a principal of 10,000,000 gives an
                 // instalment of about 888,488.
-                double x = (1 - 1 / (Math.Pow((1 + pv), dayTerm))) / pv;
+                double x = pv == 0 ? dayTerm : (1 - 1 / (Math.Pow((1 + pv), dayTerm))) / pv;
                 List<PaymentSchedule> ret = new List<PaymentSchedule>();
                 double amountNum = Math.Round(Convert.ToDouble(trueAmount) / x, 0);
                 ///tinh phuong phap equivody
