@@ -381,7 +381,7 @@ namespace Super.Account.UI.Loan.Graphic
                 // Present-value annuity factor. With a period rate of 0.02 over 12 periods: (1 -
                 // 1/1.02^12) / 0.02 ≈ (1 - 0.7885) / 0.02 ≈ 10.575. A loan of 1,000,000 then gives
                 // a level payment of about 94,560.
-                double annuityFactor = (1d - 1d / Math.Pow(1d + periodRate, periods)) / periodRate;
+                double annuityFactor = periodRate == 0 ? periods : (1d - 1d / Math.Pow(1d + periodRate, periods)) / periodRate;
                 List<GraphicLoanData> rows = new List<GraphicLoanData>();
                 double payment = (double)loanAmount / annuityFactor;
                 // Restores the full monthly rate, because interest per row is charged by actual
