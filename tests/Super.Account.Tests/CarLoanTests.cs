@@ -58,7 +58,7 @@ namespace Super.Account.Tests
                 TestSupport.Field<SimpleButton>(dialog, "btnSave").PerformClick();
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
                 Assert.Equal("Орон сууц", dialog.CurrentObject.AssetTypeName);
-                Assert.Equal(12m, dialog.CurrentObject.AssetAmount);
+                Assert.Equal(12.75m, dialog.CurrentObject.AssetAmount);
                 Assert.Equal("A", dialog.CurrentObject.EntityStatus);
                 Assert.Equal(Resource.AssetAdd, dialog.Text);
             }
@@ -92,6 +92,33 @@ namespace Super.Account.Tests
             Assert.Equal("1234УБА, 13 rows, Дорж, 0.5", saved.BillCars[0].CarNo + ", " + saved.PaymentSchedules.Count + " rows, " + saved.Borrower.LastName + ", " + saved.BillHdr.LostDayRate);
             // The request number offered was taken, so the next request is offered the one after it.
             Assert.Equal(2, SystemLogic.GetInvoiceNumberLoan1("IV")[0]);
+        }
+
+        [Fact]
+        public void CarLoanScheduleChargesTheMonthlyRateByDayAndNothingAtAZeroRate()
+        {
+            using (var form = new LoanRequestEntry())
+            {
+                form.Show();
+                var groups = TestSupport.Field<RadioGroup>(form, "rgBillType");
+                groups.SelectedIndex = groups.Properties.Items.GetItemIndexByValue(4);
+                TestSupport.Field<CalcEdit>(form, "seCarPrice").Value = 10000000m;
+                TestSupport.Field<CalcEdit>(form, "seLoanNumber").Value = 6000000m;
+                var rate = TestSupport.Field<CalcEdit>(form, "spnMonthRate");
+                var schedule = TestSupport.Field<GridControl>(form, "gridSchedule");
+
+                // Twice a month, interest by day: 3% a month is 0.1% a day.
+                rate.Value = 3m;
+                TestSupport.Field<RadioGroup>(form, "cmbPaymentFrequency").SelectedIndex = 1;
+                var rows = schedule.DataSource as List<PaymentSchedule>;
+                Assert.True(rows[2].LoanDay > 0 && rows[2].LoanDay < 20);
+                Assert.Equal(Math.Round(rows[2].LoanAmount * 0.001m * rows[2].LoanDay, 0), rows[2].RateLoanAmount);
+
+                rate.Value = 0m;
+                rows = schedule.DataSource as List<PaymentSchedule>;
+                Assert.Equal("0, 6000000", rows.Sum(r => r.RateLoanAmount) + ", " + rows.Sum(r => r.GiveLoanAmount));
+            }
+            Assert.Empty(support.Messages);
         }
 
         [Fact]
