@@ -90,6 +90,7 @@ namespace Super.Account.UI.Loan
 
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
         }
 
         private void InitControl()
