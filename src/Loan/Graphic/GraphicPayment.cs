@@ -217,6 +217,7 @@ namespace Super.Account.UI.Loan.Graphic
 
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             this.textEdit3.Focus();
         }
 
