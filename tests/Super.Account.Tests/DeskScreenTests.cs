@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
+using Super.Account.DAL.SQLite;
 using Super.Account.Manager;
 using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager.Common;
@@ -174,6 +175,29 @@ namespace Super.Account.Tests
             Assert.Equal(2, printed.Count);
             Assert.Contains(printed[0].RenderedTexts, t => t.Text == Super.Account.Manager.Common.Configuration.ReportBillRule);
             Assert.Contains(printed[1].RenderedTexts, t => t.Text == "300,000");
+            // The daily figure of the contract is the bill's day rate, not its month rate.
+            Assert.Contains(printed[1].RenderedTexts, t => t.Text.EndsWith("(0.2000% дневна каматна стапка)"));
+        }
+
+        [Fact]
+        public void WithRatesByGroupAndTermANewBorrowersLoanTakesItsGroupsRateAndLosesAtTheDayRate()
+        {
+            Super.Account.Manager.Common.Configuration.DatabaseName = "san_callatia";
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+            SQLiteHelper.Execute("UPDATE Settings SET Value = 'random' WHERE Name = 'LoanRateCalculateType'");
+            LoanLogic.SetLoanDefaultValues();
+            using (var entry = new LoanEntry())
+            {
+                entry.Show();
+                var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                FillNewLoan(desk, 3, 300000m);
+                TestSupport.Field<GridLookUpEdit>(desk, "cboGroup").EditValue = 3;
+                TestSupport.Field<LookUpEdit>(desk, "TyhyDCDrBd").EditValue = 3;
+                TestSupport.Call(desk, "ActionProc");
+            }
+            BillHdr bill = LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false).Single().BillHdr;
+            Assert.Equal(8m, bill.MonthRate);
+            Assert.Equal(bill.DayRate, bill.LostDayRate);
         }
 
         [Fact]
