@@ -434,6 +434,20 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void GoodsInfoTakesInputBeforeAGroupIsChosenAndAfterItsOnlyItemIsDeleted()
+        {
+            using (var goods = new GoodsInfo())
+            {
+                goods.Show();
+                Application.DoEvents();
+                TestSupport.Field<TextEdit>(goods, "edtGoodsWeight").Text = "5";
+                TestSupport.Call(goods, "delete_Click", null, EventArgs.Empty);
+                TestSupport.Field<CalcEdit>(goods, "edtTotalCost").Value = 1000m;
+                Assert.Empty(goods.ListBillGoods);
+            }
+        }
+
+        [Fact]
         public void PledgedGoodsShowTheirStoredGroupAndPrice()
         {
             var stored = new List<BillGoods> { new BillGoods { BillGoodsID = 1, GoodsGroupID = 2, GoodsName = "IMEI 356938035643809.", Cost = 250000m, GoodsQty = 1, DetailValues = new List<BillGoodsDetailValue>() } };
