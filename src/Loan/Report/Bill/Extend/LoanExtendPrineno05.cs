@@ -136,12 +136,12 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 		{
 			// Rows wrap every seven lines. From row 7 up the index is shifted by one before the
 			// modulo, so row 7 lands on form line 1. With height 70: row 3 gives start + 140, row
-			// 7 gives start + 0, and row 13 gives start - 70 because 14 % 7 is 0.
+			// 7 gives start + 0, and row 13 gives start + 420 because 14 is taken as line 7.
 			if (row >= 7)
 			{
 				row++;
 			}
-			row %= 7;
+			row = (row > 7 && row % 7 == 0) ? 7 : row % 7;
 			return (float)(row - 1) * height + start;
 		}
 
