@@ -130,14 +130,16 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend.S13
 
     /// <summary>
     /// Maps a payment count to a row offset. From 7 on, one slot is skipped before the count wraps
-    /// modulo 7, so 7 maps to row 0 and multiples of 7 minus one, such as 13, map to one row above
-    /// the start.
+    /// modulo 7, so 7 maps to row 0 and multiples of 7 minus one, such as 13, map to row 6, the
+    /// seventh line.
     /// </summary>
     private float GetRowPosition(int dayOfTheWeek, float startPosition, float labelHeight)
     {
       if (dayOfTheWeek >= 7)
         ++dayOfTheWeek;
       int num1 = dayOfTheWeek % 7;
+      if (num1 == 0)
+        num1 = 7;
       return (float) (num1 - 1) * labelHeight + startPosition;
     }
 
