@@ -4,8 +4,13 @@ using System.ComponentModel;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 using Super.Account.Manager;
+using Super.Account.Manager.BusinessLogic;
+using Super.Account.Manager.Common;
 using Super.Account.Manager.Entity.Loan;
 using Super.Account.UI.Loan.Report.Bill;
+using Super.Account.UI.Loan.Report.Bill.Extend;
+using Super.Account.UI.Loan.Report.Bill.Extend.S13;
+using Super.Account.UI.Loan.Report.Bill.Extend.Zenvetra;
 using Super.Account.UI.Loan.Report.Bill.Good;
 using Super.Account.UI.Loan.Report.Data;
 using Super.Base.Util;
@@ -137,6 +142,82 @@ namespace Super.Account.Tests
             report.DataSource = new BindingList<LoanBillContract>();
 
             Assert.Throws<ArgumentOutOfRangeException>(() => report.CreateDocument());
+        }
+
+        /// <summary>A loan's payment history of the given length, as the extension receipts get it.</summary>
+        private static List<PaymentHistory> History(int count, decimal paymentAmount = 0m, decimal billMoney = 0m)
+        {
+            return Enumerable.Range(1, count).Select(n => new PaymentHistory
+            {
+                HistoryType = "EXTEND",
+                HistoryDate = DateTime.Today.AddMinutes(30 + n),
+                BeginDate = DateTime.Today.AddMinutes(n),
+                EndDate = DateTime.Today.AddMinutes(n).AddDays(30),
+                PaymentAmount = paymentAmount,
+                PaymentInterestAmount = 12000m,
+                MustInterestAmount = 12000m,
+                BillMoney = billMoney
+            }).ToList();
+        }
+
+        private static float Top(XtraReport report, string name)
+        {
+            return report.Bands.Cast<Band>().SelectMany(b => b.Controls.Cast<XRControl>()).First(c => c.Name == name).LocationFloat.Y;
+        }
+
+        [Fact]
+        public void TheThirteenthExtensionPrintsOnTheTable()
+        {
+            var layouts = new List<Tuple<string, Func<List<PaymentHistory>, XtraReport>>>
+            {
+                Tuple.Create<string, Func<List<PaymentHistory>, XtraReport>>("LabelStartDate389", h => new LoanExtendDorraVo(true, 1020f, h, 400000m, null)),
+                Tuple.Create<string, Func<List<PaymentHistory>, XtraReport>>("column_dateExtand", h => new LoanExtendPrinenoNew(true, 1020f, h, 400000m, null)),
+                Tuple.Create<string, Func<List<PaymentHistory>, XtraReport>>("ExtendStartDate2", h => new LoanExtendPrineno05(true, 1020f, h, 400000m, null)),
+                Tuple.Create<string, Func<List<PaymentHistory>, XtraReport>>("labelDateBegin", h => new LoanExtendZenvetra1(true, 1020f, h, 400000m, null)),
+                Tuple.Create<string, Func<List<PaymentHistory>, XtraReport>>("labelDateBegin", h => new LoanExtendS13(true, 1020f, h, 400000m, null)),
+                Tuple.Create<string, Func<List<PaymentHistory>, XtraReport>>("BeginDateLabel", h => new LoanExtendGood(true, 1020f, 900f, h, 400000m, null))
+            };
+            foreach (var layout in layouts)
+            {
+                float first = Top(layout.Item2(History(1)), layout.Item1);
+                var thirteenth = layout.Item2(History(13));
+
+                Assert.True(Top(thirteenth, layout.Item1) >= first, thirteenth.GetType().Name);
+            }
+        }
+
+        [Fact]
+        public void ARedemptionSlipPrintsItsDateAndAmounts()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+            var history = History(1, 400000m);
+
+            var veltevo = new LoanExtend60506Veltevo(false, 1000f, history, decimal.Zero);
+            var zov = new LoanExtendZov(false, 750f, 900f, history, decimal.Zero, 30);
+            var norvizo = new LoanExtendNorvizo(false, 1000f, history, decimal.Zero);
+            var dorraVo = new LoanExtendDorraVo(false, 1100f, history, decimal.Zero, null);
+            foreach (var report in new XtraReport[] { veltevo, zov, norvizo, dorraVo })
+                report.CreateDocument();
+
+            Assert.Equal("利息は￥12,000", veltevo.GetRenderedText("xrLabel554"));
+            Assert.Equal("貸款金額：400,000 貸款天數：30天", zov.GetRenderedText("jNKbvMtJQl6"));
+            Assert.Equal("400,000", norvizo.GetRenderedText("xrip13b"));
+            Assert.Equal("412,000", norvizo.GetRenderedText("xxp5"));
+            Assert.Contains(history[0].HistoryDate.ToString("MM") + "ÔÂ", dorraVo.GetRenderedText("LabelBreachDay374"));
+        }
+
+        [Fact]
+        public void AnExtensionSlipPrintsEachAmountInItsCell()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+            var priveZaNew = new LoanExtendPriveZaNew(true, 600f, 900f, History(2, billMoney: 3000m), 400000m, 30);
+            var jss4 = new LoanExtendElvimexJSS4(true, 600f, 900f, History(2, 50000m), 350000m, 30);
+            priveZaNew.CreateDocument();
+            jss4.CreateDocument();
+
+            Assert.Contains(priveZaNew.RenderedTexts, t => t.Text == "12,000 + 3,000");
+            Assert.Equal("偿还 50,000", jss4.GetRenderedText(".偿还"));
+            Assert.Equal("", jss4.GetRenderedText(".撕票"));
         }
 
         [Fact]
