@@ -198,6 +198,21 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void PhoneEntryNotesTheChosenFaultAndRestoreItemsWhole()
+        {
+            using (var entry = new PhoneEntry())
+            {
+                TestSupport.Field<DevExpress.XtraBars.BarCheckItem>(entry, "bciFault1").Checked = true;
+                TestSupport.Field<DevExpress.XtraBars.BarCheckItem>(entry, "bciRestore1").Checked = true;
+                TestSupport.Call(entry, "popupFault_CloseUp", null, EventArgs.Empty);
+                TestSupport.Call(entry, "popupRestore_CloseUp", null, EventArgs.Empty);
+                TestSupport.Call(entry, "SaveData");
+
+                Assert.EndsWith("; 电池膨胀; 电池膨胀; ", entry.Item.Note);
+            }
+        }
+
+        [Fact]
         public void PhoneOrderStoresTheTotalOfItsLines()
         {
             using (var list = new PhoneList())

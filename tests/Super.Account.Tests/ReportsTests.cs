@@ -123,6 +123,15 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void AShortRegisterNumberFillsItsBoxesAndLeavesTheRestBlank()
+        {
+            var report = Render(new LoanBillType6050611(), Contract("УБ991", 30));
+
+            Assert.Equal("1", Printed(report, "xrLabel_CustomerRegNo05"));
+            Assert.Equal("　", Printed(report, "xrLabel_CustomerRegNo06"));
+        }
+
+        [Fact]
         public void OnlyTheMarkOfTheLoanTermPrints()
         {
             var monthly = Render(new LoanBillType6New1(), Contract("УБ99112233", 30));
