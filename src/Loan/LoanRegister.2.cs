@@ -48,7 +48,7 @@ namespace Super.Account.UI.Loan
         /// <param name="isClear">是否清空期限</param>
         private void SetBillData(bool isClear = true)
         {
-            if (yqFCoIaA4X.SelectedTabPage == vVlCwFhndC)
+            if (tabControl.SelectedTabPage == loanTabPage)
             {
 
                 #region 基本信息
@@ -56,55 +56,55 @@ namespace Super.Account.UI.Loan
                 // This must run before the category is cleared, because the result is reused as
                 // the default category.
                 GetBillMaxPopedomValue();
-                ABtC5tbPQa.Text = string.Empty;
-                JnxVAJrc5q.Text = string.Empty;
-                EFoy9qAVLp.Text = string.Empty;
-                EwQVGIovoE.Text = string.Empty;
-                rdeyUHbvfE.Text = string.Empty;
-                j5tykSliEl.Text = string.Empty;
-                NCsyeHZWXJ.EditValue = null;
+                txtBuyRegNo.Text = string.Empty;
+                txtLastName.Text = string.Empty;
+                txtFirstName.Text = string.Empty;
+                txtAddress.Text = string.Empty;
+                txtPhoneMobile.Text = string.Empty;
+                txtPhoneWork.Text = string.Empty;
+                cboGroup.EditValue = null;
 
                 // The default category is only applied when it is positive. Otherwise the category
                 // stays empty.
                 if (_maxPopedomValue > 0)
                 {
 
-                    NCsyeHZWXJ.EditValue = _maxPopedomValue;
+                    cboGroup.EditValue = _maxPopedomValue;
 
                 }
-                TyhyDCDrBd.EditValue = null;
-                VoeyNJR3XI.Text = string.Empty;
-                p1jCs0iKOO.EditValue = null;
+                loanTimeLookUpEdit.EditValue = null;
+                txtGoodsName.Text = string.Empty;
+                dtpEndDate.EditValue = null;
 
                 #endregion
 
                 #region 当票信息
 
-                wUXydvR5JY.Value = 0;
-                jnGVWVPG89.Value = 0;
+                numBuyAmount.Value = 0;
+                numLoanAmount.Value = 0;
 
-                gOaC7MOSu2.Text = string.Empty;
-                BeHCPt5esL.Text = string.Empty;
-                JQqyq2UZ30.Text = string.Empty;
-                cm3yWP2jNN.Checked = false;
+                LoanTxtTotalAmount.Text = string.Empty;
+                LoanTxtInterest.Text = string.Empty;
+                LoanTxtRate.Text = string.Empty;
+                chkDirectGiveBillMoney.Checked = false;
                 // When this setting is on, the checkbox stays unchecked and locked. Nothing here
                 // enables it again.
                 if (AppConfiguration.IsBillMoneyClose)
                 {
-                    cm3yWP2jNN.Enabled = false;
+                    chkDirectGiveBillMoney.Enabled = false;
                 }
 
-                Yr4VPerX1D.Text = string.Empty;
-                DTcVgZX8OH.Value = 0;
-                TZiVygdp1E.Value = 0;
-                KUrVCv6ILf.Value = 1;
-                ABtC5tbPQa.Focus();
+                txtLocation.Text = string.Empty;
+                txtBuyGoodsWeight.Value = 0;
+                txtBuyGoodsStandart.Value = 0;
+                numBuyQty.Value = 1;
+                txtBuyRegNo.Focus();
 
                 //上传图片重新加载
                 ListBillPicture = new List<BillPicture>();
                 if (AppConfiguration.DatabaseName.Contains("welnelio"))
                 {
-                    Yr4VPerX1D.Text = "无证";
+                    txtLocation.Text = "无证";
                 }
                 BillGoods = new List<BillGoods>();
                 gMXVcpnuo5.Text = "收款";
@@ -184,7 +184,7 @@ namespace Super.Account.UI.Loan
         private decimal GetLoanRealMonth(decimal totalMoney)
         {
 
-            // The day count comes from the term currently selected in TyhyDCDrBd, so the term must
+            // The day count comes from the term currently selected in loanTimeLookUpEdit, so the term must
             // be set before this is called.
             int days = SauthTime();
             // Divides the monthly amount by 30 to get a daily amount, rounded to 8 places, then
@@ -204,8 +204,8 @@ namespace Super.Account.UI.Loan
         /// </summary>
         private void lookUpEditType_EditValueChanged(object sender, EventArgs e)
         {
-            List<GoodsGroup> list = NCsyeHZWXJ.Properties.DataSource as List<GoodsGroup>;
-            int goodsGroupId = Tools.ConvertUniversal<int>(NCsyeHZWXJ.EditValue);
+            List<GoodsGroup> list = cboGroup.Properties.DataSource as List<GoodsGroup>;
+            int goodsGroupId = Tools.ConvertUniversal<int>(cboGroup.EditValue);
 
             //过滤期限
             GoodsGroup current = list.Find(p => p.GoodsGroupID == goodsGroupId);
@@ -267,7 +267,7 @@ namespace Super.Account.UI.Loan
                     }
                 }
 
-                TyhyDCDrBd.Properties.DataSource = filteredList;
+                loanTimeLookUpEdit.Properties.DataSource = filteredList;
                 if (filteredList.Count > 0)
                 {
                     // The first filtered term becomes the default. It is looked up again in the
@@ -275,10 +275,10 @@ namespace Super.Account.UI.Loan
                     LoanTime time = AppConfiguration.LoanTimes.Find(p => p.LoanTimeID == filteredList[0].LoanTimeID);
                     if (time != null)
                     {
-                        TyhyDCDrBd.EditValue = time.LoanTimeID;
+                        loanTimeLookUpEdit.EditValue = time.LoanTimeID;
                         // This runs after the EditValue assignment above, because GetLoanRealMonth
                         // reads the day count from the term that was just selected.
-                        cACVxNWXBD.Value = GetLoanRealMonth(time.InterestMonth);
+                        rateCalcEdit.Value = GetLoanRealMonth(time.InterestMonth);
                     }
                 }
             }
@@ -289,7 +289,7 @@ namespace Super.Account.UI.Loan
                 {
                     allTimes = allTimes.Where(p => p.EntryArray.Count == 0).ToList();
                 }
-                TyhyDCDrBd.Properties.DataSource = allTimes;
+                loanTimeLookUpEdit.Properties.DataSource = allTimes;
             }
 
             // This runs after the filtering above and replaces the term list completely, whether
@@ -315,11 +315,11 @@ namespace Super.Account.UI.Loan
                 else if (goodsGroupId == 13)
                     otherDays = new int[1] { 15 };
                 List<LoanTime> list1 = list0.Where(p => !otherDays.Contains(p.LoanDay)).ToList();
-                TyhyDCDrBd.Properties.DataSource = list1;
-                TyhyDCDrBd.EditValue = 0;
+                loanTimeLookUpEdit.Properties.DataSource = list1;
+                loanTimeLookUpEdit.EditValue = 0;
             }
 
-            TyhyDCDrBd.Enabled = true;
+            loanTimeLookUpEdit.Enabled = true;
 
             // This is stored even when it is null, so an unmatched category clears the saved
             // group.
@@ -344,7 +344,7 @@ namespace Super.Account.UI.Loan
             try
             {
                 _isSetTime = true;
-                DateTime borrowDate = kOxCmnU7PQ.DateTime;
+                DateTime borrowDate = dtpBuyDate.DateTime;
                 int loanDay = SauthTime();
 
                 if (AppConfiguration.DatabaseName.Contains("pelvirio"))
@@ -354,33 +354,33 @@ namespace Super.Account.UI.Loan
                     // on the 30th.
                     loanDay = loanDay - 1;
                 }
-                p1jCs0iKOO.DateTime = borrowDate.AddDays(loanDay);
+                dtpEndDate.DateTime = borrowDate.AddDays(loanDay);
 
                 if (AppConfiguration.LoanRateCalculateType == @"按押当金额")
                 {
-                    decimal loanMoney = jnGVWVPG89.Value;
+                    decimal loanMoney = numLoanAmount.Value;
                     // Finds the first tier in list order whose ConfigLoanMoney is at least the
                     // loan amount. This assumes the tiers are ordered by amount in ascending
                     // order. If the amount is above every tier, the rate is left unchanged.
                     InterestConfig id = AppConfiguration.LoanInterestConfigs.Find(p => p.ConfigLoanMoney >= loanMoney);
                     if (id != null)
                     {
-                        cACVxNWXBD.Value = id.InterestMonth;
+                        rateCalcEdit.Value = id.InterestMonth;
                     }
                 }
                 else if (AppConfiguration.LoanRateCalculateType == @"按押当期限")
                 {
                     LoanTime id = AppConfiguration.LoanTimes.Find(
                         p =>
-                            p.LoanTimeID == (TyhyDCDrBd.EditValue is int ? (int)TyhyDCDrBd.EditValue : 0));
+                            p.LoanTimeID == (loanTimeLookUpEdit.EditValue is int ? (int)loanTimeLookUpEdit.EditValue : 0));
                     if (id != null)
                     {
                         decimal interestMonth = id.InterestMonth;
-                        cACVxNWXBD.Value = interestMonth;
+                        rateCalcEdit.Value = interestMonth;
                     }
                     else
                     {
-                        cACVxNWXBD.Value = 0;
+                        rateCalcEdit.Value = 0;
                     }
                 }
                 SetInterest(-1, -1);
@@ -406,8 +406,8 @@ namespace Super.Account.UI.Loan
             }
 
             decimal loanMoney = Tools.ConvertUniversal<decimal>(e.NewValue);
-            decimal maxPopedom = wUXydvR5JY.Value;
-            // Amounts above the ceiling held in wUXydvR5JY are rejected before the new value is
+            decimal maxPopedom = numBuyAmount.Value;
+            // Amounts above the ceiling held in numBuyAmount are rejected before the new value is
             // committed. That ceiling is reset to 0 by SetBillData, so until it is set again any
             // positive amount is blocked.
             if (loanMoney > maxPopedom)
@@ -425,7 +425,7 @@ namespace Super.Account.UI.Loan
                     // The flag is raised only around the rate assignment so that the rate editor's
                     // own handlers do not run this calculation again.
                     _isSetTime = true;
-                    cACVxNWXBD.Value = id.InterestMonth;
+                    rateCalcEdit.Value = id.InterestMonth;
                     _isSetTime = false;
                 }
             }
@@ -433,16 +433,16 @@ namespace Super.Account.UI.Loan
             {
                 LoanTime id = AppConfiguration.LoanTimes.Find(
                     p =>
-                        p.LoanTimeID == (TyhyDCDrBd.EditValue is int ? (int)TyhyDCDrBd.EditValue : 0));
+                        p.LoanTimeID == (loanTimeLookUpEdit.EditValue is int ? (int)loanTimeLookUpEdit.EditValue : 0));
                 _isSetTime = true;
                 if (id != null)
                 {
                     decimal interestMonth = id.InterestMonth;
-                    cACVxNWXBD.Value = interestMonth;
+                    rateCalcEdit.Value = interestMonth;
                 }
                 else
                 {
-                    cACVxNWXBD.Value = 0;
+                    rateCalcEdit.Value = 0;
                 }
                 _isSetTime = false;
             }
@@ -457,7 +457,7 @@ namespace Super.Account.UI.Loan
         /// <returns></returns>
         private int SauthTime()
         {
-            int loanTimeId = Tools.ConvertUniversal<int>(TyhyDCDrBd.EditValue);
+            int loanTimeId = Tools.ConvertUniversal<int>(loanTimeLookUpEdit.EditValue);
             LoanTime currentObj = AppConfiguration.LoanTimes.Find(p => p.LoanTimeID == loanTimeId);
             if (currentObj == null)
             {

@@ -22,7 +22,7 @@ namespace Super.Account.UI.Loan
             // -1 is the "not supplied" marker for both parameters, so a real amount or rate of -1
             // cannot be passed in and is replaced by the editor's value.
             if (loanAmount == -1)
-                loanAmount = this.jnGVWVPG89.Value;
+                loanAmount = this.numLoanAmount.Value;
 
             if (AppConfiguration.LoanRateCalculateType == "New")
             {
@@ -33,7 +33,7 @@ namespace Super.Account.UI.Loan
                 if (interestConfig != null)
                 {
                     if (fullRate == -1)
-                        fullRate = this.cACVxNWXBD.Value;
+                        fullRate = this.rateCalcEdit.Value;
                     decimal interestDayPercent = interestConfig.InterestDay;
                     decimal lossPercent = AppConfiguration.LoanLossPercent;
                     int dayOfMonth = this.SauthTime();
@@ -43,7 +43,7 @@ namespace Super.Account.UI.Loan
                     {
                         // When the goods group carries its own monthly rate, that rate wins and
                         // the manual rate editor is locked. The else branch unlocks it again.
-                        this.cACVxNWXBD.Enabled = false;
+                        this.rateCalcEdit.Enabled = false;
                         fullRate = pNRyM9ZAUe.MonthRate;
 
                         if (pNRyM9ZAUe.LossRate > 0)
@@ -72,14 +72,14 @@ namespace Super.Account.UI.Loan
                     }
                     else
                     {
-                        this.cACVxNWXBD.Enabled = true;
+                        this.rateCalcEdit.Enabled = true;
                         if (dayOfMonth > 0)
                             interestDayPercent = fullRate / 30;
                     }
 
                     // These branch overrides run after the goods-group rate and replace it. For
                     // example, 7 divided by 30 gives a daily rate of 0.2333.
-                    if (AppConfiguration.DatabaseName.Contains("100157") && this.kOxCmnU7PQ.DateTime > new DateTime(2017, 11, 1))
+                    if (AppConfiguration.DatabaseName.Contains("100157") && this.dtpBuyDate.DateTime > new DateTime(2017, 11, 1))
                     {
                         int[] specialGoodsGroupIds = new int[] { 3, 18 };
                         if (AppConfiguration.DatabaseName.Contains("100465"))
@@ -102,12 +102,12 @@ namespace Super.Account.UI.Loan
                         lossPercent = 0;
                     }
 
-                    this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(fullRate, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                    this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                    this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(fullRate, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                    this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                     // Tag keeps the unformatted decimal so other code can read the exact rate
                     // without parsing the formatted label.
-                    this.JQqyq2UZ30.Tag = interestDayPercent;
-                    this.STrCAFQy9w.Tag = lossPercent;
+                    this.LoanTxtRate.Tag = interestDayPercent;
+                    this.LoanTxtLossRate.Tag = lossPercent;
 
                     // For example, a loan of 1,000,000 at 0.2 per day over 30 days gives a fee of
                     // 60,000.
@@ -129,8 +129,8 @@ namespace Super.Account.UI.Loan
                         if (AppConfiguration.DatabaseName.Contains("100313"))
                             InterestValue = 0;
                     }
-                    this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
-                    this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
+                    this.LoanTxtTotalAmount.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
+                    this.LoanTxtInterest.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
                 }
             }
             else if (AppConfiguration.LoanRateCalculateType == "New2")
@@ -163,16 +163,16 @@ namespace Super.Account.UI.Loan
 
                             //محاسبه کارمزد
                             InterestValue = (loanAmount * interestDayPercent / 100);
-                            this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                            this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
-                            this.JQqyq2UZ30.Tag = interestDayPercent;
-                            this.STrCAFQy9w.Tag = lossPercent;
+                            this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                            this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                            this.LoanTxtRate.Tag = interestDayPercent;
+                            this.LoanTxtLossRate.Tag = lossPercent;
                         }
                     }
                     else
                     {
                         LoanTime selectedTime = AppConfiguration.LoanTimes.First(p => p.Day == loanDay);
-                        interestMonthPercent = this.cACVxNWXBD.Value;
+                        interestMonthPercent = this.rateCalcEdit.Value;
 
                         if (fullRate != -1)
                             interestMonthPercent = fullRate;
@@ -183,7 +183,7 @@ namespace Super.Account.UI.Loan
 
                             if (pNRyM9ZAUe != null && pNRyM9ZAUe.MonthRate > 0)
                             {
-                                this.cACVxNWXBD.Enabled = false;
+                                this.rateCalcEdit.Enabled = false;
                                 interestMonthPercent = pNRyM9ZAUe.MonthRate;
 
                                 if (AppConfiguration.DatabaseName.Contains("100435"))
@@ -199,7 +199,7 @@ namespace Super.Account.UI.Loan
                                 // term. For example, 6 over 14 days gives 0.4286 per day.
                                 interestDayPercent = Math.Round(interestMonthPercent / loanDay, 4);
                             }
-                            else this.cACVxNWXBD.Enabled = true;
+                            else this.rateCalcEdit.Enabled = true;
 
                             if (AppConfiguration.DatabaseName.Contains("100435"))
                             {
@@ -258,10 +258,10 @@ namespace Super.Account.UI.Loan
                             if (AppConfiguration.RateByHand)
                                 interestDayPercent = interestMonthPercent / loanDay;
 
-                            this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                            this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
-                            this.JQqyq2UZ30.Tag = interestDayPercent;
-                            this.STrCAFQy9w.Tag = lossPercent;
+                            this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                            this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                            this.LoanTxtRate.Tag = interestDayPercent;
+                            this.LoanTxtLossRate.Tag = lossPercent;
 
                             // The fee uses the unrounded month / loanDay, even if a rounded daily
                             // rate was shown above. The displayed daily figure and the charged fee
@@ -292,7 +292,7 @@ namespace Super.Account.UI.Loan
                     if (AppConfiguration.DatabaseName.Contains("100408"))
                     {
                         // The test is whether the pledged item belongs to goods group 8.
-                        if (Tools.ConvertUniversal<int>(this.NCsyeHZWXJ.EditValue) == 8)
+                        if (Tools.ConvertUniversal<int>(this.cboGroup.EditValue) == 8)
                         {
                             switch (loanDay)
                             {
@@ -314,10 +314,10 @@ namespace Super.Account.UI.Loan
 
                         interestDayPercent = interestMonthPercent / loanDay;
 
-                        this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                        this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
-                        this.JQqyq2UZ30.Tag = interestDayPercent;
-                        this.STrCAFQy9w.Tag = lossPercent;
+                        this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                        this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                        this.LoanTxtRate.Tag = interestDayPercent;
+                        this.LoanTxtLossRate.Tag = lossPercent;
                     }
 
                     // The one-day fee times the days. For example, 1,000,000 at 0.2857 per day
@@ -337,14 +337,14 @@ namespace Super.Account.UI.Loan
                     if (InterestValue <= AppConfiguration.MinInterestAmount)
                         InterestValue = AppConfiguration.MinInterestAmount;
 
-                    this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
-                    this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
+                    this.LoanTxtTotalAmount.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
+                    this.LoanTxtInterest.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
                 }
                 catch
                 {
-                    this.JQqyq2UZ30.Text = string.Empty;
-                    this.gOaC7MOSu2.Text = string.Empty;
-                    this.BeHCPt5esL.Text = string.Empty;
+                    this.LoanTxtRate.Text = string.Empty;
+                    this.LoanTxtTotalAmount.Text = string.Empty;
+                    this.LoanTxtInterest.Text = string.Empty;
                 }
             }
             else
@@ -365,10 +365,10 @@ namespace Super.Account.UI.Loan
                 decimal lossPercent = AppConfiguration.LoanLossPercent;
                 int dayOfMonth = this.SauthTime();
 
-                this.JQqyq2UZ30.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                this.STrCAFQy9w.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
-                this.JQqyq2UZ30.Tag = interestDayPercent;
-                this.STrCAFQy9w.Tag = lossPercent;
+                this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                this.LoanTxtRate.Tag = interestDayPercent;
+                this.LoanTxtLossRate.Tag = lossPercent;
 
                 // For example, 600,000 at 5 is 30,000 per month. Divided by 30 and multiplied by
                 // 14 days, the fee is 14,000.
@@ -377,8 +377,8 @@ namespace Super.Account.UI.Loan
                 InterestValue = Tools.AmountIncreaseTotal(InterestValue);
                 if (InterestValue <= AppConfiguration.MinInterestAmount)
                     InterestValue = AppConfiguration.MinInterestAmount;
-                this.gOaC7MOSu2.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
-                this.BeHCPt5esL.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
+                this.LoanTxtTotalAmount.Text = Tools.NumberToStringFormat(loanAmount + InterestValue, 0, true);
+                this.LoanTxtInterest.Text = Tools.NumberToStringFormat(InterestValue, 0, true);
             }
         }
 
@@ -390,21 +390,21 @@ namespace Super.Account.UI.Loan
             // The flag blocks re-entry, because setting the loan value below raises this event
             // again.
             if (kImyj1cryU) return;
-            decimal n1 = this.wUXydvR5JY.Value;
-            decimal n2 = this.jnGVWVPG89.Value;
+            decimal n1 = this.numBuyAmount.Value;
+            decimal n2 = this.numLoanAmount.Value;
             // The loan may never exceed the item's value. A larger loan is clipped to the value
             // and is not rejected.
             if (n1 < n2)
             {
                 kImyj1cryU = true;
-                this.jnGVWVPG89.Value = n1;
+                this.numLoanAmount.Value = n1;
                 kImyj1cryU = false;
             }
         }
 
         private void registerNo_Changed(object d, EventArgs e)
         {
-            string registerNo = this.ABtC5tbPQa.Text;
+            string registerNo = this.txtBuyRegNo.Text;
             // Only a well-formed registration number triggers a lookup. Anything else signals "no
             // borrower" with null.
             if (Tools.IsRegisterNo(registerNo))
@@ -412,14 +412,14 @@ namespace Super.Account.UI.Loan
                 Borrower borrower = LoanLogic.GetBorrowerInfo(registerNo);
                 if (borrower != null)
                 {
-                    this.EFoy9qAVLp.Text = borrower.Name;
-                    this.JnxVAJrc5q.Text = borrower.LastName;
-                    this.rdeyUHbvfE.Text = borrower.Phone1;
-                    this.j5tykSliEl.Text = borrower.Phone2;
-                    this.EwQVGIovoE.Text = borrower.Address;
+                    this.txtFirstName.Text = borrower.Name;
+                    this.txtLastName.Text = borrower.LastName;
+                    this.txtPhoneMobile.Text = borrower.Phone1;
+                    this.txtPhoneWork.Text = borrower.Phone2;
+                    this.txtAddress.Text = borrower.Address;
 
                     // Focus moves on only when a borrower was found and the fields were filled.
-                    this.NCsyeHZWXJ.Focus();
+                    this.cboGroup.Focus();
 
                     // Subscribers receive the found borrower, or null so they can clear what they
                     // show.
@@ -450,21 +450,21 @@ namespace Super.Account.UI.Loan
         {
             // Fields are checked only while this tab page is selected. On any other page the check
             // always passes.
-            if (this.yqFCoIaA4X.SelectedTabPage == this.vVlCwFhndC)
+            if (this.tabControl.SelectedTabPage == this.loanTabPage)
             {
                 // Both combo values must convert to a non-zero id, and the item value and loan
                 // must both be positive.
-                if (string.IsNullOrEmpty(this.WUlCYG3TgV.Text) ||
-                    !Tools.IsRegisterNo(this.ABtC5tbPQa.Text) ||
-                    string.IsNullOrEmpty(this.JnxVAJrc5q.Text) ||
-                    string.IsNullOrEmpty(this.EFoy9qAVLp.Text) ||
-                    string.IsNullOrEmpty(this.rdeyUHbvfE.Text) ||
-                    string.IsNullOrEmpty(this.EwQVGIovoE.Text) ||
-                    Tools.ConvertUniversal<int>(this.NCsyeHZWXJ.EditValue) == 0 ||
-                    Tools.ConvertUniversal<int>(this.TyhyDCDrBd.EditValue) == 0 ||
-                    string.IsNullOrEmpty(this.VoeyNJR3XI.Text) ||
-                    this.wUXydvR5JY.Value <= 0 ||
-                    this.jnGVWVPG89.Value <= 0)
+                if (string.IsNullOrEmpty(this.txtLoanNo.Text) ||
+                    !Tools.IsRegisterNo(this.txtBuyRegNo.Text) ||
+                    string.IsNullOrEmpty(this.txtLastName.Text) ||
+                    string.IsNullOrEmpty(this.txtFirstName.Text) ||
+                    string.IsNullOrEmpty(this.txtPhoneMobile.Text) ||
+                    string.IsNullOrEmpty(this.txtAddress.Text) ||
+                    Tools.ConvertUniversal<int>(this.cboGroup.EditValue) == 0 ||
+                    Tools.ConvertUniversal<int>(this.loanTimeLookUpEdit.EditValue) == 0 ||
+                    string.IsNullOrEmpty(this.txtGoodsName.Text) ||
+                    this.numBuyAmount.Value <= 0 ||
+                    this.numLoanAmount.Value <= 0)
                     return false;
             }
             return true;

@@ -46,33 +46,33 @@ namespace Super.Account.UI.Loan
 
                 if (isLoanCreate)
                 {
-                    WUlCYG3TgV.Text = "" + res.BillHdr.BillNo;
-                    kOxCmnU7PQ.DateTime = res.BillHdr.BillDate;
-                    ABtC5tbPQa.Text = res.BillHdr.RegisterNo;
-                    JnxVAJrc5q.Text = res.Borrower.LastName;
-                    EFoy9qAVLp.Text = res.Borrower.Name;
-                    rdeyUHbvfE.Text = res.Borrower.Phone1;
-                    j5tykSliEl.Text = res.Borrower.Phone2;
-                    EwQVGIovoE.Text = res.Borrower.Address;
-                    NCsyeHZWXJ.EditValue = res.BillHdr.GoodsGroupID;
+                    txtLoanNo.Text = "" + res.BillHdr.BillNo;
+                    dtpBuyDate.DateTime = res.BillHdr.BillDate;
+                    txtBuyRegNo.Text = res.BillHdr.RegisterNo;
+                    txtLastName.Text = res.Borrower.LastName;
+                    txtFirstName.Text = res.Borrower.Name;
+                    txtPhoneMobile.Text = res.Borrower.Phone1;
+                    txtPhoneWork.Text = res.Borrower.Phone2;
+                    txtAddress.Text = res.Borrower.Address;
+                    cboGroup.EditValue = res.BillHdr.GoodsGroupID;
                     // Find returns null when the ticket's LoanTimeID is not in the configured
                     // list; the next line then throws, and the catch below reports it as a failed
                     // load.
                     var loanTime = AppConfiguration.LoanTimes.Find((m) => m.LoanTimeID == res.BillHdr.LoanTimeID);
-                    TyhyDCDrBd.EditValue = loanTime.LoanTimeID;
-                    VoeyNJR3XI.Text = res.BillHdr.GoodsName;
-                    KUrVCv6ILf.Value = res.BillHdr.GoodsQty;
-                    TZiVygdp1E.Value = res.BillHdr.GoodsStandart;
-                    DTcVgZX8OH.Value = res.BillHdr.GoodsWeight;
-                    wUXydvR5JY.EditValue = res.BillHdr.Cost;
-                    p1jCs0iKOO.DateTime = res.BillHdr.EndDate;
-                    jnGVWVPG89.EditValue = res.BillHdr.LoanAmount;
-                    JQqyq2UZ30.Text = string.Format(ETey7BNsxm, res.BillHdr.MonthRate, res.BillHdr.DayRate);
-                    STrCAFQy9w.Text = string.Format(cN6yAHAU5x, res.BillHdr.LostDayRate, res.BillHdr.WaitDay);
+                    loanTimeLookUpEdit.EditValue = loanTime.LoanTimeID;
+                    txtGoodsName.Text = res.BillHdr.GoodsName;
+                    numBuyQty.Value = res.BillHdr.GoodsQty;
+                    txtBuyGoodsStandart.Value = res.BillHdr.GoodsStandart;
+                    txtBuyGoodsWeight.Value = res.BillHdr.GoodsWeight;
+                    numBuyAmount.EditValue = res.BillHdr.Cost;
+                    dtpEndDate.DateTime = res.BillHdr.EndDate;
+                    numLoanAmount.EditValue = res.BillHdr.LoanAmount;
+                    LoanTxtRate.Text = string.Format(ETey7BNsxm, res.BillHdr.MonthRate, res.BillHdr.DayRate);
+                    LoanTxtLossRate.Text = string.Format(cN6yAHAU5x, res.BillHdr.LostDayRate, res.BillHdr.WaitDay);
                     // Checked when the ticket's bill money has been fully covered by what was
                     // given back.
-                    cm3yWP2jNN.Checked = res.BillHdr.BillMoney <= res.BillHdr.GiveBillMoney;
-                    Yr4VPerX1D.Text = res.BillHdr.Location;
+                    chkDirectGiveBillMoney.Checked = res.BillHdr.BillMoney <= res.BillHdr.GiveBillMoney;
+                    txtLocation.Text = res.BillHdr.Location;
                 }
                 else
                 {

@@ -60,7 +60,7 @@ namespace Super.Account.Tests
                 TestSupport.Field<TextEdit>(desk, "txtPhoneMobile").Text = "99112233";
                 TestSupport.Field<TextEdit>(desk, "txtAddress").Text = "UB";
                 TestSupport.Field<GridLookUpEdit>(desk, "cboGroup").EditValue = 1;
-                TestSupport.Field<LookUpEdit>(desk, "TyhyDCDrBd").EditValue = 3;
+                TestSupport.Field<LookUpEdit>(desk, "loanTimeLookUpEdit").EditValue = 3;
                 desk.BillGoods = new List<BillGoods> { new BillGoods { GoodsGroupID = 1, GoodsName = "Ring", Cost = 300000m, GoodsQty = 1 }, new BillGoods { GoodsGroupID = 1, GoodsName = "Chain", Cost = 200000m, GoodsQty = 1 } };
                 TestSupport.Field<TextEdit>(desk, "txtGoodsName").Text = "Ring, Chain";
                 TestSupport.Field<SpinEdit>(desk, "numBuyAmount").Value = 500000m;
@@ -106,7 +106,7 @@ namespace Super.Account.Tests
             TestSupport.Field<TextEdit>(desk, "txtPhoneMobile").Text = "99112233";
             TestSupport.Field<TextEdit>(desk, "txtAddress").Text = "UB";
             TestSupport.Field<GridLookUpEdit>(desk, "cboGroup").EditValue = 1;
-            TestSupport.Field<LookUpEdit>(desk, "TyhyDCDrBd").EditValue = loanTimeId;
+            TestSupport.Field<LookUpEdit>(desk, "loanTimeLookUpEdit").EditValue = loanTimeId;
             desk.BillGoods = new List<BillGoods> { new BillGoods { GoodsGroupID = 1, GoodsName = "Ring", Cost = 300000m, GoodsQty = 1 }, new BillGoods { GoodsGroupID = 1, GoodsName = "Chain", Cost = 200000m, GoodsQty = 1 } };
             TestSupport.Field<TextEdit>(desk, "txtGoodsName").Text = "Ring, Chain";
             TestSupport.Field<SpinEdit>(desk, "numBuyAmount").Value = 500000m;
@@ -192,7 +192,7 @@ namespace Super.Account.Tests
                 var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
                 FillNewLoan(desk, 3, 300000m);
                 TestSupport.Field<GridLookUpEdit>(desk, "cboGroup").EditValue = 3;
-                TestSupport.Field<LookUpEdit>(desk, "TyhyDCDrBd").EditValue = 3;
+                TestSupport.Field<LookUpEdit>(desk, "loanTimeLookUpEdit").EditValue = 3;
                 TestSupport.Call(desk, "ActionProc");
             }
             BillHdr bill = LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false).Single().BillHdr;
