@@ -115,62 +115,62 @@ namespace Super.Account.UI.Loan
             else
             {
                 int[] invoiceNumberLoan = SystemLogic.GetInvoiceNumberLoan1("1");
-                BkVCId4hrR.Properties.Mask.MaskType = MaskType.Numeric;
-                BkVCId4hrR.Properties.Mask.UseMaskAsDisplayFormat = true;
+                PaymentTxtBillNo.Properties.Mask.MaskType = MaskType.Numeric;
+                PaymentTxtBillNo.Properties.Mask.UseMaskAsDisplayFormat = true;
                 // The ticket-number mask is all zeros, and its length is the digit count returned
                 // for the proxy-ticket series. For "cyrorix" the mask is two digits shorter.
-                BkVCId4hrR.Properties.Mask.EditMask = new string('0', invoiceNumberLoan[1]);
+                PaymentTxtBillNo.Properties.Mask.EditMask = new string('0', invoiceNumberLoan[1]);
                 if (AppConfiguration.DatabaseName.Contains("cyrorix"))
                 {
-                    BkVCId4hrR.Properties.Mask.EditMask = new string('0', invoiceNumberLoan[1] - 2);
+                    PaymentTxtBillNo.Properties.Mask.EditMask = new string('0', invoiceNumberLoan[1] - 2);
                 }
 
-                ydUCZl8Uie.DateTime = Tools.GetNowDate(AppConfiguration.DatabaseName.Contains("talberen") ? 9 : (AppConfiguration.DatabaseName.Contains("melnodex") ? 0 : 0));
+                deStart.DateTime = Tools.GetNowDate(AppConfiguration.DatabaseName.Contains("talberen") ? 9 : (AppConfiguration.DatabaseName.Contains("melnodex") ? 0 : 0));
 
-                BfyVtmdDg1.Text = string.Empty;
-                OakC05qaKq.Text = string.Empty;
-                KD4CWcgxNG.Text = string.Empty;
+                lblExtendInfo.Text = string.Empty;
+                lblBorrowerContact.Text = string.Empty;
+                txtGoodsNameClose.Text = string.Empty;
                 AS4CJQiOMG.Text = string.Empty;
-                w2sCqOe0gk.Text = string.Empty;
-                lhxCzkYRqR.Text = string.Empty;
-                dygC98LMer.Text = string.Empty;
-                JH4VvNXast.Text = string.Empty;
-                T3pCamqhx6.Text = string.Empty;
-                qpiCfKVZmN.Text = string.Empty;
-                pDPVbvqXsM.Text = string.Empty;
-                TpVV5daWAd.Text = string.Empty;
-                mNmVOySmZH.Text = string.Empty;
-                rSwVmi7BLn.Text = string.Empty;
-                ib1VYWPTiW.Text = string.Empty;
-                G1UCp1aWwm.Value = 0;
-                UQHVHo1Oda.Text = string.Empty;
-                jgiVhYSZCm.Text = string.Empty;
-                GRcClF7CCV.Text = string.Empty;
-                z2xCkVNmNg.Checked = true;
-                QvYCruTKl6.Checked = true;
+                txtLocationClose.Text = string.Empty;
+                txtDay.Text = string.Empty;
+                txtCost.Text = string.Empty;
+                labDescribe.Text = string.Empty;
+                labRateMessage.Text = string.Empty;
+                labLostRateMessage.Text = string.Empty;
+                txtLoanAmount.Text = string.Empty;
+                txtReceiveAmount.Text = string.Empty;
+                txtInterest.Text = string.Empty;
+                txtLossAmount.Text = string.Empty;
+                txtTrueReceiveAmount.Text = string.Empty;
+                numGiveAmount.Value = 0;
+                lblFeeDifference.Text = string.Empty;
+                txtOtherPersonName.Text = string.Empty;
+                txtOtherPersonRegNo.Text = string.Empty;
+                chkUseOtherPerson.Checked = true;
+                chkFullFee.Checked = true;
                 CWdVRcnQ7s.Visible = false;
-                z2xCkVNmNg.Visible = false;
+                chkUseOtherPerson.Visible = false;
                 ksgCUHCc9s.Visible = false;
                 OgTCSmJ0wI.Visible = false;
-                jgiVhYSZCm.Visible = false;
-                GRcClF7CCV.Visible = false;
-                memVnJHfvI.Visible = false;
-                O38V4lKyvV.Visible = false;
+                txtOtherPersonName.Visible = false;
+                txtOtherPersonRegNo.Visible = false;
+                lblExtendDay.Visible = false;
+                cboExtendDay.Visible = false;
                 mvBVNpDtlX.Visible = false;
 
-                ib1VYWPTiW.EditValue = 0;
-                LmLVLmbpSM.Text = string.Empty;
+                txtTrueReceiveAmount.EditValue = 0;
+                txtTotalInterest.Text = string.Empty;
                 W3xVe2mqiM.Text = string.Empty;
-                BkVCId4hrR.Text = string.Empty;
-                v6tCKAKn3t.Text = string.Empty;
-                O38V4lKyvV.Properties.DataSource = AppConfiguration.LoanTimes;
+                PaymentTxtBillNo.Text = string.Empty;
+                teNo.Text = string.Empty;
+                cboExtendDay.Properties.DataSource = AppConfiguration.LoanTimes;
                 // Focus is moved only on a full clear, so a partial refresh does not take the
                 // cursor away from the field the user is in.
                 if (isClear)
                 {
-                    BkVCId4hrR.Focus();
+                    PaymentTxtBillNo.Focus();
                 }
-                oSUVdFJNUZ.Visible = false;
+                sidePanel5.Visible = false;
             }
 
             isEnter(false);

@@ -76,46 +76,46 @@ namespace Super.Account.UI.Loan
                 }
                 else
                 {
-                    BkVCId4hrR.Text = "" + res.BillHdr.BillNo;
-                    v6tCKAKn3t.Text = res.BillHdr.RegisterNo;
+                    PaymentTxtBillNo.Text = "" + res.BillHdr.BillNo;
+                    teNo.Text = res.BillHdr.RegisterNo;
                     if (res.BillHdr.ExtendCount > 0)
                     {
-                        BfyVtmdDg1.Text = string.Format("是否续当?\n当票出当日期起息，续当日期至\n[{0}]\n\n当日出当最少续当天数\n\n[{1}]~[{2}]", Tools.DateToString(res.BillHdr.BillDate, false), Tools.DateToString(res.BillHdr.BeginDate, false), Tools.DateToString(res.BillHdr.EndDate, false));
+                        lblExtendInfo.Text = string.Format("是否续当?\n当票出当日期起息，续当日期至\n[{0}]\n\n当日出当最少续当天数\n\n[{1}]~[{2}]", Tools.DateToString(res.BillHdr.BillDate, false), Tools.DateToString(res.BillHdr.BeginDate, false), Tools.DateToString(res.BillHdr.EndDate, false));
                     }
                     else
                     {
-                        BfyVtmdDg1.Text = string.Format("是否续当?\n\n当时续当有效期至\n\n[{0}]~[{1}]", Tools.DateToString(res.BillHdr.BeginDate, false), Tools.DateToString(res.BillHdr.EndDate, false));
+                        lblExtendInfo.Text = string.Format("是否续当?\n\n当时续当有效期至\n\n[{0}]~[{1}]", Tools.DateToString(res.BillHdr.BeginDate, false), Tools.DateToString(res.BillHdr.EndDate, false));
                     }
-                    OakC05qaKq.Text = string.Format("{0}\n联系电话:{1}", res.Borrower.Name, res.Borrower.Phone1);
+                    lblBorrowerContact.Text = string.Format("{0}\n联系电话:{1}", res.Borrower.Name, res.Borrower.Phone1);
                     AS4CJQiOMG.Text = "";
-                    KD4CWcgxNG.Text = res.BillHdr.GoodsName;
-                    w2sCqOe0gk.Text = res.BillHdr.Location;
-                    dygC98LMer.Text = Tools.NumberToStringFormat(res.BillHdr.Cost, 0, true);
-                    lhxCzkYRqR.Text = string.Format("这是第 [{0}] 次典当{1}", res.BillHdr.LoanDay, res.BillHdr.ExtendCount > 0 ? "(续当第" + res.BillHdr.ExtendCount.ToString() : string.Empty);
-                    pDPVbvqXsM.Text = Tools.NumberToStringFormat(res.BillHdr.LoanAmount, 0, true);
-                    TpVV5daWAd.Text = Tools.NumberToStringFormat(res.BillHdr.LoanAmount - res.BillHdr.GiveAmount, 2, true);
-                    mNmVOySmZH.Text = Tools.NumberToStringFormat(res.BillDtl.InterestAmount, 2, true);
+                    txtGoodsNameClose.Text = res.BillHdr.GoodsName;
+                    txtLocationClose.Text = res.BillHdr.Location;
+                    txtCost.Text = Tools.NumberToStringFormat(res.BillHdr.Cost, 0, true);
+                    txtDay.Text = string.Format("这是第 [{0}] 次典当{1}", res.BillHdr.LoanDay, res.BillHdr.ExtendCount > 0 ? "(续当第" + res.BillHdr.ExtendCount.ToString() : string.Empty);
+                    txtLoanAmount.Text = Tools.NumberToStringFormat(res.BillHdr.LoanAmount, 0, true);
+                    txtReceiveAmount.Text = Tools.NumberToStringFormat(res.BillHdr.LoanAmount - res.BillHdr.GiveAmount, 2, true);
+                    txtInterest.Text = Tools.NumberToStringFormat(res.BillDtl.InterestAmount, 2, true);
                     // The raw decimal is kept in Tag because Text is formatted; later calculations
                     // read Tag, not Text.
-                    mNmVOySmZH.Tag = res.BillDtl.InterestAmount;
-                    rSwVmi7BLn.Text = Tools.NumberToStringFormat(res.BillDtl.LossAmount, 2, true);
-                    rSwVmi7BLn.Tag = res.BillDtl.LossAmount;
+                    txtInterest.Tag = res.BillDtl.InterestAmount;
+                    txtLossAmount.Text = Tools.NumberToStringFormat(res.BillDtl.LossAmount, 2, true);
+                    txtLossAmount.Tag = res.BillDtl.LossAmount;
                     // Redeem total is penalty plus interest, read back from the interest Tag.
                     // Example: interest 120.50 and penalty 30 give 150.50.
-                    decimal moneyRedeem = res.BillDtl.LossAmount + Tools.ConvertUniversal<decimal>(mNmVOySmZH.Tag);
-                    LmLVLmbpSM.Text = Tools.NumberToStringFormat(moneyRedeem, 2, true);
-                    LmLVLmbpSM.Tag = moneyRedeem;
-                    ib1VYWPTiW.Tag = res.BillDtl.GiveAmount;
-                    ib1VYWPTiW.Text = Tools.NumberToStringFormat(res.BillDtl.GiveAmount, 2, true);
-                    T3pCamqhx6.Text = string.Format("计息天数  [{0}] 天  月利率  [{1}]%", res.BillDtl.InterestDay, res.BillHdr.MonthRate);
-                    qpiCfKVZmN.Text = string.Format("计息天数  [{0}] 天  月利率  [{1}]%", res.BillDtl.LossDay, res.BillHdr.LostDayRate);
-                    JH4VvNXast.Text = string.Format("当 {0} 赎 {1}", Tools.NumberToStringFormat(res.BillHdr.BillMoney, 0, true), Tools.NumberToStringFormat(res.BillHdr.GiveBillMoney, 0, true));
+                    decimal moneyRedeem = res.BillDtl.LossAmount + Tools.ConvertUniversal<decimal>(txtInterest.Tag);
+                    txtTotalInterest.Text = Tools.NumberToStringFormat(moneyRedeem, 2, true);
+                    txtTotalInterest.Tag = moneyRedeem;
+                    txtTrueReceiveAmount.Tag = res.BillDtl.GiveAmount;
+                    txtTrueReceiveAmount.Text = Tools.NumberToStringFormat(res.BillDtl.GiveAmount, 2, true);
+                    labRateMessage.Text = string.Format("计息天数  [{0}] 天  月利率  [{1}]%", res.BillDtl.InterestDay, res.BillHdr.MonthRate);
+                    labLostRateMessage.Text = string.Format("计息天数  [{0}] 天  月利率  [{1}]%", res.BillDtl.LossDay, res.BillHdr.LostDayRate);
+                    labDescribe.Text = string.Format("当 {0} 赎 {1}", Tools.NumberToStringFormat(res.BillHdr.BillMoney, 0, true), Tools.NumberToStringFormat(res.BillHdr.GiveBillMoney, 0, true));
                     // The earliest selectable date is the ticket's BeginDate; .Value throws when
                     // it is null, which the catch turns into a warning.
-                    ydUCZl8Uie.Properties.MinValue = res.BillHdr.BeginDate.Value;
-                    jgiVhYSZCm.Text = res.BillHdr.OtherPersonName;
-                    GRcClF7CCV.Text = res.BillHdr.OtherPersonRegNo;
-                    O38V4lKyvV.EditValue = res.BillDtl.ExtendDay;
+                    deStart.Properties.MinValue = res.BillHdr.BeginDate.Value;
+                    txtOtherPersonName.Text = res.BillHdr.OtherPersonName;
+                    txtOtherPersonRegNo.Text = res.BillHdr.OtherPersonRegNo;
+                    cboExtendDay.EditValue = res.BillDtl.ExtendDay;
                 }
                 // Runs while the guard flag is still set, after all fields are filled, so the
                 // option view matches the loaded ticket.
@@ -153,7 +153,7 @@ namespace Super.Account.UI.Loan
 
         private void txtBillCode_TextChanged(object d, EventArgs e)
         {
-            bool isEnterSt = !string.IsNullOrEmpty(BkVCId4hrR.Text);
+            bool isEnterSt = !string.IsNullOrEmpty(PaymentTxtBillNo.Text);
             isEnter(isEnterSt);
             txtRedeemAmount_TextChanged(d, e);
         }
@@ -187,9 +187,9 @@ namespace Super.Account.UI.Loan
             {
                 // Option index 2 is adding to the loan; indexes 0 and 1 compare the entered amount
                 // with what has already been given.
-                if (Vo3VBV4tRo.SelectedIndex != 2)
+                if (cboProcessType.SelectedIndex != 2)
                 {
-                    var moneyGive2 = Tools.ConvertUniversal<decimal>(ib1VYWPTiW.Tag);
+                    var moneyGive2 = Tools.ConvertUniversal<decimal>(txtTrueReceiveAmount.Tag);
                     var moneyHistory = Tools.ConvertUniversal<decimal>(e.NewValue);
                     if (moneyGive2 < moneyHistory)
                     {
@@ -200,7 +200,7 @@ namespace Super.Account.UI.Loan
                         // previous value and the fee label is left unchanged.
                         if (lendFeeMoney <= 20000)
                         {
-                            UQHVHo1Oda.Text = Tools.NumberToStringFormat(lendFeeMoney, 2, true);
+                            lblFeeDifference.Text = Tools.NumberToStringFormat(lendFeeMoney, 2, true);
                         }
                         else
                         {
@@ -209,7 +209,7 @@ namespace Super.Account.UI.Loan
                     }
                     else
                     {
-                        UQHVHo1Oda.Text = "0";
+                        lblFeeDifference.Text = "0";
                     }
                 }
                 else if (nRiy8Snmeo != null)
@@ -226,15 +226,15 @@ namespace Super.Account.UI.Loan
                     }
                     else if (AppConfiguration.IsCalcRateAddedLoan)
                     {
-                        var moneyRate = Tools.ConvertUniversal<decimal>(LmLVLmbpSM.Tag);
+                        var moneyRate = Tools.ConvertUniversal<decimal>(txtTotalInterest.Tag);
                         // For a database whose name contains "kunming", adding to a loan on the
                         // same calendar day as the ticket date charges no interest or penalty, so
                         // the full entered amount becomes the difference.
                         if (AppConfiguration.DatabaseName.Contains("kunming"))
                         {
-                            if (nRiy8Snmeo.BillHdr.BillDate.Year == ydUCZl8Uie.DateTime.Year &&
-                                nRiy8Snmeo.BillHdr.BillDate.Month == ydUCZl8Uie.DateTime.Month &&
-                                nRiy8Snmeo.BillHdr.BillDate.Day == ydUCZl8Uie.DateTime.Day)
+                            if (nRiy8Snmeo.BillHdr.BillDate.Year == deStart.DateTime.Year &&
+                                nRiy8Snmeo.BillHdr.BillDate.Month == deStart.DateTime.Month &&
+                                nRiy8Snmeo.BillHdr.BillDate.Day == deStart.DateTime.Day)
                             {
                                 moneyRate = 0M;
                             }
@@ -242,14 +242,14 @@ namespace Super.Account.UI.Loan
 
                         //增行续当，计算续当差价
                         decimal lendFeeMoney = lendMoney - moneyRate;
-                        UQHVHo1Oda.Text = Tools.NumberToStringFormat(lendFeeMoney, 0, true);
-                        UQHVHo1Oda.Tag = lendFeeMoney;
+                        lblFeeDifference.Text = Tools.NumberToStringFormat(lendFeeMoney, 0, true);
+                        lblFeeDifference.Tag = lendFeeMoney;
                     }
                     else
                     {
                         decimal lendFeeMoney = lendMoney;
-                        UQHVHo1Oda.Text = Tools.NumberToStringFormat(lendFeeMoney, 0, true);
-                        UQHVHo1Oda.Tag = lendFeeMoney;
+                        lblFeeDifference.Text = Tools.NumberToStringFormat(lendFeeMoney, 0, true);
+                        lblFeeDifference.Tag = lendFeeMoney;
                     } 
                 }
             }
@@ -262,19 +262,19 @@ namespace Super.Account.UI.Loan
             {
                 // When the redeem amount is below the amount already given, the view switches to
                 // option 1 and shows the renewal-day fields; otherwise it switches to option 0.
-                if (Vo3VBV4tRo.SelectedIndex != 2)
+                if (cboProcessType.SelectedIndex != 2)
                 {
-                    var moneyGive2 = Tools.ConvertUniversal<decimal>(ib1VYWPTiW.Tag);
-                    var moneyRed = G1UCp1aWwm.Value;
+                    var moneyGive2 = Tools.ConvertUniversal<decimal>(txtTrueReceiveAmount.Tag);
+                    var moneyRed = numGiveAmount.Value;
                     bool isGiveMax = moneyGive2 > moneyRed;
-                    memVnJHfvI.Visible = isGiveMax;
-                    O38V4lKyvV.Visible = isGiveMax;
+                    lblExtendDay.Visible = isGiveMax;
+                    cboExtendDay.Visible = isGiveMax;
                     mvBVNpDtlX.Visible = isGiveMax;
-                    O38V4lKyvV.Enabled = isGiveMax;
+                    cboExtendDay.Enabled = isGiveMax;
 
-                    z2xCkVNmNg.Visible = !isGiveMax;
-                    QvYCruTKl6.Visible = !isGiveMax;
-                    Vo3VBV4tRo.SelectedIndex = isGiveMax ? 1 : 0;
+                    chkUseOtherPerson.Visible = !isGiveMax;
+                    chkFullFee.Visible = !isGiveMax;
+                    cboProcessType.SelectedIndex = isGiveMax ? 1 : 0;
                 }
             }
             catch{}
@@ -299,74 +299,74 @@ namespace Super.Account.UI.Loan
         private void RedemptionBuyButton_OnRedeem(object d, EventArgs e)
         {
             kImyj1cryU = true;
-            var option = Vo3VBV4tRo.SelectedIndex;
-            qlMCxviY3u.Text = "本次赎当";
-            HsICNEYsns.Text = "应还总费用";
-            VBmC2Hnud3.Text = "本次续当手续费";
-            VBmC2Hnud3.Visible = UQHVHo1Oda.Visible = true;
+            var option = cboProcessType.SelectedIndex;
+            lblActionCaption.Text = "本次赎当";
+            lblTotalDueCaption.Text = "应还总费用";
+            lblFeeDifferenceCaption.Text = "本次续当手续费";
+            lblFeeDifferenceCaption.Visible = lblFeeDifference.Visible = true;
             if (nRiy8Snmeo != null)
             {
-                var moneyGive2 = Tools.ConvertUniversal<decimal>(ib1VYWPTiW.Tag);
-                ib1VYWPTiW.Text = Tools.NumberToStringFormat(moneyGive2, 0, true);
+                var moneyGive2 = Tools.ConvertUniversal<decimal>(txtTrueReceiveAmount.Tag);
+                txtTrueReceiveAmount.Text = Tools.NumberToStringFormat(moneyGive2, 0, true);
             }
             if (option == 0)
             {
-                z2xCkVNmNg.Visible = true;
-                z2xCkVNmNg.Checked = false;
+                chkUseOtherPerson.Visible = true;
+                chkUseOtherPerson.Checked = false;
                 ksgCUHCc9s.Visible = false;
                 OgTCSmJ0wI.Visible = false;
 
-                jgiVhYSZCm.Visible = false;
-                GRcClF7CCV.Visible = false;
-                QvYCruTKl6.Visible = true;
-                memVnJHfvI.Visible = false;
-                O38V4lKyvV.Visible = false;
+                txtOtherPersonName.Visible = false;
+                txtOtherPersonRegNo.Visible = false;
+                chkFullFee.Visible = true;
+                lblExtendDay.Visible = false;
+                cboExtendDay.Visible = false;
                 mvBVNpDtlX.Visible = false;
             }
             else if (option == 1)
             {
-                z2xCkVNmNg.Visible = false;
-                z2xCkVNmNg.Checked = false;
+                chkUseOtherPerson.Visible = false;
+                chkUseOtherPerson.Checked = false;
                 ksgCUHCc9s.Visible = false;
                 OgTCSmJ0wI.Visible = false;
 
-                jgiVhYSZCm.Visible = false;
-                GRcClF7CCV.Visible = false;
-                QvYCruTKl6.Visible = false;
-                memVnJHfvI.Visible = true;
-                O38V4lKyvV.Visible = true;
+                txtOtherPersonName.Visible = false;
+                txtOtherPersonRegNo.Visible = false;
+                chkFullFee.Visible = false;
+                lblExtendDay.Visible = true;
+                cboExtendDay.Visible = true;
                 mvBVNpDtlX.Visible = true;
             }
             else
             {
-                z2xCkVNmNg.Visible = false;
-                z2xCkVNmNg.Checked = false;
+                chkUseOtherPerson.Visible = false;
+                chkUseOtherPerson.Checked = false;
                 ksgCUHCc9s.Visible = false;
                 OgTCSmJ0wI.Visible = false;
 
-                jgiVhYSZCm.Visible = false;
-                GRcClF7CCV.Visible = false;
-                QvYCruTKl6.Visible = false;
-                memVnJHfvI.Visible = false;
-                O38V4lKyvV.Visible = false;
+                txtOtherPersonName.Visible = false;
+                txtOtherPersonRegNo.Visible = false;
+                chkFullFee.Visible = false;
+                lblExtendDay.Visible = false;
+                cboExtendDay.Visible = false;
                 mvBVNpDtlX.Visible = false;
 
                 //显示增行续当
-                qlMCxviY3u.Text = "增行续当";
-                HsICNEYsns.Text = "应赎回费用";
-                VBmC2Hnud3.Text = "对当费用";
+                lblActionCaption.Text = "增行续当";
+                lblTotalDueCaption.Text = "应赎回费用";
+                lblFeeDifferenceCaption.Text = "对当费用";
                 if (nRiy8Snmeo != null)
                 {
                     var validMoney = nRiy8Snmeo.BillHdr.Cost - nRiy8Snmeo.BillHdr.LoanAmount + nRiy8Snmeo.BillHdr.GiveAmount;
                     // In add-to-loan mode this label shows the remaining amount that can still be
                     // lent instead of the amount already given.
-                    ib1VYWPTiW.Text = Tools.NumberToStringFormat(validMoney, 0, true);
+                    txtTrueReceiveAmount.Text = Tools.NumberToStringFormat(validMoney, 0, true);
                 }
                 // Without the rate-on-added-loan setting no fee difference is charged, so its
                 // label and field are hidden.
                 if (!AppConfiguration.IsCalcRateAddedLoan)
                 {
-                    VBmC2Hnud3.Visible = UQHVHo1Oda.Visible = false;
+                    lblFeeDifferenceCaption.Visible = lblFeeDifference.Visible = false;
                 } 
             }
             kImyj1cryU = false;
