@@ -39,15 +39,15 @@ namespace Super.Account.UI.Loan
                     int dayOfMonth = this.SauthTime();
 
                     bool isServiceCharge = false;
-                    if (pNRyM9ZAUe != null && pNRyM9ZAUe.MonthRate > 0)
+                    if (selectedBorrower != null && selectedBorrower.MonthRate > 0)
                     {
                         // When the goods group carries its own monthly rate, that rate wins and
                         // the manual rate editor is locked. The else branch unlocks it again.
                         this.rateCalcEdit.Enabled = false;
-                        fullRate = pNRyM9ZAUe.MonthRate;
+                        fullRate = selectedBorrower.MonthRate;
 
-                        if (pNRyM9ZAUe.LossRate > 0)
-                            lossPercent = pNRyM9ZAUe.LossRate;
+                        if (selectedBorrower.LossRate > 0)
+                            lossPercent = selectedBorrower.LossRate;
 
                         if (AppConfiguration.DatabaseName.Contains("100481"))
                         {
@@ -85,7 +85,7 @@ namespace Super.Account.UI.Loan
                         if (AppConfiguration.DatabaseName.Contains("100465"))
                             specialGoodsGroupIds = new int[] { 15, 16 };
 
-                        if (pNRyM9ZAUe != null && specialGoodsGroupIds.Contains(pNRyM9ZAUe.GoodsGroupID))
+                        if (selectedBorrower != null && specialGoodsGroupIds.Contains(selectedBorrower.GoodsGroupID))
                             fullRate = 9;
                         else fullRate = 7;
 
@@ -95,15 +95,15 @@ namespace Super.Account.UI.Loan
 
                     // This branch and goods group charge nothing: rate, daily rate and loss are
                     // all zero.
-                    if (AppConfiguration.DatabaseName.Contains("100313") && pNRyM9ZAUe != null && pNRyM9ZAUe.GoodsGroupID == 22)
+                    if (AppConfiguration.DatabaseName.Contains("100313") && selectedBorrower != null && selectedBorrower.GoodsGroupID == 22)
                     {
                         fullRate = 0;
                         interestDayPercent = 0;
                         lossPercent = 0;
                     }
 
-                    this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(fullRate, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                    this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                    this.LoanTxtRate.Text = string.Format(this.rateFormat, Tools.NumberToStringFormat(fullRate, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                    this.LoanTxtLossRate.Text = string.Format(this.lossFormat, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                     // Tag keeps the unformatted decimal so other code can read the exact rate
                     // without parsing the formatted label.
                     this.LoanTxtRate.Tag = interestDayPercent;
@@ -149,9 +149,9 @@ namespace Super.Account.UI.Loan
                     int loanDay = this.SauthTime();
                     if (AppConfiguration.DatabaseName.Contains("100091"))
                     {
-                        if (pNRyM9ZAUe != null)
+                        if (selectedBorrower != null)
                         {
-                            if (pNRyM9ZAUe.GoodsGroupID == 3)
+                            if (selectedBorrower.GoodsGroupID == 3)
                                 interestMonthPercent = 6;
                             else interestMonthPercent = 8;
 
@@ -163,8 +163,8 @@ namespace Super.Account.UI.Loan
 
                             //محاسبه کارمزد
                             InterestValue = (loanAmount * interestDayPercent / 100);
-                            this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                            this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                            this.LoanTxtRate.Text = string.Format(this.rateFormat, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                            this.LoanTxtLossRate.Text = string.Format(this.lossFormat, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                             this.LoanTxtRate.Tag = interestDayPercent;
                             this.LoanTxtLossRate.Tag = lossPercent;
                         }
@@ -181,19 +181,19 @@ namespace Super.Account.UI.Loan
                         {
                             interestDayPercent = selectedTime.InterestDay;
 
-                            if (pNRyM9ZAUe != null && pNRyM9ZAUe.MonthRate > 0)
+                            if (selectedBorrower != null && selectedBorrower.MonthRate > 0)
                             {
                                 this.rateCalcEdit.Enabled = false;
-                                interestMonthPercent = pNRyM9ZAUe.MonthRate;
+                                interestMonthPercent = selectedBorrower.MonthRate;
 
                                 if (AppConfiguration.DatabaseName.Contains("100435"))
                                 {
-                                    if (pNRyM9ZAUe.GoodsGroupID == 6 && loanDay == 14)
+                                    if (selectedBorrower.GoodsGroupID == 6 && loanDay == 14)
                                         interestMonthPercent = 12;
                                 }
 
-                                if (pNRyM9ZAUe.LossRate > 0)
-                                    lossPercent = pNRyM9ZAUe.LossRate;
+                                if (selectedBorrower.LossRate > 0)
+                                    lossPercent = selectedBorrower.LossRate;
 
                                 // The group's monthly rate is treated as the rate for the whole
                                 // term. For example, 6 over 14 days gives 0.4286 per day.
@@ -203,10 +203,10 @@ namespace Super.Account.UI.Loan
 
                             if (AppConfiguration.DatabaseName.Contains("100435"))
                             {
-                                // This switch reads pNRyM9ZAUe without the null check used above.
+                                // This switch reads selectedBorrower without the null check used above.
                                 // Case 6 sets its own daily rate, but line 206 then overwrites it
                                 // for every group.
-                                switch (pNRyM9ZAUe.GoodsGroupID)
+                                switch (selectedBorrower.GoodsGroupID)
                                 {
                                     case 3:
                                         if (loanDay == 7)
@@ -241,7 +241,7 @@ namespace Super.Account.UI.Loan
                             {
                                 // Furniture fabric is excluded by matching the text inside the
                                 // group name, so renaming the group changes which rate applies.
-                                if (pNRyM9ZAUe.GoodsGroupID != 3 && !pNRyM9ZAUe.Name.Contains("پارچه مبل"))
+                                if (selectedBorrower.GoodsGroupID != 3 && !selectedBorrower.Name.Contains("پارچه مبل"))
                                 {
                                     switch (loanDay)
                                     {
@@ -258,8 +258,8 @@ namespace Super.Account.UI.Loan
                             if (AppConfiguration.RateByHand)
                                 interestDayPercent = interestMonthPercent / loanDay;
 
-                            this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                            this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                            this.LoanTxtRate.Text = string.Format(this.rateFormat, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                            this.LoanTxtLossRate.Text = string.Format(this.lossFormat, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                             this.LoanTxtRate.Tag = interestDayPercent;
                             this.LoanTxtLossRate.Tag = lossPercent;
 
@@ -314,8 +314,8 @@ namespace Super.Account.UI.Loan
 
                         interestDayPercent = interestMonthPercent / loanDay;
 
-                        this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                        this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                        this.LoanTxtRate.Text = string.Format(this.rateFormat, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                        this.LoanTxtLossRate.Text = string.Format(this.lossFormat, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                         this.LoanTxtRate.Tag = interestDayPercent;
                         this.LoanTxtLossRate.Tag = lossPercent;
                     }
@@ -365,8 +365,8 @@ namespace Super.Account.UI.Loan
                 decimal lossPercent = AppConfiguration.LoanLossPercent;
                 int dayOfMonth = this.SauthTime();
 
-                this.LoanTxtRate.Text = string.Format(this.ETey7BNsxm, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
-                this.LoanTxtLossRate.Text = string.Format(this.cN6yAHAU5x, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
+                this.LoanTxtRate.Text = string.Format(this.rateFormat, Tools.NumberToStringFormat(interestMonthPercent, 4, false), Tools.NumberToStringFormat(interestDayPercent, 4, false));
+                this.LoanTxtLossRate.Text = string.Format(this.lossFormat, Tools.NumberToStringFormat(lossPercent, 4, false), AppConfiguration.LoanWaitDay);
                 this.LoanTxtRate.Tag = interestDayPercent;
                 this.LoanTxtLossRate.Tag = lossPercent;
 
@@ -389,16 +389,16 @@ namespace Super.Account.UI.Loan
         {
             // The flag blocks re-entry, because setting the loan value below raises this event
             // again.
-            if (kImyj1cryU) return;
+            if (isFilling) return;
             decimal n1 = this.numBuyAmount.Value;
             decimal n2 = this.numLoanAmount.Value;
             // The loan may never exceed the item's value. A larger loan is clipped to the value
             // and is not rejected.
             if (n1 < n2)
             {
-                kImyj1cryU = true;
+                isFilling = true;
                 this.numLoanAmount.Value = n1;
-                kImyj1cryU = false;
+                isFilling = false;
             }
         }
 

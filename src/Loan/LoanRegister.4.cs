@@ -357,7 +357,7 @@ namespace Super.Account.UI.Loan
 				{
 					// Once a bill has reached the configured extension limit, any process other
 					// than type 0 is refused. A limit of 0 turns the check off.
-					if (this.cboProcessType.SelectedIndex != 0 && AppConfiguration.ExtendTime > 0 && AppConfiguration.ExtendTime <= this.billInfo1.BillHdr.ExtendCount)
+					if (this.cboProcessType.SelectedIndex != 0 && AppConfiguration.ExtendTime > 0 && AppConfiguration.ExtendTime <= this.nowPayInfo.BillHdr.ExtendCount)
 					{
 						MessageInfo.ShowWarning("«Ï‹ı¿⁄Œﬁ…Ë√‚ÕÀ¿Ì(¿ÛÕˆ) ﬁ–ﬁµ¡ÜÍ∂ÓÒ¶∂ÓÒ▓œ“≥÷¡«Ÿ÷.", "ÕÀπ◊Ï÷».");
 						isProcess = false;
@@ -378,18 +378,18 @@ namespace Super.Account.UI.Loan
 						return;
 					}
 					LoanPaymentRequest loanPaymentRequest = new LoanPaymentRequest();
-					loanPaymentRequest.BillHdrID = this.billInfo1.BillHdr.BillHdrID;
+					loanPaymentRequest.BillHdrID = this.nowPayInfo.BillHdr.BillHdrID;
 					loanPaymentRequest.BillDate = this.dtpLoanDate.DateTime;
 					// The totals are read from label Tags that were filled when the bill was
 					// loaded, not from the label text.
 					loanPaymentRequest.InterestAmount = Super.Base.Util.Tools.ConvertUniversal<decimal>(this.lblTotalInterestAmount.Tag);
 					loanPaymentRequest.LossAmount = Super.Base.Util.Tools.ConvertUniversal<decimal>(this.lblTotalLossAmount.Tag);
-					loanPaymentRequest.InterestDay = this.billInfo1.LoanDay;
-					loanPaymentRequest.LossDay = this.billInfo1.LossDay;
+					loanPaymentRequest.InterestDay = this.nowPayInfo.LoanDay;
+					loanPaymentRequest.LossDay = this.nowPayInfo.LossDay;
 					loanPaymentRequest.OldLossDay = this.intLossDay;
 					loanPaymentRequest.DecreaseLossNote = (string.IsNullOrEmpty(this.strDecreaseLossNote) ? string.Empty : this.strDecreaseLossNote);
 					loanPaymentRequest.CloseMoney = 0M;
-					loanPaymentRequest.AddDay = this.billInfo1.AddDay;
+					loanPaymentRequest.AddDay = this.nowPayInfo.AddDay;
 					loanPaymentRequest.GoodsName = this.txtGoodsNameClose.Text;
 					loanPaymentRequest.Location = this.txtLocationClose.Text;
 					int extendDay = Super.Base.Util.Tools.ConvertUniversal<int>(this.cboExtendDay.EditValue);
@@ -408,7 +408,7 @@ namespace Super.Account.UI.Loan
 								16
 							};
 						}
-						if (array2.Contains(this.billInfo1.BillHdr.GoodsGroupID))
+						if (array2.Contains(this.nowPayInfo.BillHdr.GoodsGroupID))
 						{
 							loanPaymentRequest.MonthRate = 9M;
 						}
@@ -419,10 +419,10 @@ namespace Super.Account.UI.Loan
 					}
 					else if (AppConfiguration.DatabaseName.Contains("san_callatia"))
 					{
-						if (this.billInfo1.BillHdr.BillDate > new DateTime(2019, 3, 31, 15, 30, 0))
+						if (this.nowPayInfo.BillHdr.BillDate > new DateTime(2019, 3, 31, 15, 30, 0))
 						{
 							decimal d4 = 0M;
-							int goodsGroupID = this.billInfo1.BillHdr.GoodsGroupID;
+							int goodsGroupID = this.nowPayInfo.BillHdr.GoodsGroupID;
 							if (goodsGroupID == 3)
 							{
 								if (extendDay == 7)
@@ -460,7 +460,7 @@ namespace Super.Account.UI.Loan
 						else if (new int[]
 						{
 							6
-						}.Contains(this.billInfo1.BillHdr.GoodsGroupID))
+						}.Contains(this.nowPayInfo.BillHdr.GoodsGroupID))
 						{
 							if (extendDay == 7)
 							{
@@ -474,7 +474,7 @@ namespace Super.Account.UI.Loan
 					}
 					else if (AppConfiguration.DatabaseName.Contains("elbenia_talvirix"))
 					{
-						bool flag2 = LoanLogic.GetGoodsGroup().Count((GoodsGroup m) => m.GoodsGroupID == this.billInfo1.BillHdr.GoodsGroupID) > 0;
+						bool flag2 = LoanLogic.GetGoodsGroup().Count((GoodsGroup m) => m.GoodsGroupID == this.nowPayInfo.BillHdr.GoodsGroupID) > 0;
 						decimal d5 = 0M;
 						decimal d6 = 0M;
 						if (flag2)
@@ -535,8 +535,8 @@ namespace Super.Account.UI.Loan
 						bool flag4 = mustLoanAmount <= value || flag3;
 						if (flag4)
 						{
-							loanPaymentRequest.GiveBillMoney = this.billInfo1.BillHdr.BillMoney - this.billInfo1.BillHdr.GiveBillMoney;
-							loanPaymentRequest.GiveAmount = this.billInfo1.BillHdr.LoanAmount - this.billInfo1.BillHdr.GiveAmount;
+							loanPaymentRequest.GiveBillMoney = this.nowPayInfo.BillHdr.BillMoney - this.nowPayInfo.BillHdr.GiveBillMoney;
+							loanPaymentRequest.GiveAmount = this.nowPayInfo.BillHdr.LoanAmount - this.nowPayInfo.BillHdr.GiveAmount;
 							loanPaymentRequest.ExtendDay = 0;
 							loanPaymentRequest.OtherPersonName = (loanPaymentRequest.OtherPersonRegNo = string.Empty);
 							if (this.chkUseOtherPerson.Checked)
@@ -552,7 +552,7 @@ namespace Super.Account.UI.Loan
 							// In the partial-payment path, interest plus loss is owed first.
 							// Paying short by more than PaymentMoney is refused, and differences
 							// of up to PaymentMoney in either direction count as zero.
-							decimal num13 = loanPaymentRequest.InterestAmount + this.billInfo1.LossAmount;
+							decimal num13 = loanPaymentRequest.InterestAmount + this.nowPayInfo.LossAmount;
 							if (num13 - AppConfiguration.PaymentMoney > value)
 							{
 								MessageInfo.ShowWarning("Ó‚ÊÈØÌÚŒ‚ÒÓÈÕËÙ Ô˝(>" + AppConfiguration.PaymentMoney.ToString() + ")Â–∏˚£÷Å¡ÍÀ ﬁı’ÈÛ¶§…Ï—Ãª.", "ÕÀπ◊Ï÷».");
@@ -568,15 +568,15 @@ namespace Super.Account.UI.Loan
 							{
 								// A surplus equal to the unpaid bill money settles the bill money
 								// first, and only the remainder reduces the principal.
-								if (this.billInfo1.BillHdr.GiveBillMoney == 0M && giveAmount == this.billInfo1.BillHdr.BillMoney)
+								if (this.nowPayInfo.BillHdr.GiveBillMoney == 0M && giveAmount == this.nowPayInfo.BillHdr.BillMoney)
 								{
-									loanPaymentRequest.GiveBillMoney = this.billInfo1.BillHdr.BillMoney;
-									giveAmount = giveAmount - this.billInfo1.BillHdr.BillMoney;
+									loanPaymentRequest.GiveBillMoney = this.nowPayInfo.BillHdr.BillMoney;
+									giveAmount = giveAmount - this.nowPayInfo.BillHdr.BillMoney;
 								}
-								else if (AppConfiguration.IsLossBarimtMoneyWithBillMoney && this.billInfo1.BillHdr.GiveBillMoney == 0M)
+								else if (AppConfiguration.IsLossBarimtMoneyWithBillMoney && this.nowPayInfo.BillHdr.GiveBillMoney == 0M)
 								{
-									loanPaymentRequest.GiveBillMoney = this.billInfo1.BillHdr.BillMoney;
-									giveAmount = giveAmount - this.billInfo1.BillHdr.BillMoney;
+									loanPaymentRequest.GiveBillMoney = this.nowPayInfo.BillHdr.BillMoney;
+									giveAmount = giveAmount - this.nowPayInfo.BillHdr.BillMoney;
 								}
 								loanPaymentRequest.GiveAmount = giveAmount;
 							}
@@ -592,7 +592,7 @@ namespace Super.Account.UI.Loan
 							}
 							if (AppConfiguration.DatabaseName.Contains("elbenia_pelvatra"))
 							{
-								int lastExtendCount = LoanLogic.GetLastExtendCount(this.billInfo1.BillHdr.BillHdrID);
+								int lastExtendCount = LoanLogic.GetLastExtendCount(this.nowPayInfo.BillHdr.BillHdrID);
 								// Every 4th extension (4, 8, …), or any principal repayment,
 								// requires the bill money to be charged again after confirmation.
 								// Declining returns without clearing isProcess, and the finally
@@ -600,14 +600,14 @@ namespace Super.Account.UI.Loan
 								int num15 = lastExtendCount % 4;
 								if ((lastExtendCount > 0 && num15 == 0) || giveAmount > 0M)
 								{
-									if (MessageInfo.ShowQuestion(string.Format("«Ï‹ı‚≈“◊¡¶Õ¿√»ıÔ∂ÓÒ∏◊Õ«ûı’ÈÛ¶§(∫œ·Ù◊ @*30*... ‚≈-‚≈“◊ÈÚ·Í20%)÷Èı≈ŒÚ“ÌÂ◊†{0} ‚Àı÷√˛", Super.Base.Util.Tools.NumberToStringFormat(this.billInfo1.BillHdr.BillMoney, 0, true)), "∑œπÈÀ›÷».", MessageBoxButtons.YesNo) != DialogResult.Yes)
+									if (MessageInfo.ShowQuestion(string.Format("«Ï‹ı‚≈“◊¡¶Õ¿√»ıÔ∂ÓÒ∏◊Õ«ûı’ÈÛ¶§(∫œ·Ù◊ @*30*... ‚≈-‚≈“◊ÈÚ·Í20%)÷Èı≈ŒÚ“ÌÂ◊†{0} ‚Àı÷√˛", Super.Base.Util.Tools.NumberToStringFormat(this.nowPayInfo.BillHdr.BillMoney, 0, true)), "∑œπÈÀ›÷».", MessageBoxButtons.YesNo) != DialogResult.Yes)
 									{
 										return;
 									}
-									loanPaymentRequest.GiveBillMoney = this.billInfo1.BillHdr.BillMoney;
+									loanPaymentRequest.GiveBillMoney = this.nowPayInfo.BillHdr.BillMoney;
 								}
 							}
-							if (AppConfiguration.DatabaseName.Contains("talvirix_lombard") && this.billInfo1.BillHdr.RateCalcType != "mount" || (AppConfiguration.DatabaseName.Contains("elbenia_torvetec") && this.billInfo1.BillHdr.RateCalcType == "random_ubmarket"))
+							if (AppConfiguration.DatabaseName.Contains("talvirix_lombard") && this.nowPayInfo.BillHdr.RateCalcType != "mount" || (AppConfiguration.DatabaseName.Contains("elbenia_torvetec") && this.nowPayInfo.BillHdr.RateCalcType == "random_ubmarket"))
 							{
 								try
 								{
@@ -658,18 +658,18 @@ namespace Super.Account.UI.Loan
 							// A partial payment is always saved as an extension.
 							this.chkLoanClose.Checked = true;
 						}
-						if (loanPaymentRequest.IsCompleted && !this.chkLoanClose.Checked && this.billInfo1.BillHdr.BillMoneyLoss > 0M)
+						if (loanPaymentRequest.IsCompleted && !this.chkLoanClose.Checked && this.nowPayInfo.BillHdr.BillMoneyLoss > 0M)
 						{
 							// The amount shown is what is due plus the unpaid bill-money loss.
 							// Unless loss is billed together with bill money, the bill money is
 							// removed from both the total and the request.
-							decimal num19 = loanPaymentRequest.MustLoanAmount + this.billInfo1.BillHdr.BillMoneyLoss;
+							decimal num19 = loanPaymentRequest.MustLoanAmount + this.nowPayInfo.BillHdr.BillMoneyLoss;
 							if (!AppConfiguration.IsLossBarimtMoneyWithBillMoney)
 							{
 								num19 -= loanPaymentRequest.GiveBillMoney;
 								loanPaymentRequest.GiveBillMoney = 0M;
 							}
-							if (MessageInfo.ShowQuestion(string.Format("ÍÀ ﬁı’ÈÛÈÛ≥–‚§—¢æ—«Ûº∆‹Îı {0} ÚŒ‚ÒÓÈÕÀ ﬁ–ﬁÈÛØÔ¡.◊Ÿ¢ª∂ÓÒ‹ı’ÈÛÔ˝14 ÚŒ‚ÒÓÈÕ {1} ÚŒ‚ÒÓÈÕØÔ…∑‚Àı◊“Á◊œ◊Ôxªﬂ…Øß≥–ıØÔ¡.≈È¡—”…æ‹…Ø?", Super.Base.Util.Tools.NumberToStringFormat(this.billInfo1.BillHdr.BillMoneyLoss, 0, true), Super.Base.Util.Tools.NumberToStringFormat(num19, 0, true)), "∑œπÈÀ›÷».", MessageBoxButtons.YesNo) != DialogResult.Yes)
+							if (MessageInfo.ShowQuestion(string.Format("ÍÀ ﬁı’ÈÛÈÛ≥–‚§—¢æ—«Ûº∆‹Îı {0} ÚŒ‚ÒÓÈÕÀ ﬁ–ﬁÈÛØÔ¡.◊Ÿ¢ª∂ÓÒ‹ı’ÈÛÔ˝14 ÚŒ‚ÒÓÈÕ {1} ÚŒ‚ÒÓÈÕØÔ…∑‚Àı◊“Á◊œ◊Ôxªﬂ…Øß≥–ıØÔ¡.≈È¡—”…æ‹…Ø?", Super.Base.Util.Tools.NumberToStringFormat(this.nowPayInfo.BillHdr.BillMoneyLoss, 0, true), Super.Base.Util.Tools.NumberToStringFormat(num19, 0, true)), "∑œπÈÀ›÷».", MessageBoxButtons.YesNo) != DialogResult.Yes)
 							{
 								return;
 							}
@@ -720,10 +720,10 @@ namespace Super.Account.UI.Loan
 						// This reads back the stored closing record so receipts print what was
 						// saved. It is null when nothing was recorded, and the e-receipt call
 						// below uses it without checking.
-						PaymentHistory loanPaymentHistoryClose = LoanLogic.GetLoanPaymentHistoryClose(this.billInfo1.BillHdr.BillHdrID);
+						PaymentHistory loanPaymentHistoryClose = LoanLogic.GetLoanPaymentHistoryClose(this.nowPayInfo.BillHdr.BillHdrID);
 						if (loanPaymentHistoryClose != null && AppConfiguration.IsPrintExtendClose)
 						{
-							Super.Account.UI.Loan.Report.ReportViewer.PrintBillClose(this.billInfo1.BillHdr.BillNo, loanPaymentHistoryClose);
+							Super.Account.UI.Loan.Report.ReportViewer.PrintBillClose(this.nowPayInfo.BillHdr.BillNo, loanPaymentHistoryClose);
 						}
 						if (loanPaymentRequest.IsCompleted && AppConfiguration.IsEBarimtClose)
 						{
@@ -731,12 +731,12 @@ namespace Super.Account.UI.Loan
 							{
 								if (MessageInfo.ShowQuestion(string.Format("ÀiÌÏÏÕ”◊˜˙(ÃÛ«¥…Ï—…◊“ÛØÔ‚Û!) ÔÍı‚◊√»ÚÚŒ‚ÒÓÈÕËÙ Ô˝–ıûÛ«◊ı¡?", new object[0]), "∑œπÈÀ›÷».", MessageBoxButtons.YesNo) == DialogResult.Yes)
 								{
-									PosApiManager.PrintEBarimt(loanPaymentHistoryClose.PaymentInterestAmount, loanPaymentHistoryClose.PaymentLossAmount, loanPaymentHistoryClose.BillHdrID, this.billInfo1.BillHdr.BillNo);
+									PosApiManager.PrintEBarimt(loanPaymentHistoryClose.PaymentInterestAmount, loanPaymentHistoryClose.PaymentLossAmount, loanPaymentHistoryClose.BillHdrID, this.nowPayInfo.BillHdr.BillNo);
 								}
 							}
 							else
 							{
-								PosApiManager.PrintEBarimt(loanPaymentHistoryClose.PaymentInterestAmount, loanPaymentHistoryClose.PaymentLossAmount, loanPaymentHistoryClose.BillHdrID, this.billInfo1.BillHdr.BillNo);
+								PosApiManager.PrintEBarimt(loanPaymentHistoryClose.PaymentInterestAmount, loanPaymentHistoryClose.PaymentLossAmount, loanPaymentHistoryClose.BillHdrID, this.nowPayInfo.BillHdr.BillNo);
 							}
 						}
 					}
@@ -759,7 +759,7 @@ namespace Super.Account.UI.Loan
 						if (AppConfiguration.DatabaseName.Contains("evmenix_lombard"))
 						{
 							// An addition made on the bill's own date carries no interest or loss.
-							if (this.billInfo1.BillHdr.BillDate.Year == this.dtpLoanDate.DateTime.Year && this.billInfo1.BillHdr.BillDate.Month == this.dtpLoanDate.DateTime.Month && this.billInfo1.BillHdr.BillDate.Day == this.dtpLoanDate.DateTime.Day)
+							if (this.nowPayInfo.BillHdr.BillDate.Year == this.dtpLoanDate.DateTime.Year && this.nowPayInfo.BillHdr.BillDate.Month == this.dtpLoanDate.DateTime.Month && this.nowPayInfo.BillHdr.BillDate.Day == this.dtpLoanDate.DateTime.Day)
 							{
 								loanPaymentRequest.InterestAmount = 0M;
 								loanPaymentRequest.LossAmount = 0M;
@@ -768,17 +768,17 @@ namespace Super.Account.UI.Loan
 						}
 						if (AppConfiguration.DatabaseName.Contains("elbenia_pelvatra"))
 						{
-							int lastExtendCount3 = LoanLogic.GetLastExtendCount(this.billInfo1.BillHdr.BillHdrID);
+							int lastExtendCount3 = LoanLogic.GetLastExtendCount(this.nowPayInfo.BillHdr.BillHdrID);
 							// This uses modulo 5, while the payment path above uses modulo 4, and
 							// here the prompt appears on counts that are not multiples.
 							int num24 = lastExtendCount3 % 5;
 							if (lastExtendCount3 > 0 && num24 != 0)
 							{
-								if (MessageInfo.ShowQuestion(string.Format("«Ï‹ı‚≈“◊¡¶Õ¿√»ıÔ∂ÓÒ∏◊Õ«ûı’ÈÛ¶§(∫œ·Ù◊ @*30*... ‚≈-‚≈“◊ÈÚ·Í20%)÷Èı≈ŒÚ“ÌÂ◊†{0} ‚Àı÷√˛", Super.Base.Util.Tools.NumberToStringFormat(this.billInfo1.BillHdr.BillMoney, 0, true)), "∑œπÈÀ›÷».", MessageBoxButtons.YesNo) != DialogResult.Yes)
+								if (MessageInfo.ShowQuestion(string.Format("«Ï‹ı‚≈“◊¡¶Õ¿√»ıÔ∂ÓÒ∏◊Õ«ûı’ÈÛ¶§(∫œ·Ù◊ @*30*... ‚≈-‚≈“◊ÈÚ·Í20%)÷Èı≈ŒÚ“ÌÂ◊†{0} ‚Àı÷√˛", Super.Base.Util.Tools.NumberToStringFormat(this.nowPayInfo.BillHdr.BillMoney, 0, true)), "∑œπÈÀ›÷».", MessageBoxButtons.YesNo) != DialogResult.Yes)
 								{
 									return;
 								}
-								loanPaymentRequest.GiveBillMoney = this.billInfo1.BillHdr.BillMoney;
+								loanPaymentRequest.GiveBillMoney = this.nowPayInfo.BillHdr.BillMoney;
 							}
 						}
 						LoanLogic.SetLoanPayment(loanPaymentRequest, null, true, true, false);
@@ -788,9 +788,9 @@ namespace Super.Account.UI.Loan
 				// wait dialog is closed first so it does not cover the modal dialog.
 				if (tabMain.SelectedTabPage == this.tabPageReport && this.cboProcessType.SelectedIndex != 0 && (AppConfiguration.IsCalcRateAddedLoan || this.cboProcessType.SelectedIndex == 1))
 				{
-					List<Super.Account.Manager.PaymentHistory> list3 = LoanLogic.GetLoanPaymentHistoryExtend(this.billInfo1.BillHdr.BillHdrID);
-					decimal loanAmount2 = LoanLogic.GetLoanAmount(this.billInfo1.BillHdr.BillHdrID);
-					LoanExtendHistory loanExtendHistory = new LoanExtendHistory(this.billInfo1.BillHdr.BillNo, list3, loanAmount2, this.billInfo1.LoanDay);
+					List<Super.Account.Manager.PaymentHistory> list3 = LoanLogic.GetLoanPaymentHistoryExtend(this.nowPayInfo.BillHdr.BillHdrID);
+					decimal loanAmount2 = LoanLogic.GetLoanAmount(this.nowPayInfo.BillHdr.BillHdrID);
+					LoanExtendHistory loanExtendHistory = new LoanExtendHistory(this.nowPayInfo.BillHdr.BillNo, list3, loanAmount2, this.nowPayInfo.LoanDay);
 					Super.Base.Util.MessageInfo.CloseWait(null);
 					loanExtendHistory.ShowDialog();
 				}

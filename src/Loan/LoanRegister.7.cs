@@ -32,7 +32,7 @@ namespace Super.Account.UI.Loan
         {
             // Re-entrancy guard: the handlers that fire while the form is being filled check this
             // flag, so a fill started during another fill or a page switch is skipped.
-            if (kImyj1cryU)
+            if (isFilling)
             {
                 return;
             }
@@ -41,7 +41,7 @@ namespace Super.Account.UI.Loan
                 // Set before any control is written so that change handlers raised by these
                 // assignments skip their recalculation; the finally block always clears it, even
                 // when loading fails.
-                kImyj1cryU = true;
+                isFilling = true;
                 var res = LoanLogic.GetBillHdrByID(billID, isLoanCreate);
 
                 if (isLoanCreate)
@@ -67,8 +67,8 @@ namespace Super.Account.UI.Loan
                     numBuyAmount.EditValue = res.BillHdr.Cost;
                     dtpEndDate.DateTime = res.BillHdr.EndDate;
                     numLoanAmount.EditValue = res.BillHdr.LoanAmount;
-                    LoanTxtRate.Text = string.Format(ETey7BNsxm, res.BillHdr.MonthRate, res.BillHdr.DayRate);
-                    LoanTxtLossRate.Text = string.Format(cN6yAHAU5x, res.BillHdr.LostDayRate, res.BillHdr.WaitDay);
+                    LoanTxtRate.Text = string.Format(rateFormat, res.BillHdr.MonthRate, res.BillHdr.DayRate);
+                    LoanTxtLossRate.Text = string.Format(lossFormat, res.BillHdr.LostDayRate, res.BillHdr.WaitDay);
                     // Checked when the ticket's bill money has been fully covered by what was
                     // given back.
                     chkDirectGiveBillMoney.Checked = res.BillHdr.BillMoney <= res.BillHdr.GiveBillMoney;
@@ -129,7 +129,7 @@ namespace Super.Account.UI.Loan
             }
             finally
             {
-                kImyj1cryU = false;
+                isFilling = false;
             }
         }
 
@@ -162,7 +162,7 @@ namespace Super.Account.UI.Loan
         {
             try
             {
-                kImyj1cryU = true;
+                isFilling = true;
                 // Page switch resets the option controls and then reapplies the layout for the
                 // current option, with the guard flag set so change handlers don't recalculate
                 // meanwhile.
@@ -177,7 +177,7 @@ namespace Super.Account.UI.Loan
             }
             finally
             {
-                kImyj1cryU = false;
+                isFilling = false;
             }
         }
 
@@ -212,13 +212,13 @@ namespace Super.Account.UI.Loan
                         lblFeeDifference.Text = "0";
                     }
                 }
-                else if (nRiy8Snmeo != null)
+                else if (nowPayInfo != null)
                 {
                     // In add-to-loan mode the ceiling is Cost - LoanAmount + GiveAmount: the
                     // goods' valuation less what is still out on the ticket. Example: cost 10000,
                     // loan 6000, already repaid 1000 gives 5000; a typed value above that is
                     // refused by cancelling the edit.
-                    var validMoney = nRiy8Snmeo.BillHdr.Cost - nRiy8Snmeo.BillHdr.LoanAmount + nRiy8Snmeo.BillHdr.GiveAmount;
+                    var validMoney = nowPayInfo.BillHdr.Cost - nowPayInfo.BillHdr.LoanAmount + nowPayInfo.BillHdr.GiveAmount;
                     var lendMoney = Tools.ConvertUniversal<decimal>(e.NewValue);
                     if (validMoney < lendMoney)
                     {
@@ -232,9 +232,9 @@ namespace Super.Account.UI.Loan
                         // the full entered amount becomes the difference.
                         if (AppConfiguration.DatabaseName.Contains("kunming"))
                         {
-                            if (nRiy8Snmeo.BillHdr.BillDate.Year == deStart.DateTime.Year &&
-                                nRiy8Snmeo.BillHdr.BillDate.Month == deStart.DateTime.Month &&
-                                nRiy8Snmeo.BillHdr.BillDate.Day == deStart.DateTime.Day)
+                            if (nowPayInfo.BillHdr.BillDate.Year == deStart.DateTime.Year &&
+                                nowPayInfo.BillHdr.BillDate.Month == deStart.DateTime.Month &&
+                                nowPayInfo.BillHdr.BillDate.Day == deStart.DateTime.Day)
                             {
                                 moneyRate = 0M;
                             }
@@ -284,7 +284,7 @@ namespace Super.Account.UI.Loan
         {
             // Ignored while the form is being filled or when the configuration's IsNotClose is
             // set.
-            if (kImyj1cryU || AppConfiguration.IsNotClose)
+            if (isFilling || AppConfiguration.IsNotClose)
             {
                 return;
             }
@@ -298,13 +298,13 @@ namespace Super.Account.UI.Loan
         /// </summary>
         private void RedemptionBuyButton_OnRedeem(object d, EventArgs e)
         {
-            kImyj1cryU = true;
+            isFilling = true;
             var option = cboProcessType.SelectedIndex;
             lblActionCaption.Text = "本次赎当";
             lblTotalDueCaption.Text = "应还总费用";
             lblFeeDifferenceCaption.Text = "本次续当手续费";
             lblFeeDifferenceCaption.Visible = lblFeeDifference.Visible = true;
-            if (nRiy8Snmeo != null)
+            if (nowPayInfo != null)
             {
                 var moneyGive2 = Tools.ConvertUniversal<decimal>(txtTrueReceiveAmount.Tag);
                 txtTrueReceiveAmount.Text = Tools.NumberToStringFormat(moneyGive2, 0, true);
@@ -355,9 +355,9 @@ namespace Super.Account.UI.Loan
                 lblActionCaption.Text = "增行续当";
                 lblTotalDueCaption.Text = "应赎回费用";
                 lblFeeDifferenceCaption.Text = "对当费用";
-                if (nRiy8Snmeo != null)
+                if (nowPayInfo != null)
                 {
-                    var validMoney = nRiy8Snmeo.BillHdr.Cost - nRiy8Snmeo.BillHdr.LoanAmount + nRiy8Snmeo.BillHdr.GiveAmount;
+                    var validMoney = nowPayInfo.BillHdr.Cost - nowPayInfo.BillHdr.LoanAmount + nowPayInfo.BillHdr.GiveAmount;
                     // In add-to-loan mode this label shows the remaining amount that can still be
                     // lent instead of the amount already given.
                     txtTrueReceiveAmount.Text = Tools.NumberToStringFormat(validMoney, 0, true);
@@ -369,7 +369,7 @@ namespace Super.Account.UI.Loan
                     lblFeeDifferenceCaption.Visible = lblFeeDifference.Visible = false;
                 } 
             }
-            kImyj1cryU = false;
+            isFilling = false;
         }
 
         private void VanishServiceTypeChoice(object d, EventArgs e)

@@ -161,10 +161,10 @@ namespace Super.Account.UI.Loan
         private XtraTabPage tabPageReport;
 
         /// <summary>Rate label format: month rate, day rate.</summary>
-        private string ETey7BNsxm = "Month {0}% / day {1}%";
+        private string rateFormat = "Month {0}% / day {1}%";
 
         /// <summary>Loss label format: loss rate, wait days.</summary>
-        private string cN6yAHAU5x = "Loss {0}% / wait {1} days";
+        private string lossFormat = "Loss {0}% / wait {1} days";
 
         private bool isProcess;
 
@@ -192,33 +192,10 @@ namespace Super.Account.UI.Loan
         /// <summary>Raised when a new bill has been saved; the sender is the saved BillHdr.</summary>
         public event EventHandler LoanSaved;
 
-        private bool kImyj1cryU
-        {
-            get { return isFilling; }
-            set { isFilling = value; }
-        }
-
-        private LoanPaymentInfo billInfo1
-        {
-            get { return nowPayInfo; }
-            set { nowPayInfo = value; }
-        }
-
-        private LoanPaymentInfo nRiy8Snmeo
-        {
-            get { return nowPayInfo; }
-            set { nowPayInfo = value; }
-        }
-
         private LoanPaymentInfo _selectedBillHdr
         {
             get { return nowPayInfo; }
             set { nowPayInfo = value; }
-        }
-
-        private Borrower pNRyM9ZAUe
-        {
-            get { return selectedBorrower; }
         }
 
         private int intLossDay
@@ -238,7 +215,7 @@ namespace Super.Account.UI.Loan
             set { strDecreaseLossNote = value; }
         }
 
-        private void ubbyOB26tr()
+        private void InitializeComponent()
         {
             components = new Container();
             splashScreenManager = new DevExpress.XtraSplashScreen.SplashScreenManager(this, null, true, true);

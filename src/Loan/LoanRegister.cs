@@ -433,7 +433,7 @@ namespace Super.Account.UI.Loan
             OVUhM6a6KqcjN9wMEI.TaQYXAPrQkyK2QbKoH.aTA36c8zghKCK();
             loanCaption = AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84666);
             paymentCaption = AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(84708);
-            ubbyOB26tr();
+            InitializeComponent();
             Load += LoanRegister_Load;
             // The wait form is shown here and closed in LoanRegister_Load, so all work between
             // here and the first Load runs under it. Anything that throws before Load leaves the
