@@ -40,22 +40,22 @@ namespace Super.Account.UI.Loan
                 // The filled preview uses a fixed sample amount of 5000 and takes its last two
                 // numbers from the first pair of spin editors.
                 ReportViewer.DemoBill(
-                    string.Empty + A5aZ7nP7iZ.EditValue?.ToString(),
-                    YXRQJimZYS.Text,
-                    ChPZm2yBy4.Text,
-                    hZBZOiuWBP.Text,
-                    vmRQvXc0Fw.Text,
+                    string.Empty + txtReportBillType.EditValue?.ToString(),
+                    txtOrganizationName.Text,
+                    txtOrganizationPhone.Text,
+                    txtOrganizationAddress.Text,
+                    txtInvoiceNumberLoan.Text,
                     AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(17256),
                     AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56760),
-                    Tools.NumberToStringFormat(uiPQ7DvGNB.Value, 2, true),
-                    lMFQjJAhEV.Value,
+                    Tools.NumberToStringFormat(txtLoanLossPercent.Value, 2, true),
+                    txtBillMoney.Value,
                     5000m,
-                    gUCZH6JeAQ.Text,
-                    W0cQSJum8Z.Text,
-                    ctyZ8RCFyI.Text,
-                    I9GZtBqm32.Text,
-                    (int)dfRZpwWwuE.Value,
-                    (int)kOpZcXTwY5.Value);
+                    txtReportBillRule.Text,
+                    txtLombarTimeSheet.Text,
+                    txtReportBillTitle.Text,
+                    txtReportBillWarning.Text,
+                    (int)txtBillMarginLeft.Value,
+                    (int)txtBillMarginTop.Value);
             }
             catch (Exception ex)
             {
@@ -79,7 +79,7 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // Only the blank-form preview swaps this one bill type for another. Every other
                 // bill type passes through unchanged.
-                string billType = string.Empty + A5aZ7nP7iZ.EditValue?.ToString();
+                string billType = string.Empty + txtReportBillType.EditValue?.ToString();
                 if (AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(66292).Equals(billType))
                 {
                     billType = AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(66314);
@@ -89,19 +89,19 @@ namespace Super.Account.UI.Loan
                 // amount, so those places print empty.
                 ReportViewer.DemoBillEmpty(
                     billType,
-                    YXRQJimZYS.Text,
-                    ChPZm2yBy4.Text,
-                    hZBZOiuWBP.Text,
+                    txtOrganizationName.Text,
+                    txtOrganizationPhone.Text,
+                    txtOrganizationAddress.Text,
                     "",
                     "",
                     "",
-                    Tools.NumberToStringFormat(uiPQ7DvGNB.Value, 2, true),
-                    lMFQjJAhEV.Value,
+                    Tools.NumberToStringFormat(txtLoanLossPercent.Value, 2, true),
+                    txtBillMoney.Value,
                     decimal.Zero,
-                    gUCZH6JeAQ.Text,
-                    W0cQSJum8Z.Text,
-                    ctyZ8RCFyI.Text,
-                    I9GZtBqm32.Text);
+                    txtReportBillRule.Text,
+                    txtLombarTimeSheet.Text,
+                    txtReportBillTitle.Text,
+                    txtReportBillWarning.Text);
             }
             catch (Exception ex)
             {
@@ -128,7 +128,7 @@ namespace Super.Account.UI.Loan
                 // catch.
                 MessageInfo.ShowWait(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(66346), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(1936));
                 Tools.SendEmail(
-                    xB2Z3N9BGB.Text,
+                    txtEmailToAddress.Text,
                     Super.Account.Manager.Common.Configuration.OrganizationName,
                     AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(66392),
                     AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(66416),
@@ -150,7 +150,7 @@ namespace Super.Account.UI.Loan
 
         private void OnEnabledCheckedChanged(object sender, EventArgs e)
         {
-            Config_IsEBarimtChanged(ru7Zr32x9L.Checked);
+            Config_IsEBarimtChanged(chkEBarimt.Checked);
         }
 
         private void OnPosApiTestClick(object sender, EventArgs e)
@@ -177,19 +177,19 @@ namespace Super.Account.UI.Loan
             }
         }
 
-        private void OnFirstGridCustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
+        private void OnLoanTimeCustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
             // The number column shows a 1-based row number, so handle 0 shows "1". The new-item
             // row is skipped because its handle is not a data row.
-            if (sgDXxakGOs == e.Column && e.RowHandle != GridControl.NewItemRowHandle)
+            if (colLoanTimeNo == e.Column && e.RowHandle != GridControl.NewItemRowHandle)
             {
                 e.DisplayText = string.Empty + (e.RowHandle + 1).ToString();
             }
         }
 
-        private void OnSecondGridCustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
+        private void OnInterestConfigCustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
-            if (P1KXUSFdxX == e.Column && e.RowHandle != GridControl.NewItemRowHandle)
+            if (colInterestConfigNo == e.Column && e.RowHandle != GridControl.NewItemRowHandle)
             {
                 e.DisplayText = string.Empty + (e.RowHandle + 1).ToString();
             }
@@ -207,7 +207,7 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // The spin editor values are cast to int, so any fraction is dropped, for example
                 // 12.7 becomes 12.
-                ReportViewer.PrintBillExtendDemo((int)AQoZNZhsGK.Value, (int)QthZabDEwl.Value, string.Empty + A5aZ7nP7iZ.EditValue?.ToString());
+                ReportViewer.PrintBillExtendDemo((int)txtBillExtendMarginLeft.Value, (int)txtBillExtendMarginTop.Value, string.Empty + txtReportBillType.EditValue?.ToString());
             }
             catch (Exception ex)
             {
@@ -232,22 +232,22 @@ namespace Super.Account.UI.Loan
                 // The extension preview reuses DemoBill with a suffix added to the bill type, and
                 // takes its two numbers from a different pair of spin editors.
                 ReportViewer.DemoBill(
-                    string.Empty + A5aZ7nP7iZ.EditValue?.ToString() + AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(36664),
-                    YXRQJimZYS.Text,
-                    ChPZm2yBy4.Text,
-                    hZBZOiuWBP.Text,
-                    vmRQvXc0Fw.Text,
+                    string.Empty + txtReportBillType.EditValue?.ToString() + AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(36664),
+                    txtOrganizationName.Text,
+                    txtOrganizationPhone.Text,
+                    txtOrganizationAddress.Text,
+                    txtInvoiceNumberLoan.Text,
                     AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(17256),
                     AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(56760),
-                    Tools.NumberToStringFormat(uiPQ7DvGNB.Value, 2, true),
-                    lMFQjJAhEV.Value,
+                    Tools.NumberToStringFormat(txtLoanLossPercent.Value, 2, true),
+                    txtBillMoney.Value,
                     5000m,
-                    gUCZH6JeAQ.Text,
-                    W0cQSJum8Z.Text,
-                    ctyZ8RCFyI.Text,
-                    I9GZtBqm32.Text,
-                    (int)Rc1I1siy0v.Value,
-                    (int)Wi5IL0mpLJ.Value);
+                    txtReportBillRule.Text,
+                    txtLombarTimeSheet.Text,
+                    txtReportBillTitle.Text,
+                    txtReportBillWarning.Text,
+                    (int)txtBillExtendMarginLeft.Value,
+                    (int)txtBillExtendMarginTop.Value);
             }
             catch (Exception ex)
             {
@@ -271,11 +271,11 @@ namespace Super.Account.UI.Loan
                 _busy = true;
                 // The null-conditional Trim turns missing text into null, and the
                 // IsNullOrWhiteSpace check below then treats it like blank input.
-                string registerNo = SxVIAP41IP.Text?.Trim();
+                string registerNo = ctrlMerchantRegIdNumber.Text?.Trim();
                 if (string.IsNullOrWhiteSpace(registerNo))
                 {
                     MessageInfo.ShowWarning(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(66548), AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(5848));
-                    SxVIAP41IP.Focus();
+                    ctrlMerchantRegIdNumber.Focus();
                     // Returning here still runs the finally block, so the busy flag is released
                     // without a lookup.
                     return;
@@ -291,8 +291,8 @@ namespace Super.Account.UI.Loan
                 // carries data. Anything else goes to the error branch.
                 if (response != null && response.Status == 200 && response.Data != null)
                 {
-                    SeOIP7J0U4.Text = response.Data.Tin;
-                    EGUXbi1l5S.Text = response.Data.Name;
+                    ctrlMerchantVatCode.Text = response.Data.Tin;
+                    ctrlMerchantRegNumber.Text = response.Data.Name;
 
                     // A missing VatPayer value is shown the same way as false.
                     string vatPayer = response.Data.VatPayer.HasValue && response.Data.VatPayer.Value
@@ -346,7 +346,7 @@ namespace Super.Account.UI.Loan
             _busy = true;
             try
             {
-                string districtCode = CyEZki0KBN.EditValue?.ToString();
+                string districtCode = txtBaseDistrictCode.EditValue?.ToString();
                 // The sub-district editor is found by name among all nested child controls. If no
                 // match is a LookUpEdit, the method quietly does nothing.
                 LookUpEdit subDistrictEdit = base.Controls.Find(AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(67094), true).FirstOrDefault() as LookUpEdit;

@@ -63,14 +63,8 @@ namespace Super.Account.UI.Loan
         private GridControl gc_GoodsGroup, gc_LoanTime, gc_InterestConfig, gc_InterestFromTime, gc_AutoLombardGoodsGroup, grd_GoodsDetail;
         private GridView gv_GoodsGroup, gv_LoanTime, gv_InterestConfig, gv_InterestFromTime;
         private XtraTabPage tp_Interest, tabAutoGenerate;
-        private MemoEdit memoOnstart, memoInpage, memobarCode, memoRefId, memoAddCart, gUCZH6JeAQ;
-        private BaseEdit A5aZ7nP7iZ;
-        private TextEdit YXRQJimZYS, ChPZm2yBy4, hZBZOiuWBP, vmRQvXc0Fw, W0cQSJum8Z, ctyZ8RCFyI, I9GZtBqm32, xB2Z3N9BGB, SxVIAP41IP, SeOIP7J0U4, EGUXbi1l5S;
-        private CalcEdit uiPQ7DvGNB, lMFQjJAhEV;
-        private SpinEdit dfRZpwWwuE, kOpZcXTwY5, Rc1I1siy0v, Wi5IL0mpLJ, AQoZNZhsGK, QthZabDEwl;
-        private CheckEdit ru7Zr32x9L;
-        private LookUpEdit CyEZki0KBN;
-        private GridColumn sgDXxakGOs, P1KXUSFdxX;
+        private MemoEdit memoOnstart, memoInpage, memobarCode, memoRefId, memoAddCart;
+        private GridColumn colLoanTimeNo, colInterestConfigNo;
 
         private void InitializeComponent()
         {
@@ -214,9 +208,9 @@ namespace Super.Account.UI.Loan
             gridView79.CustomDrawCell += gv_GoodsGroup_CustomDrawRowIndicator;
 
             tp_LoanTime = Page("Зээлийн хугацаа");
-            sgDXxakGOs = new GridColumn { Caption = "№", Visible = true };
-            gridView4 = Grid(tp_LoanTime, "gv_LoanTime", out gridControl6, sgDXxakGOs, Column("Name", "Нэр"), Column("Value", "Хоног"), Column("InterestMonth", "Сарын хүү"), Column("InterestDay", "Өдрийн хүү"));
-            gridView4.CustomDrawCell += OnFirstGridCustomDrawCell;
+            colLoanTimeNo = new GridColumn { Caption = "№", Visible = true };
+            gridView4 = Grid(tp_LoanTime, "gv_LoanTime", out gridControl6, colLoanTimeNo, Column("Name", "Нэр"), Column("Value", "Хоног"), Column("InterestMonth", "Сарын хүү"), Column("InterestDay", "Өдрийн хүү"));
+            gridView4.CustomDrawCell += OnLoanTimeCustomDrawCell;
 
             tp_InterestConfig = Page("Хүүгийн тохиргоо");
             LUE_OperationMode = Row(tp_InterestConfig, "Тооцох арга", new LookUpEdit(), null);
@@ -232,9 +226,9 @@ namespace Super.Account.UI.Loan
             tabInterFromTime = new LabelControl { Text = "Хугацаагаар", Location = new Point(8, Next(tp_InterestConfig, 20)) };
             tp_InterestConfig.Controls.Add(tabInterFromTime);
             int gridTop = Next(tp_InterestConfig, 0);
-            P1KXUSFdxX = new GridColumn { Caption = "№", Visible = true };
-            gridView5 = Grid(tp_InterestConfig, "gv_InterestConfig", out gridControl8, P1KXUSFdxX, Column("LoanRate", "Зээлийн дүн"), Column("MonthRate", "Сарын хүү"), Column("DayCount", "Хоног"), Column("LossMonthRate", "Алдангийн хүү"), Column("EditTime", "Засах хугацаа"));
-            gridView5.CustomDrawCell += OnSecondGridCustomDrawCell;
+            colInterestConfigNo = new GridColumn { Caption = "№", Visible = true };
+            gridView5 = Grid(tp_InterestConfig, "gv_InterestConfig", out gridControl8, colInterestConfigNo, Column("LoanRate", "Зээлийн дүн"), Column("MonthRate", "Сарын хүү"), Column("DayCount", "Хоног"), Column("LossMonthRate", "Алдангийн хүү"), Column("EditTime", "Засах хугацаа"));
+            gridView5.CustomDrawCell += OnInterestConfigCustomDrawCell;
             tp_InterestConfig.Tag = gridTop;
             gridView1 = Grid(tp_InterestConfig, "gv_InterestFromTime", out gridControl4, Column("Name", "Нэр"), Column("StartDay", "Эхлэх хоног"), Column("InterestMonth", "Сарын хүү"), Column("InterestDay", "Өдрийн хүү"));
             riLookUpEdit3 = new RepositoryItemLookUpEdit();
@@ -293,29 +287,6 @@ namespace Super.Account.UI.Loan
             memobarCode = Memo_BarCodeSearch;
             memoRefId = Memo_RefId;
             memoAddCart = Memo_addCart;
-            A5aZ7nP7iZ = txtReportBillType;
-            YXRQJimZYS = txtOrganizationName;
-            ChPZm2yBy4 = txtOrganizationPhone;
-            hZBZOiuWBP = txtOrganizationAddress;
-            vmRQvXc0Fw = txtInvoiceNumberLoan;
-            uiPQ7DvGNB = txtLoanLossPercent;
-            lMFQjJAhEV = txtBillMoney;
-            gUCZH6JeAQ = txtReportBillRule;
-            W0cQSJum8Z = txtLombarTimeSheet;
-            ctyZ8RCFyI = txtReportBillTitle;
-            I9GZtBqm32 = txtReportBillWarning;
-            dfRZpwWwuE = txtBillMarginLeft;
-            kOpZcXTwY5 = txtBillMarginTop;
-            Rc1I1siy0v = txtBillExtendMarginLeft;
-            Wi5IL0mpLJ = txtBillExtendMarginTop;
-            AQoZNZhsGK = txtBillExtendMarginLeft;
-            QthZabDEwl = txtBillExtendMarginTop;
-            xB2Z3N9BGB = txtEmailToAddress;
-            SxVIAP41IP = ctrlMerchantRegIdNumber;
-            SeOIP7J0U4 = ctrlMerchantVatCode;
-            EGUXbi1l5S = ctrlMerchantRegNumber;
-            ru7Zr32x9L = chkEBarimt;
-            CyEZki0KBN = txtBaseDistrictCode;
             foreach (GridView view in new[] { gv_GoodsGroup, gv_LoanTime, gv_InterestConfig, gv_InterestFromTime, gridView7 })
             {
                 view.InitNewRow += gv_grd_InitNewRow;
