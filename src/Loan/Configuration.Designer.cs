@@ -17,7 +17,7 @@ namespace Super.Account.UI.Loan
 {
     /// <summary>
     /// The designer half of the settings window: the editors its pieces read and write, by the
-    /// names they use. Configuration.4 uses other names for some of the same editors; those
+    /// names they use. The other pieces use other names for some of the same editors; those
     /// fields point at the same instances. Each saved editor's Tag is its setting's name; a tag
     /// "!Name" marks an editor that shows the setting negated (LoanLogic.SetConfigurations).
     /// </summary>
@@ -59,7 +59,7 @@ namespace Super.Account.UI.Loan
         private RepositoryItemLookUpEdit riLookUpEdit3;
         private XtraTabPage tabPageMain, tabPageOrganization, tabPageReport, tabPageMessage, tabPageEBarimt, tabPageContract, tabPageGoodsGroup, tabPageShopMessage, tp_LoanTime, tp_InterestConfig;
 
-        // The same editors under the names Configuration.3 and Configuration.4 use.
+        // The same editors under the names the other pieces use.
         private GridControl gc_GoodsGroup, gc_LoanTime, gc_InterestConfig, gc_InterestFromTime, gc_AutoLombardGoodsGroup, grd_GoodsDetail;
         private GridView gv_GoodsGroup, gv_LoanTime, gv_InterestConfig, gv_InterestFromTime;
         private XtraTabPage tp_Interest, tabAutoGenerate;
@@ -174,7 +174,7 @@ namespace Super.Account.UI.Loan
             chkEBarimt.CheckedChanged += OnEnabledCheckedChanged;
             txtBaseDistrictCode = Row(tabPageEBarimt, "Дүүрэг", new LookUpEdit(), "DistrictCode");
             txtBaseDistrictCode.EditValueChanged += OnDistrictEditValueChanged;
-            // Configuration.4 finds this editor by its name, which is one of the hidden strings.
+            // Configuration.Actions finds this editor by its name, which is one of the hidden strings.
             subDistrictEdit = Row(tabPageEBarimt, "Хороо", new LookUpEdit(), "SubDistrictCode");
             subDistrictEdit.Name = AGHjAsiTr98TseVr7H.zAw9JbvcPuqLtdL4xA.OxsmRUUYn5a(67094);
             editEBarimtOption = Row(tabPageEBarimt, "Баримтын төрөл", new RadioGroup(), "EBarimtOption");
@@ -265,7 +265,7 @@ namespace Super.Account.UI.Loan
         }
 
         /// <summary>
-        /// Points the names of Configuration.3 and .4 at the editors, wires the views' events, loads
+        /// Points the other pieces' names at the editors, wires the views' events, loads
         /// the stored settings and sets up the message editors.
         /// </summary>
         private void InitializeControl()
