@@ -22,20 +22,20 @@ namespace Super.Account.UI.Loan.Graphic
     {
         /// <summary>
         /// Blanks cells of settled or empty schedule rows; list row 0 is never numbered and gets no
-        /// value in column OZjmHIoJwm3, so it is treated as a header or opening row rather than an
+        /// value in column colMustGiveLoanAmount, so it is treated as a header or opening row rather than an
         /// instalment.
         /// </summary>
         void GraphicPayment_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (e.Column == FQDmHZ2hDjm) {
+            if (e.Column == colRowNumber) {
                 if (e.ListSourceRowIndex > 0) {
                     // The row number shown is the list index itself, so the first instalment at
                     // index 1 shows "1".
                     e.DisplayText = "" + e.ListSourceRowIndex.ToString();
                 }
-            } else if (e.Column == OZjmHIoJwm3) {
+            } else if (e.Column == colMustGiveLoanAmount) {
                 // The cast can yield null, so it is checked below before Status is read.
-                var locItem = AOBmHQILwhB.GetRow(AOBmHQILwhB.GetRowHandle(e.ListSourceRowIndex)) as Super.Account.Manager.GraphicPayment;
+                var locItem = gvPeriodPayment.GetRow(gvPeriodPayment.GetRowHandle(e.ListSourceRowIndex)) as Super.Account.Manager.GraphicPayment;
                 if (e.ListSourceRowIndex  == 0) {
                     e.DisplayText = string.Empty;
                 }
@@ -44,16 +44,16 @@ namespace Super.Account.UI.Loan.Graphic
                 }
             } else {
                 // Rows that are not a Super.Account.Manager.GraphicPayment keep their display text.
-                var locItem = AOBmHQILwhB.GetRow(AOBmHQILwhB.GetRowHandle(e.ListSourceRowIndex)) as Super.Account.Manager.GraphicPayment;
+                var locItem = gvPeriodPayment.GetRow(gvPeriodPayment.GetRowHandle(e.ListSourceRowIndex)) as Super.Account.Manager.GraphicPayment;
                 if (locItem == null) { return; }
                 // A row counts as settled when its status is "تسویه" or its remaining loan amount
                 // is exactly zero; either one hides the amount columns.
                 if (locItem.Status == "تسویه" || locItem.MustLoanAmount == decimal.Zero) {
-                    if (e.Column == jHUmHXWaIoS || e.Column == OZjmHIoJwm3 || e.Column == VQRmHg2GK0G || e.Column == BE9mHyNQlev || e.Column == FUBmHCEfEv2 || e.Column == a3gmH3l1Y2P) {
+                    if (e.Column == colMustLoanDay || e.Column == colMustGiveLoanAmount || e.Column == colMustRateLoanAmount || e.Column == colMustTotalAmount || e.Column == colMustLoanAmount || e.Column == colMustAmount) {
                         e.DisplayText = string.Empty;
                     }
                 } else {
-                    if (e.Column == oqGmH0s2NaF && locItem.Status == "معوق") {
+                    if (e.Column == colPaidAmount && locItem.Status == "معوق") {
                         e.DisplayText = string.Empty;
                     }
                     var locStatus = new[]{
@@ -62,13 +62,13 @@ namespace Super.Account.UI.Loan.Graphic
                     // A row with GraphicPaymentID 0 that is neither "معوق" nor "تسویه" has its
                     // payment columns hidden.
                     if (locItem.GraphicPaymentID == 0 && !locStatus.Contains(locItem.Status)) {
-                        if (e.Column == y6WmHueAWBD || e.Column == CoTmHVO9AL7 || e.Column == qXmmHWLrYua || e.Column == iPamHRuk0tJ || e.Column == oqGmH0s2NaF) {
+                        if (e.Column == colInvDate || e.Column == colLossAmount || e.Column == colGiveLoanAmount || e.Column == colRateLoanAmount || e.Column == colPaidAmount) {
                             e.DisplayText = string.Empty;
                         }
                     }
-                    // Column CoTmHVO9AL7 shows blank for zero instead of "0", using the raw cell
+                    // Column colLossAmount shows blank for zero instead of "0", using the raw cell
                     // value rather than the row object.
-                    if (e.Column == CoTmHVO9AL7) {
+                    if (e.Column == colLossAmount) {
                         if (Tools.ConvertUniversal<decimal>(e.Value) == 0) {
                             e.DisplayText = string.Empty;
                         }
@@ -96,7 +96,7 @@ namespace Super.Account.UI.Loan.Graphic
             // Row handles 0 and below are skipped; 0 is the opening row and negative handles are
             // group or new-item rows.
             if (e.RowHandle <= 0) { return; }
-            var lochk = AOBmHQILwhB.GetRow(e.RowHandle) as Super.Account.Manager.GraphicPayment;
+            var lochk = gvPeriodPayment.GetRow(e.RowHandle) as Super.Account.Manager.GraphicPayment;
             // Checked holds a string here, compared against "Unchecked" rather than a bool.
             if ("Unchecked".Equals(lochk.Checked)) { return; }
             // A null cell value is passed on as an empty string.
@@ -105,62 +105,62 @@ namespace Super.Account.UI.Loan.Graphic
 
         void ceLossWage_CheckedChanged(object sender, EventArgs e)
         {
-            // QQZmYMXKagt is a re-entrancy flag: it blocks handlers that fire while another one is
+            // changed is a re-entrancy flag: it blocks handlers that fire while another one is
             // running and is always cleared in finally.
-            if (QQZmYMXKagt) { return; }
+            if (changed) { return; }
             try {
-                QQZmYMXKagt = true;
+                changed = true;
 
-                var GraphicPayments = PYSmYdLQMH1.DataSource as List<Super.Account.Manager.GraphicPayment>;
+                var GraphicPayments = dsPeriodPayment.DataSource as List<Super.Account.Manager.GraphicPayment>;
                 // The close-out total is the sum of MustTotalAmount over every row, including the
                 // opening row.
                 var locTotalAmount = GraphicPayments.Sum(a => a.MustTotalAmount);
                 // The first row by due date that still has a loan balance supplies the schedule
                 // id; if no row has a balance, indexing [0] throws and the error is shown.
                 var locGraphicPayment = GraphicPayments.Where(a => a.MustLoanAmount != 0).OrderBy(b => b.MustPaymentDate).ToList();
-                var frm = new CloseLoan(xiLmY6bSLcf, MhCmYDF40BK.DateTime, locTotalAmount, locGraphicPayment[0].PaymentScheduleID, false);
+                var frm = new CloseLoan(billHdr, dtiGive.DateTime, locTotalAmount, locGraphicPayment[0].PaymentScheduleID, false);
                 frm.ShowDialog();
             } catch (Exception ex) {
                 MessageInfo.ShowError(ex.Message, "");
             } finally {
-                QQZmYMXKagt = false;
+                changed = false;
             }
         }
 
         void ceAllPayGaraphic_CheckedChanged(object sender, EventArgs e)
         {
-            if (QQZmYMXKagt) { return; }
+            if (changed) { return; }
             try {
-                QQZmYMXKagt = true;
-                var PlaningLoanPayments = PYSmYdLQMH1.DataSource as List<Super.Account.Manager.GraphicPayment>;
+                changed = true;
+                var PlaningLoanPayments = dsPeriodPayment.DataSource as List<Super.Account.Manager.GraphicPayment>;
 
                 // locSumPayAmount and locPlaningLoanPayment are computed but not passed to the
                 // viewer.
                 var locSumPayAmount = PlaningLoanPayments.Sum(a => a.MustGiveLoanAmount);
                 var locPlaningLoanPayment = PlaningLoanPayments.Where(a => a.MustLoanAmount != 0).OrderBy(b => b.MustPaymentDate).ToList();
-                var bl = new Super.Account.UI.Loan.Auto.GraphicChangeViewer(xiLmY6bSLcf.BillHdrID);
+                var bl = new Super.Account.UI.Loan.Auto.GraphicChangeViewer(billHdr.BillHdrID);
                 bl.StartPosition = FormStartPosition.CenterScreen;
                 bl.ShowDialog();
                 // The flag is cleared before the reload so that handlers fired by the grid refresh
                 // are not blocked.
-                QQZmYMXKagt = false;
+                changed = false;
                 LoadPlaningLoanGraphicGrid(true);
 
             } catch (Exception ex) {
                 MessageInfo.ShowError(ex.Message, "");
             } finally {
-                QQZmYMXKagt = false;
+                changed = false;
             }
 
         }
 
         void bandedGridView1_MouseDown(object sender, EventArgs e)
         {
-            if (QQZmYMXKagt) { return; }
+            if (changed) { return; }
             try {
-                QQZmYMXKagt = true;
-                if (AOBmHQILwhB.FocusedColumn == kZ3mtPTc253) {
-                    var loc = AOBmHQILwhB.GetFocusedRow() as Super.Account.Manager.GraphicPayment;
+                changed = true;
+                if (gvPeriodPayment.FocusedColumn == colCreatedBy) {
+                    var loc = gvPeriodPayment.GetFocusedRow() as Super.Account.Manager.GraphicPayment;
                     // Only rows whose status equals SimpleStateString.Not can be undone.
                     if (loc != null && loc.Status == SimpleStateString.Not) {
                         if (MessageInfo.ShowQuestion("آیا از غیر فعال کردن کارکرد این وام اطمینان دارید؟", "حذف تراکنش", MessageBoxButtons.YesNo) == DialogResult.Yes) {
@@ -171,7 +171,7 @@ namespace Super.Account.UI.Loan.Graphic
                                 MessageInfo.ShowInfo("فعال سازی تراکنش انجام شد", "");
                                 // Cleared before the reload for the same reason as in the
                                 // schedule-change handler.
-                                QQZmYMXKagt = false;
+                                changed = false;
                                 LoadPlaningLoanGraphicGrid(true);
                             } else {
                                 MessageInfo.ShowWarning("امکان فعالسازی تراکنش وجود ندارد", "");
@@ -182,7 +182,7 @@ namespace Super.Account.UI.Loan.Graphic
             } catch (Exception ex) {
                 MessageInfo.ShowError("خطا در فعالسازی تراکنش. " + ex.Message, "");
             } finally {
-                QQZmYMXKagt = false;
+                changed = false;
             }
         }
 
@@ -190,7 +190,7 @@ namespace Super.Account.UI.Loan.Graphic
         {
             var view = GetPriceGroup();
             if (view != null) {
-                rbTmHrhVgi5.Text = view.PrefixBillNo;
+                rbTpayment2.Text = view.PrefixBillNo;
             }
         }
 
@@ -202,32 +202,32 @@ namespace Super.Account.UI.Loan.Graphic
 
         void PintingPreview()
         {
-            if (QQZmYMXKagt) { return; }
+            if (changed) { return; }
             try {
 
-                QQZmYMXKagt = true;
+                changed = true;
 
                 var locPaymentGraphicData = new List<Super.Account.Manager.Data.Loan.Auto.Report.PaymentGraphicData>();
-                var PlaningLoanPayments = PYSmYdLQMH1.DataSource as List<Super.Account.Manager.GraphicPayment>;
+                var PlaningLoanPayments = dsPeriodPayment.DataSource as List<Super.Account.Manager.GraphicPayment>;
                 var locPaymentGraphicMst = new Super.Account.Manager.Data.Loan.Auto.Report.PaymentGraphicData();
                 // The report bill number is the prefix of the selected goods group followed by the
                 // loan's bill number.
-                locPaymentGraphicMst.BillNo = rbTmHrhVgi5.Text + xiLmY6bSLcf.BillNo;
-                locPaymentGraphicMst.LoanType = xiLmY6bSLcf.LoanType;
-                locPaymentGraphicMst.BorrowerFirstName = cLBmYEUDugJ.Name;
-                locPaymentGraphicMst.BorrowerLastName = cLBmYEUDugJ.LastName;
+                locPaymentGraphicMst.BillNo = rbTpayment2.Text + billHdr.BillNo;
+                locPaymentGraphicMst.LoanType = billHdr.LoanType;
+                locPaymentGraphicMst.BorrowerFirstName = borrower.Name;
+                locPaymentGraphicMst.BorrowerLastName = borrower.LastName;
                 locPaymentGraphicMst.BorrowerFullName = Tools.GetFullName(locPaymentGraphicMst.BorrowerFirstName, locPaymentGraphicMst.BorrowerLastName);
-                locPaymentGraphicMst.BorrowerAddress = cLBmYEUDugJ.Address;
-                locPaymentGraphicMst.BorrowerPhone = Tools.GetFullPhone(cLBmYEUDugJ.Phone1, cLBmYEUDugJ.Phone1);
-                locPaymentGraphicMst.BeginDate = xiLmY6bSLcf.BillDate;
+                locPaymentGraphicMst.BorrowerAddress = borrower.Address;
+                locPaymentGraphicMst.BorrowerPhone = Tools.GetFullPhone(borrower.Phone1, borrower.Phone1);
+                locPaymentGraphicMst.BeginDate = billHdr.BillDate;
                 // The end date comes from the last list row, so the list must be ordered by due
                 // date and not be empty.
                 locPaymentGraphicMst.EndDate = PlaningLoanPayments[PlaningLoanPayments.Count - 1].MustPaymentDate;
                 locPaymentGraphicMst.EmployeeFirstName = StartupInfo.CurrentUser.Name;
                 locPaymentGraphicMst.EmployeeLastName = "";
                 locPaymentGraphicMst.EmployeeFullName = Tools.GetFullName(locPaymentGraphicMst.EmployeeFirstName, locPaymentGraphicMst.EmployeeLastName);
-                locPaymentGraphicMst.LoanAmount = decimal.ToDouble(xiLmY6bSLcf.LoanAmount);
-                locPaymentGraphicMst.LoanRate = decimal.ToDouble(xiLmY6bSLcf.MonthRate);
+                locPaymentGraphicMst.LoanAmount = decimal.ToDouble(billHdr.LoanAmount);
+                locPaymentGraphicMst.LoanRate = decimal.ToDouble(billHdr.MonthRate);
                 var locGraphicPaymentGraphicDetails = new List<Super.Account.Manager.Data.Loan.Auto.Report.PaymentGraphicDetail>();
                 var locIndex = 0;
                 // locIndex follows the list position, so the report numbers rows the same way the
@@ -263,47 +263,47 @@ namespace Super.Account.UI.Loan.Graphic
             } catch (Exception ex) {
                 MessageInfo.ShowError("خطا در چاپ گزارش . " + ex.Message, "");
             } finally {
-                QQZmYMXKagt = false;
+                changed = false;
             }
 
         }
 
         void GraphicPayment_Activated(object sender, EventArgs e)
         {
-            // kaxmYKrQes2 makes the focus choice run only on the first activation; it focuses
-            // qCSmYyij2jL while sw0mYW2lGxH is empty or zero.
-            if (kaxmYKrQes2) {
-                if (string.IsNullOrEmpty(sw0mYW2lGxH.Text) || Tools.ConvertObjectToInt(sw0mYW2lGxH.Text) == 0) {
-                    qCSmYyij2jL.Focus();
+            // isFirstActivation makes the focus choice run only on the first activation; it focuses
+            // txtRegisterNo while txtBillNo is empty or zero.
+            if (isFirstActivation) {
+                if (string.IsNullOrEmpty(txtBillNo.Text) || Tools.ConvertObjectToInt(txtBillNo.Text) == 0) {
+                    txtRegisterNo.Focus();
                 } else {
-                    sw0mYW2lGxH.Focus();
+                    txtBillNo.Focus();
                 }
-                kaxmYKrQes2 = false;
+                isFirstActivation = false;
             }
         }
 
         void UsernameBindingSource_CurrentChanging(object sender, ChangingEventArgs e)
         {
-            if (QQZmYMXKagt) { return; }
-            if (xiLmY6bSLcf != null) {
+            if (changed) { return; }
+            if (billHdr != null) {
                 try {
-                    QQZmYMXKagt = true;
+                    changed = true;
                     // Moving to another binding-source record clears the form controls; any
                     // failure is swallowed so navigation still proceeds.
                     ClearControls(true);
                 } catch {
 
                 } finally {
-                    QQZmYMXKagt = false;
+                    changed = false;
                 }
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            // Releases VcXmYQnJ2Ad only on an explicit dispose, not from the finalizer path.
-            if (disposing && VcXmYQnJ2Ad != null) {
-                VcXmYQnJ2Ad.Dispose();
+            // Releases components only on an explicit dispose, not from the finalizer path.
+            if (disposing && components != null) {
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -140,19 +140,13 @@ namespace Super.Account.UI.Loan.Graphic
         // The names of GraphicPayment.2.cs and .3.cs. One flag (changed) holds back recalculation
         // and re-entry while a search, a load or an action runs.
         private bool isQuery { get { return changed; } set { changed = value; } }
-        private bool QQZmYMXKagt { get { return changed; } set { changed = value; } }
         private bool isSearchPage;
-        private bool kaxmYKrQes2 = true;
+        private bool isFirstActivation = true;
         private BillHdr billHdrs { get { return billHdr; } set { billHdr = value; } }
-        private BillHdr xiLmY6bSLcf { get { return billHdr; } }
-        private Borrower cLBmYEUDugJ { get { return borrower; } }
         private EventHandler OnBindingComplete { get { return SaveCompleted; } }
-        private System.ComponentModel.IContainer VcXmYQnJ2Ad { get { return components; } }
         private DevExpress.XtraSplashScreen.SplashScreenManager ts { get { return splashScreenManager; } }
         private DevExpress.XtraEditors.TextEdit txtBillNo { get { return textEdit3; } }
-        private DevExpress.XtraEditors.TextEdit sw0mYW2lGxH { get { return textEdit3; } }
         private DevExpress.XtraEditors.TextEdit txtRegisterNo { get { return textEdit2; } }
-        private DevExpress.XtraEditors.TextEdit qCSmYyij2jL { get { return textEdit2; } }
         private DevExpress.XtraEditors.TextEdit txtName { get { return textEdit1; } }
         private DevExpress.XtraEditors.TextEdit txtFamilyName { get { return textEdit5; } }
         private DevExpress.XtraEditors.TextEdit txtPhone1 { get { return textEdit6; } }
@@ -171,13 +165,10 @@ namespace Super.Account.UI.Loan.Graphic
         private DevExpress.XtraEditors.SpinEdit spTotalDayUp { get { return spinGracePeriods; } }
         private DevExpress.XtraEditors.RadioGroup dsPaymentDay { get { return radioPeriodType; } }
         private DevExpress.XtraEditors.DateEdit dtiGive { get { return dateEditIssue; } }
-        private DevExpress.XtraEditors.DateEdit MhCmYDF40BK { get { return dateEditIssue; } }
         private DevExpress.XtraEditors.DateEdit dtiPaymentDate { get { return dateEditFirstPayment; } }
         private DevExpress.XtraEditors.DateEdit dtiEndTime { get { return dateEditMaturity; } }
         private DevExpress.XtraGrid.GridControl dsPeriodPayment { get { return gridControlGraphic; } }
-        private DevExpress.XtraGrid.GridControl PYSmYdLQMH1 { get { return gridControlGraphic; } }
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gvPeriodPayment { get { return bandedGridView; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView AOBmHQILwhB { get { return bandedGridView; } }
         private List<DevExpress.XtraEditors.HyperLinkEdit> hlDate { get { return hyperLinks; } }
         private DevExpress.XtraEditors.ProgressBarControl spProceeds { get { return progressBarControl; } }
         private DevExpress.XtraEditors.SimpleButton btnSave { get { return simpleButton5; } }
@@ -193,22 +184,21 @@ namespace Super.Account.UI.Loan.Graphic
         private DevExpress.XtraEditors.TextEdit txtFineAmountTotal { get { return textEdit14; } }
         private DevExpress.XtraEditors.LabelControl txtFineDayTotal { get { return labelControl6; } }
         private DevExpress.XtraEditors.TextEdit txtGiveAmountTotal1 { get { return textEdit10; } }
-        private DevExpress.XtraEditors.LabelControl rbTmHrhVgi5 { get { return labelControl12; } }
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn grColumn18 { get { return bandedGridColumnSelected; } }
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn grColumn2 { get { return bandedGridColumnOwner; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn kZ3mtPTc253 { get { return bandedGridColumnOwner; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn FQDmHZ2hDjm { get { return bandedGridColumn1; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn jHUmHXWaIoS { get { return bandedGridColumn3; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn OZjmHIoJwm3 { get { return bandedGridColumn4; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn VQRmHg2GK0G { get { return bandedGridColumn5; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn BE9mHyNQlev { get { return bandedGridColumn6; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn FUBmHCEfEv2 { get { return bandedGridColumn7; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn a3gmH3l1Y2P { get { return bandedGridColumn11; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn y6WmHueAWBD { get { return bandedGridColumn12; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn qXmmHWLrYua { get { return bandedGridColumn9; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn iPamHRuk0tJ { get { return bandedGridColumn8; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn CoTmHVO9AL7 { get { return bandedGridColumn15; } }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn oqGmH0s2NaF { get { return bandedGridColumn16; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCreatedBy { get { return bandedGridColumnOwner; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colRowNumber { get { return bandedGridColumn1; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMustLoanDay { get { return bandedGridColumn3; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMustGiveLoanAmount { get { return bandedGridColumn4; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMustRateLoanAmount { get { return bandedGridColumn5; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMustTotalAmount { get { return bandedGridColumn6; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMustLoanAmount { get { return bandedGridColumn7; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMustAmount { get { return bandedGridColumn11; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colInvDate { get { return bandedGridColumn12; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colGiveLoanAmount { get { return bandedGridColumn9; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colRateLoanAmount { get { return bandedGridColumn8; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLossAmount { get { return bandedGridColumn15; } }
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaidAmount { get { return bandedGridColumn16; } }
 
         /// <summary>
         /// Shows the schedule again: a loaded loan's rows are read back from the database as of
