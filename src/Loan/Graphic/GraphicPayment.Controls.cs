@@ -11,7 +11,7 @@ namespace Super.Account.UI.Loan.Graphic
 {
     /// <summary>
     /// The screen's pieces name its controls in three ways: the designer, GraphicPayment.cs and
-    /// .2.cs/.3.cs. Each name below is the same control as a field of GraphicPayment.cs.
+    /// .Search.cs/.Handlers.cs. Each name below is the same control as a field of GraphicPayment.cs.
     /// </summary>
     public partial class GraphicPayment
     {
@@ -137,7 +137,7 @@ namespace Super.Account.UI.Loan.Graphic
         private DevExpress.XtraEditors.ProgressBarControl ProgressBarControl1 { get { return progressBarControl; } set { progressBarControl = value; } }
         private DevExpress.XtraEditors.LabelControl Label14 { get { return labelControl36; } set { labelControl36 = value; } }
 
-        // The names of GraphicPayment.2.cs and .3.cs. One flag (changed) holds back recalculation
+        // The names of GraphicPayment.Search.cs and .Handlers.cs. One flag (changed) holds back recalculation
         // and re-entry while a search, a load or an action runs.
         private bool isQuery { get { return changed; } set { changed = value; } }
         private bool isSearchPage;
