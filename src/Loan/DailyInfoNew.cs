@@ -32,7 +32,7 @@ namespace Super.Account.UI.Loan
         private Panel panelBottom;
         private SimpleButton cancelButton;
         private SimpleButton okButton;
-        private TextEdit GVEvHv6Co9;
+        private TextEdit textBeginBalance;
         private LabelControl labelTotalIncome;
         private LabelControl labelInLoan;
         private LabelControl labelInInterest;
@@ -40,64 +40,64 @@ namespace Super.Account.UI.Loan
         private Panel panelButtons;
         private LabelControl labelTitle;
         private Panel panelChart;
-        private ChartControl wNuvLRRRp8;
-        private TextEdit GNwvjjjB0q;
-        private TextEdit GWwvThOIfK;
-        private TextEdit yg4vPJ5u5k;
-        private TextEdit HVbv7UQDK6;
-        private TextEdit lIEvAs5uCE;
+        private ChartControl chartDaily;
+        private TextEdit textInLoan;
+        private TextEdit textInInterest;
+        private TextEdit textInLoss;
+        private TextEdit textTotalIncome;
+        private TextEdit textInBill;
         private LabelControl labelInBill;
-        private TextEdit BSIvs76HiV;
+        private TextEdit textOutOther;
         private LabelControl labelOutOther;
-        private TextEdit w2xvwoWjXo;
-        private TextEdit lk4vFwTIBJ;
-        private TextEdit aZ1vMjECBy;
+        private TextEdit textTotalOutcome;
+        private TextEdit textOutAddedLoan;
+        private TextEdit textOutLoan;
         private LabelControl labelTotalOutcome;
         private LabelControl labelOutAddedLoan;
         private LabelControl labelOutLoan;
-        private TextEdit GQhvKFvqyV;
+        private TextEdit textSoldCount;
         private LabelControl labelSoldCount;
-        private TextEdit n1CvZW53CX;
+        private TextEdit textNewLoanCount;
         private LabelControl labelCredits;
         private LabelControl labelNewLoanCount;
-        private MemoEdit Dt6v3gEENO;
+        private MemoEdit memoCloseNote;
         private LabelControl labelCloseNote;
-        private DateEdit QFHvyXYTNO;
-        private SimpleButton qTNvCtoZ2B;
-        private SimpleButton vLhvVuY1p9;
+        private DateEdit dateDailyInfo;
+        private SimpleButton buttonPrevDay;
+        private SimpleButton buttonNextDay;
         private LabelControl labelEndBalance;
-        private TextEdit LqovRbBgXs;
+        private TextEdit textEndBalance;
         private SimpleButton buttonPrint;
         private LabelControl labelInLoss;
         private LabelControl labelInBillLoss;
-        private TextEdit AOjvDt6dmQ;
+        private TextEdit textInBillLoss;
         private LabelControl labelInSold;
-        private TextEdit SiKvuaUEgc;
-        private TextEdit PGNvGALKUj;
+        private TextEdit textInSold;
+        private TextEdit textInOtherIncome;
         private LabelControl labelInOtherIncome;
-        private TextEdit o4cvcoAPTy;
+        private TextEdit textExtendLoanCount;
         private LabelControl labelExtendLoanCount;
-        private TextEdit EOGvNQlTDJ;
+        private TextEdit textCloseLoanCount;
         private LabelControl labelCloseLoanCount;
         private SimpleButton buttonCoin;
-        private TextEdit o7Xv2yuq7D;
+        private TextEdit textOutReceivable;
         private LabelControl labelOutReceivable;
-        private TextEdit YE5vkLKImd;
+        private TextEdit textInPayable;
         private LabelControl labelInPayable;
-        private TextEdit egyvSwfpo6;
+        private TextEdit textProfit;
         private LabelControl labelProfit;
-        private SimpleButton r1yvJu5H0q;
-        private SimpleButton e7jv90vgdv;
-        private DateEdit K6Vvz4npj9;
-        private SimpleButton cmN15yCwvY;
+        private SimpleButton buttonUpdateInfo;
+        private SimpleButton buttonAutoClose;
+        private DateEdit dateAutoCloseEnd;
+        private SimpleButton buttonRecalc;
         private HyperLinkEdit linkTransactions;
-        private TextEdit gjN1mnEWQK;
+        private TextEdit textInMorePayment;
         private LabelControl labelInMorePayment;
-        private TextEdit iLT1YuSJ4l;
+        private TextEdit textOutUsedMorePayment;
         private LabelControl labelOutUsedMorePayment;
-        private TextEdit StG1t5bN11;
-        private LabelControl Bnw14SSZ4R;
-        private TextEdit FkI1nifGLW;
+        private TextEdit textOpenDate;
+        private LabelControl labelOpenDate;
+        private TextEdit textOpenDateServer;
 
         /// <summary>
         /// Informações de um caixa.
@@ -121,10 +121,10 @@ namespace Super.Account.UI.Loan
             // _isUpdate is raised while the date is set so the EditValueChanged handler does not
             // load data here; the load happens once the form is shown.
             _isUpdate = true;
-            QFHvyXYTNO.EditValue = dailyInfoDate;
-            QFHvyXYTNO.Enabled = false;
+            dateDailyInfo.EditValue = dailyInfoDate;
+            dateDailyInfo.Enabled = false;
             // In this mode the date is fixed, so the previous and next day buttons are hidden.
-            vLhvVuY1p9.Visible = qTNvCtoZ2B.Visible = false;
+            buttonNextDay.Visible = buttonPrevDay.Visible = false;
             _isUpdate = false;
         }
 
@@ -135,46 +135,46 @@ namespace Super.Account.UI.Loan
         {
             // Clearing first keeps the list free of duplicates if this is called again.
             _listInfo.Clear();
-            _listInfo.Add(GVEvHv6Co9);
-            _listInfo.Add(HVbv7UQDK6);
-            _listInfo.Add(GNwvjjjB0q);
-            _listInfo.Add(GWwvThOIfK);
-            _listInfo.Add(yg4vPJ5u5k);
-            _listInfo.Add(lIEvAs5uCE);
-            _listInfo.Add(AOjvDt6dmQ);
-            _listInfo.Add(SiKvuaUEgc);
-            _listInfo.Add(PGNvGALKUj);
-            _listInfo.Add(YE5vkLKImd);
-            _listInfo.Add(gjN1mnEWQK);
-            _listInfo.Add(LqovRbBgXs);
-            _listInfo.Add(w2xvwoWjXo);
-            _listInfo.Add(aZ1vMjECBy);
-            _listInfo.Add(lk4vFwTIBJ);
-            _listInfo.Add(BSIvs76HiV);
-            _listInfo.Add(o7Xv2yuq7D);
-            _listInfo.Add(iLT1YuSJ4l);
-            _listInfo.Add(n1CvZW53CX);
-            _listInfo.Add(GQhvKFvqyV);
-            _listInfo.Add(o4cvcoAPTy);
-            _listInfo.Add(EOGvNQlTDJ);
-            _listInfo.Add(egyvSwfpo6);
-            _listInfo.Add(StG1t5bN11);
-            _listInfo.Add(FkI1nifGLW);
-            _listInfo.Add(Dt6v3gEENO);
+            _listInfo.Add(textBeginBalance);
+            _listInfo.Add(textTotalIncome);
+            _listInfo.Add(textInLoan);
+            _listInfo.Add(textInInterest);
+            _listInfo.Add(textInLoss);
+            _listInfo.Add(textInBill);
+            _listInfo.Add(textInBillLoss);
+            _listInfo.Add(textInSold);
+            _listInfo.Add(textInOtherIncome);
+            _listInfo.Add(textInPayable);
+            _listInfo.Add(textInMorePayment);
+            _listInfo.Add(textEndBalance);
+            _listInfo.Add(textTotalOutcome);
+            _listInfo.Add(textOutLoan);
+            _listInfo.Add(textOutAddedLoan);
+            _listInfo.Add(textOutOther);
+            _listInfo.Add(textOutReceivable);
+            _listInfo.Add(textOutUsedMorePayment);
+            _listInfo.Add(textNewLoanCount);
+            _listInfo.Add(textSoldCount);
+            _listInfo.Add(textExtendLoanCount);
+            _listInfo.Add(textCloseLoanCount);
+            _listInfo.Add(textProfit);
+            _listInfo.Add(textOpenDate);
+            _listInfo.Add(textOpenDateServer);
+            _listInfo.Add(memoCloseNote);
 
             // Setting the date raises EditValueChanged, which is wired in InitializeComponent, so
             // this already loads today's data; Shown then loads it again.
-            QFHvyXYTNO.DateTime = Tools.GetNowDate();
+            dateDailyInfo.DateTime = Tools.GetNowDate();
             // Shown reloads data once the form is visible, including after the constructor that
             // fixes the date.
             Shown += FormShow;
             // The range-closing button and its end date are only visible to super admins; the
             // opening fields only to owners.
-            e7jv90vgdv.Visible = StartupInfo.IsSuperAdmin;
-            K6Vvz4npj9.Visible = StartupInfo.IsSuperAdmin;
-            Bnw14SSZ4R.Visible = StartupInfo.IsOwner;
-            StG1t5bN11.Visible = StartupInfo.IsOwner;
-            FkI1nifGLW.Visible = StartupInfo.IsOwner;
+            buttonAutoClose.Visible = StartupInfo.IsSuperAdmin;
+            dateAutoCloseEnd.Visible = StartupInfo.IsSuperAdmin;
+            labelOpenDate.Visible = StartupInfo.IsOwner;
+            textOpenDate.Visible = StartupInfo.IsOwner;
+            textOpenDateServer.Visible = StartupInfo.IsOwner;
         }
 
         private void FormShow(object sender, EventArgs e)
@@ -194,7 +194,7 @@ namespace Super.Account.UI.Loan
                 textEdit.Text = string.Empty;
                 textEdit.Properties.ReadOnly = true;
             }
-            Dt6v3gEENO.Properties.ReadOnly = false;
+            memoCloseNote.Properties.ReadOnly = false;
         }
 
         /// <summary>
@@ -210,16 +210,16 @@ namespace Super.Account.UI.Loan
             {
                 _isUpdate = true;
                 MessageInfo.ShowWait("Obtendo as infomações do caixa; por favor aguarde.", "Aguarde");
-                r1yvJu5H0q.Visible = false;
+                buttonUpdateInfo.Visible = false;
                 CleanPage();
                 // The chart is expected to hold exactly three points: 0 cash, 1 income, 2 outcome.
                 // The designer creates them; removing one breaks these indexes.
-                wNuvLRRRp8.Series[0].Points[0].Values[0] = 0;
-                wNuvLRRRp8.Series[0].Points[2].Values[0] = 0;
-                wNuvLRRRp8.Series[0].Points[1].Values[0] = 0;
+                chartDaily.Series[0].Points[0].Values[0] = 0;
+                chartDaily.Series[0].Points[2].Values[0] = 0;
+                chartDaily.Series[0].Points[1].Values[0] = 0;
                 // A null DailyInfo means the day has no cash record, and the else branch below
                 // blocks closing it.
-                dailyInfo = Manager.BusinessLogic.LoanLogic.GetDailyInfoClose(QFHvyXYTNO.DateTime);
+                dailyInfo = Manager.BusinessLogic.LoanLogic.GetDailyInfoClose(dateDailyInfo.DateTime);
                 if (dailyInfo.DailyInfo != null)
                 {
                     // A closed day cannot be closed again; only owners may recalculate it, and the
@@ -227,70 +227,70 @@ namespace Super.Account.UI.Loan
                     if (dailyInfo.DailyInfo.IsCloseDay == 'Y')
                     {
                         okButton.Enabled = false;
-                        Dt6v3gEENO.Enabled = false;
-                        r1yvJu5H0q.Visible = true;
-                        cmN15yCwvY.Text = "Recalcular o caixa do dia";
-                        cmN15yCwvY.Visible = StartupInfo.IsOwner;
+                        memoCloseNote.Enabled = false;
+                        buttonUpdateInfo.Visible = true;
+                        buttonRecalc.Text = "Recalcular o caixa do dia";
+                        buttonRecalc.Visible = StartupInfo.IsOwner;
                     }
                     else
                     {
                         okButton.Enabled = true;
-                        Dt6v3gEENO.Enabled = true;
-                        cmN15yCwvY.Visible = false;
+                        memoCloseNote.Enabled = true;
+                        buttonRecalc.Visible = false;
                         // When IsReClose is 'Y', closing is blocked until the previous day is
                         // recalculated through the same button with a different caption.
                         if (dailyInfo.DailyInfo.IsReClose == 'Y')
                         {
-                            cmN15yCwvY.Text = "Recalcular o caixa do dia anterior";
+                            buttonRecalc.Text = "Recalcular o caixa do dia anterior";
                             okButton.Enabled = false;
-                            Dt6v3gEENO.Enabled = false;
-                            cmN15yCwvY.Visible = true;
+                            memoCloseNote.Enabled = false;
+                            buttonRecalc.Visible = true;
                         }
                     }
-                    GVEvHv6Co9.Text = Tools.NumberToStringFormat(dailyInfo.BeginBalance, 0, true);
-                    LqovRbBgXs.Text = Tools.NumberToStringFormat(dailyInfo.EndBalance, 0, true);
+                    textBeginBalance.Text = Tools.NumberToStringFormat(dailyInfo.BeginBalance, 0, true);
+                    textEndBalance.Text = Tools.NumberToStringFormat(dailyInfo.EndBalance, 0, true);
 
-                    HVbv7UQDK6.Text = Tools.NumberToStringFormat(dailyInfo.TotalIncome, 0, true);
-                    GNwvjjjB0q.Text = Tools.NumberToStringFormat(dailyInfo.InLoanAmount, 0, true);
-                    GWwvThOIfK.Text = Tools.NumberToStringFormat(dailyInfo.InInterestAmount, 0, true);
-                    yg4vPJ5u5k.Text = Tools.NumberToStringFormat(dailyInfo.InLossAmount, 0, true);
-                    lIEvAs5uCE.Text = Tools.NumberToStringFormat(dailyInfo.InBillAmount, 0, true);
-                    AOjvDt6dmQ.Text = Tools.NumberToStringFormat(dailyInfo.InBillLossAmount, 0, true);
-                    SiKvuaUEgc.Text = Tools.NumberToStringFormat(dailyInfo.InSoldAmount, 0, true);
-                    PGNvGALKUj.Text = Tools.NumberToStringFormat(dailyInfo.InOtherIncome, 0, true);
-                    YE5vkLKImd.Text = Tools.NumberToStringFormat(dailyInfo.InPayable, 0, true);
-                    gjN1mnEWQK.Text = Tools.NumberToStringFormat(dailyInfo.InMorePaymentAmount, 0, true);
+                    textTotalIncome.Text = Tools.NumberToStringFormat(dailyInfo.TotalIncome, 0, true);
+                    textInLoan.Text = Tools.NumberToStringFormat(dailyInfo.InLoanAmount, 0, true);
+                    textInInterest.Text = Tools.NumberToStringFormat(dailyInfo.InInterestAmount, 0, true);
+                    textInLoss.Text = Tools.NumberToStringFormat(dailyInfo.InLossAmount, 0, true);
+                    textInBill.Text = Tools.NumberToStringFormat(dailyInfo.InBillAmount, 0, true);
+                    textInBillLoss.Text = Tools.NumberToStringFormat(dailyInfo.InBillLossAmount, 0, true);
+                    textInSold.Text = Tools.NumberToStringFormat(dailyInfo.InSoldAmount, 0, true);
+                    textInOtherIncome.Text = Tools.NumberToStringFormat(dailyInfo.InOtherIncome, 0, true);
+                    textInPayable.Text = Tools.NumberToStringFormat(dailyInfo.InPayable, 0, true);
+                    textInMorePayment.Text = Tools.NumberToStringFormat(dailyInfo.InMorePaymentAmount, 0, true);
 
-                    w2xvwoWjXo.Text = Tools.NumberToStringFormat(dailyInfo.TotalOutcome, 0, true);
-                    aZ1vMjECBy.Text = Tools.NumberToStringFormat(dailyInfo.OutLoanAmount, 0, true);
-                    lk4vFwTIBJ.Text = Tools.NumberToStringFormat(dailyInfo.OutAddedLoanAmount, 0, true);
-                    BSIvs76HiV.Text = Tools.NumberToStringFormat(dailyInfo.OutOtherOutcome, 0, true);
-                    o7Xv2yuq7D.Text = Tools.NumberToStringFormat(dailyInfo.OutReceiveable, 0, true);
-                    iLT1YuSJ4l.Text = Tools.NumberToStringFormat(dailyInfo.OutUsedMorePaymentLoan, 0, true);
+                    textTotalOutcome.Text = Tools.NumberToStringFormat(dailyInfo.TotalOutcome, 0, true);
+                    textOutLoan.Text = Tools.NumberToStringFormat(dailyInfo.OutLoanAmount, 0, true);
+                    textOutAddedLoan.Text = Tools.NumberToStringFormat(dailyInfo.OutAddedLoanAmount, 0, true);
+                    textOutOther.Text = Tools.NumberToStringFormat(dailyInfo.OutOtherOutcome, 0, true);
+                    textOutReceivable.Text = Tools.NumberToStringFormat(dailyInfo.OutReceiveable, 0, true);
+                    textOutUsedMorePayment.Text = Tools.NumberToStringFormat(dailyInfo.OutUsedMorePaymentLoan, 0, true);
 
-                    n1CvZW53CX.Text = Tools.NumberToStringFormat((decimal)dailyInfo.NewLoanCount, 0, true);
-                    GQhvKFvqyV.Text = Tools.NumberToStringFormat((decimal)dailyInfo.SoldCount, 0, true);
-                    o4cvcoAPTy.Text = Tools.NumberToStringFormat((decimal)dailyInfo.ExtendLoanCount, 0, true);
-                    EOGvNQlTDJ.Text = Tools.NumberToStringFormat((decimal)dailyInfo.CloseLoanCount, 0, true);
-                    egyvSwfpo6.Text = Tools.NumberToStringFormat(dailyInfo.ProfitAmount, 0, true);
+                    textNewLoanCount.Text = Tools.NumberToStringFormat((decimal)dailyInfo.NewLoanCount, 0, true);
+                    textSoldCount.Text = Tools.NumberToStringFormat((decimal)dailyInfo.SoldCount, 0, true);
+                    textExtendLoanCount.Text = Tools.NumberToStringFormat((decimal)dailyInfo.ExtendLoanCount, 0, true);
+                    textCloseLoanCount.Text = Tools.NumberToStringFormat((decimal)dailyInfo.CloseLoanCount, 0, true);
+                    textProfit.Text = Tools.NumberToStringFormat(dailyInfo.ProfitAmount, 0, true);
                     // The value goes through ToString and double.Parse, both in the current
                     // culture, so the round trip yields the same number.
-                    wNuvLRRRp8.Series[0].Points[0].Values[0] = double.Parse(string.Empty + dailyInfo.DailyInfo.CashAmount.ToString());
-                    wNuvLRRRp8.Series[0].Points[1].Values[0] = double.Parse(string.Empty + dailyInfo.TotalIncome.ToString());
-                    wNuvLRRRp8.Series[0].Points[2].Values[0] = double.Parse(string.Empty + dailyInfo.TotalOutcome.ToString());
-                    Dt6v3gEENO.Text = dailyInfo.DailyInfo.CloseNote;
+                    chartDaily.Series[0].Points[0].Values[0] = double.Parse(string.Empty + dailyInfo.DailyInfo.CashAmount.ToString());
+                    chartDaily.Series[0].Points[1].Values[0] = double.Parse(string.Empty + dailyInfo.TotalIncome.ToString());
+                    chartDaily.Series[0].Points[2].Values[0] = double.Parse(string.Empty + dailyInfo.TotalOutcome.ToString());
+                    memoCloseNote.Text = dailyInfo.DailyInfo.CloseNote;
                     // The opening date fields are filled only when the server opening date is
                     // present; otherwise they stay empty from CleanPage.
                     if (dailyInfo.OpenDateServer != null)
                     {
-                        StG1t5bN11.Text = Tools.DateToString(dailyInfo.OpenDate, true);
-                        FkI1nifGLW.Text = dailyInfo.OpenDateServer;
+                        textOpenDate.Text = Tools.DateToString(dailyInfo.OpenDate, true);
+                        textOpenDateServer.Text = dailyInfo.OpenDateServer;
                     }
                 }
                 else
                 {
                     okButton.Enabled = false;
-                    Dt6v3gEENO.Enabled = false;
+                    memoCloseNote.Enabled = false;
                 }
             }
             catch (Exception ex)
@@ -300,7 +300,7 @@ namespace Super.Account.UI.Loan
             finally
             {
                 MessageInfo.CloseWait(null);
-                wNuvLRRRp8.RefreshData();
+                chartDaily.RefreshData();
                 // Reset in finally so a failed load does not leave every later load and save
                 // locked out.
                 _isUpdate = false;
@@ -311,7 +311,7 @@ namespace Super.Account.UI.Loan
         {
             // The close note must be longer than 5 characters: "abcde" is rejected, "abcdef" is
             // accepted.
-            if (string.IsNullOrEmpty(Dt6v3gEENO.Text) || Dt6v3gEENO.Text.Length <= 5)
+            if (string.IsNullOrEmpty(memoCloseNote.Text) || memoCloseNote.Text.Length <= 5)
                 return false;
             return true;
         }
@@ -334,8 +334,8 @@ namespace Super.Account.UI.Loan
                 }
                 var newDailyInfo = new Manager.DailyInfo
                 {
-                    DailyInfoID = QFHvyXYTNO.DateTime,
-                    CloseNote = Dt6v3gEENO.Text
+                    DailyInfoID = dateDailyInfo.DateTime,
+                    CloseNote = memoCloseNote.Text
                 };
                 // When close is false the day is not closed again; the backup and e-mail steps
                 // still run, which is how the resend button reuses this method.
@@ -370,7 +370,7 @@ namespace Super.Account.UI.Loan
                 // After a save the note and close button stay disabled until the next load
                 // recomputes them.
                 okButton.Enabled = false;
-                Dt6v3gEENO.Enabled = false;
+                memoCloseNote.Enabled = false;
                 var messageRetorno = "";
                 try
                 {
@@ -476,32 +476,32 @@ namespace Super.Account.UI.Loan
                             "<h5>E-mail enviado por {23}</h5>",
                             Manager.Common.Configuration.OrganizationName,
                             newDailyInfo.DailyInfoID.ToString("dd/MM/yyyy"),
-                            Dt6v3gEENO.Text,
-                            GVEvHv6Co9.Text,
-                            HVbv7UQDK6.Text,
-                            GNwvjjjB0q.Text,
-                            GWwvThOIfK.Text,
-                            lIEvAs5uCE.Text,
-                            AOjvDt6dmQ.Text,
-                            SiKvuaUEgc.Text,
-                            PGNvGALKUj.Text,
-                            YE5vkLKImd.Text,
-                            w2xvwoWjXo.Text,
-                            aZ1vMjECBy.Text,
-                            lk4vFwTIBJ.Text,
-                            BSIvs76HiV.Text,
-                            o7Xv2yuq7D.Text,
-                            LqovRbBgXs.Text,
-                            n1CvZW53CX.Text,
-                            o4cvcoAPTy.Text,
-                            GQhvKFvqyV.Text,
-                            EOGvNQlTDJ.Text,
-                            egyvSwfpo6.Text,
+                            memoCloseNote.Text,
+                            textBeginBalance.Text,
+                            textTotalIncome.Text,
+                            textInLoan.Text,
+                            textInInterest.Text,
+                            textInBill.Text,
+                            textInBillLoss.Text,
+                            textInSold.Text,
+                            textInOtherIncome.Text,
+                            textInPayable.Text,
+                            textTotalOutcome.Text,
+                            textOutLoan.Text,
+                            textOutAddedLoan.Text,
+                            textOutOther.Text,
+                            textOutReceivable.Text,
+                            textEndBalance.Text,
+                            textNewLoanCount.Text,
+                            textExtendLoanCount.Text,
+                            textSoldCount.Text,
+                            textCloseLoanCount.Text,
+                            textProfit.Text,
                             StartupInfo.CurrentUser.Name,
-                            yg4vPJ5u5k.Text,
-                            StG1t5bN11.Text + " (" + FkI1nifGLW.Text + ")",
-                            gjN1mnEWQK.Text,
-                            iLT1YuSJ4l.Text);
+                            textInLoss.Text,
+                            textOpenDate.Text + " (" + textOpenDateServer.Text + ")",
+                            textInMorePayment.Text,
+                            textOutUsedMorePayment.Text);
                         Tools.SendEmail(Manager.Common.Configuration.EmailToAddress, Manager.Common.Configuration.OrganizationName, assunto, mensagem, null);
                         messageRetorno = Manager.Common.Configuration.EmailToAddress + " atualizado com sucesso! ";
                         if (backupError != null)
@@ -536,12 +536,12 @@ namespace Super.Account.UI.Loan
 
         private void buttonNext_Click(object sender, EventArgs e)
         {
-            QFHvyXYTNO.DateTime = QFHvyXYTNO.DateTime.AddDays(1);
+            dateDailyInfo.DateTime = dateDailyInfo.DateTime.AddDays(1);
         }
 
         private void buttonPrev_Click(object sender, EventArgs e)
         {
-            QFHvyXYTNO.DateTime = QFHvyXYTNO.DateTime.AddDays(-1);
+            dateDailyInfo.DateTime = dateDailyInfo.DateTime.AddDays(-1);
         }
 
         private void buttonPrint_Click(object sender, EventArgs e)
@@ -599,7 +599,7 @@ namespace Super.Account.UI.Loan
                 reportInfo.OrganizationPhone = Manager.Common.Configuration.OrganizationPhone;
                 reportInfo.OwnerName = StartupInfo.OwnerName;
                 reportInfo.EmployeeName = StartupInfo.CurrentUser.Name;
-                reportInfo.InvDate = QFHvyXYTNO.DateTime.ToString("dd/MM/yyyy");
+                reportInfo.InvDate = dateDailyInfo.DateTime.ToString("dd/MM/yyyy");
 
                 var report = new ReportDailyInfo();
                 var listContact = new List<ReportDailyInfoContract>();
@@ -629,7 +629,7 @@ namespace Super.Account.UI.Loan
             Close();
         }
 
-        private void dtpEmployee_ValueChanged(object sender, EventArgs e)
+        private void dateDailyInfo_EditValueChanged(object sender, EventArgs e)
         {
             GetDataInfo();
         }
@@ -662,29 +662,29 @@ namespace Super.Account.UI.Loan
             }
         }
 
-        private void buttonSimpleFeixarCaixa_Click(object sender, EventArgs e)
+        private void buttonUpdateInfo_Click(object sender, EventArgs e)
         {
             Save(false, true);
         }
 
-        private void simpleButton2_Click(object sender, EventArgs e)
+        private void buttonAutoClose_Click(object sender, EventArgs e)
         {
-            var dt1 = QFHvyXYTNO.DateTime;
+            var dt1 = dateDailyInfo.DateTime;
             // The end date is exclusive: from the 1st to the 4th, the 1st, 2nd and 3rd are
             // processed.
-            for (var i = QFHvyXYTNO.DateTime; i < K6Vvz4npj9.DateTime; i = i.AddDays(1))
+            for (var i = dateDailyInfo.DateTime; i < dateAutoCloseEnd.DateTime; i = i.AddDays(1))
             {
                 // The date is changed with the guard raised so the change event does not load; the
                 // explicit GetDataInfo below loads it once.
                 _isUpdate = true;
-                QFHvyXYTNO.DateTime = i;
+                dateDailyInfo.DateTime = i;
                 _isUpdate = false;
                 GetDataInfo();
                 // okButton.Enabled, as set by GetDataInfo, marks a day that exists, is open and is
                 // not waiting for a recalculation; other days are skipped.
                 if (okButton.Enabled)
                 {
-                    Dt6v3gEENO.Text = "Fechamento de caixa automático.";
+                    memoCloseNote.Text = "Fechamento de caixa automático.";
                     // Batch closes skip the backup and the per-day message.
                     Save(true, false, false);
                 }
@@ -700,7 +700,7 @@ namespace Super.Account.UI.Loan
             try
             {
                 _isUpdate = true;
-                var date1 = QFHvyXYTNO.DateTime;
+                var date1 = dateDailyInfo.DateTime;
                 // With IsReClose set, the flag is cleared and the day recalculated; otherwise the
                 // closed day is marked for recalculation.
                 if (dailyInfo.DailyInfo.IsReClose == 'Y')
@@ -726,9 +726,9 @@ namespace Super.Account.UI.Loan
             GetDataInfo();
         }
 
-        private void HyperLinkEdit1_OpenLink(object sender, OpenLinkEventArgs e)
+        private void linkTransactions_OpenLink(object sender, OpenLinkEventArgs e)
         {
-            var loanListTransaction = new LoanListTransaction(QFHvyXYTNO.DateTime);
+            var loanListTransaction = new LoanListTransaction(dateDailyInfo.DateTime);
             loanListTransaction.ShowDialog();
         }
 
@@ -750,119 +750,119 @@ namespace Super.Account.UI.Loan
             var seriesPoint3 = new SeriesPoint("Saídas", new object[] { 654000D });
             var sideBySideBarSeriesLabel2 = new SideBySideBarSeriesLabel();
             panelBottom = new Panel();
-            cmN15yCwvY = new SimpleButton();
-            e7jv90vgdv = new SimpleButton();
+            buttonRecalc = new SimpleButton();
+            buttonAutoClose = new SimpleButton();
             buttonPrint = new SimpleButton();
             panelButtons = new Panel();
-            r1yvJu5H0q = new SimpleButton();
+            buttonUpdateInfo = new SimpleButton();
             buttonCoin = new SimpleButton();
             cancelButton = new SimpleButton();
             okButton = new SimpleButton();
             labelBeginBalance = new LabelControl();
             labelInInterest = new LabelControl();
             labelInLoan = new LabelControl();
-            GVEvHv6Co9 = new TextEdit();
+            textBeginBalance = new TextEdit();
             labelTotalIncome = new LabelControl();
             labelTitle = new LabelControl();
             panelChart = new Panel();
-            wNuvLRRRp8 = new ChartControl();
-            GNwvjjjB0q = new TextEdit();
-            GWwvThOIfK = new TextEdit();
-            yg4vPJ5u5k = new TextEdit();
-            HVbv7UQDK6 = new TextEdit();
-            lIEvAs5uCE = new TextEdit();
+            chartDaily = new ChartControl();
+            textInLoan = new TextEdit();
+            textInInterest = new TextEdit();
+            textInLoss = new TextEdit();
+            textTotalIncome = new TextEdit();
+            textInBill = new TextEdit();
             labelInBill = new LabelControl();
-            BSIvs76HiV = new TextEdit();
+            textOutOther = new TextEdit();
             labelOutOther = new LabelControl();
-            w2xvwoWjXo = new TextEdit();
-            lk4vFwTIBJ = new TextEdit();
-            aZ1vMjECBy = new TextEdit();
+            textTotalOutcome = new TextEdit();
+            textOutAddedLoan = new TextEdit();
+            textOutLoan = new TextEdit();
             labelTotalOutcome = new LabelControl();
             labelOutAddedLoan = new LabelControl();
             labelOutLoan = new LabelControl();
-            GQhvKFvqyV = new TextEdit();
+            textSoldCount = new TextEdit();
             labelSoldCount = new LabelControl();
-            n1CvZW53CX = new TextEdit();
+            textNewLoanCount = new TextEdit();
             labelCredits = new LabelControl();
             labelNewLoanCount = new LabelControl();
-            Dt6v3gEENO = new MemoEdit();
+            memoCloseNote = new MemoEdit();
             labelCloseNote = new LabelControl();
-            QFHvyXYTNO = new DateEdit();
+            dateDailyInfo = new DateEdit();
             labelEndBalance = new LabelControl();
-            LqovRbBgXs = new TextEdit();
-            vLhvVuY1p9 = new SimpleButton();
-            qTNvCtoZ2B = new SimpleButton();
+            textEndBalance = new TextEdit();
+            buttonNextDay = new SimpleButton();
+            buttonPrevDay = new SimpleButton();
             labelInLoss = new LabelControl();
             labelInBillLoss = new LabelControl();
-            AOjvDt6dmQ = new TextEdit();
+            textInBillLoss = new TextEdit();
             labelInSold = new LabelControl();
-            SiKvuaUEgc = new TextEdit();
-            PGNvGALKUj = new TextEdit();
+            textInSold = new TextEdit();
+            textInOtherIncome = new TextEdit();
             labelInOtherIncome = new LabelControl();
-            o4cvcoAPTy = new TextEdit();
+            textExtendLoanCount = new TextEdit();
             labelExtendLoanCount = new LabelControl();
-            EOGvNQlTDJ = new TextEdit();
+            textCloseLoanCount = new TextEdit();
             labelCloseLoanCount = new LabelControl();
-            o7Xv2yuq7D = new TextEdit();
+            textOutReceivable = new TextEdit();
             labelOutReceivable = new LabelControl();
-            YE5vkLKImd = new TextEdit();
+            textInPayable = new TextEdit();
             labelInPayable = new LabelControl();
-            egyvSwfpo6 = new TextEdit();
+            textProfit = new TextEdit();
             labelProfit = new LabelControl();
-            K6Vvz4npj9 = new DateEdit();
+            dateAutoCloseEnd = new DateEdit();
             linkTransactions = new HyperLinkEdit();
-            gjN1mnEWQK = new TextEdit();
+            textInMorePayment = new TextEdit();
             labelInMorePayment = new LabelControl();
-            iLT1YuSJ4l = new TextEdit();
+            textOutUsedMorePayment = new TextEdit();
             labelOutUsedMorePayment = new LabelControl();
-            StG1t5bN11 = new TextEdit();
-            Bnw14SSZ4R = new LabelControl();
-            FkI1nifGLW = new TextEdit();
+            textOpenDate = new TextEdit();
+            labelOpenDate = new LabelControl();
+            textOpenDateServer = new TextEdit();
             panelBottom.SuspendLayout();
             panelButtons.SuspendLayout();
-            ((ISupportInitialize)GVEvHv6Co9.Properties).BeginInit();
+            ((ISupportInitialize)textBeginBalance.Properties).BeginInit();
             panelChart.SuspendLayout();
-            ((ISupportInitialize)wNuvLRRRp8).BeginInit();
+            ((ISupportInitialize)chartDaily).BeginInit();
             ((ISupportInitialize)xyDiagram1).BeginInit();
             ((ISupportInitialize)series1).BeginInit();
             ((ISupportInitialize)sideBySideBarSeriesLabel1).BeginInit();
             ((ISupportInitialize)sideBySideBarSeriesLabel2).BeginInit();
-            ((ISupportInitialize)GNwvjjjB0q.Properties).BeginInit();
-            ((ISupportInitialize)GWwvThOIfK.Properties).BeginInit();
-            ((ISupportInitialize)yg4vPJ5u5k.Properties).BeginInit();
-            ((ISupportInitialize)HVbv7UQDK6.Properties).BeginInit();
-            ((ISupportInitialize)lIEvAs5uCE.Properties).BeginInit();
-            ((ISupportInitialize)BSIvs76HiV.Properties).BeginInit();
-            ((ISupportInitialize)w2xvwoWjXo.Properties).BeginInit();
-            ((ISupportInitialize)lk4vFwTIBJ.Properties).BeginInit();
-            ((ISupportInitialize)aZ1vMjECBy.Properties).BeginInit();
-            ((ISupportInitialize)GQhvKFvqyV.Properties).BeginInit();
-            ((ISupportInitialize)n1CvZW53CX.Properties).BeginInit();
-            ((ISupportInitialize)Dt6v3gEENO.Properties).BeginInit();
-            ((ISupportInitialize)QFHvyXYTNO.Properties.CalendarTimeProperties).BeginInit();
-            ((ISupportInitialize)QFHvyXYTNO.Properties).BeginInit();
-            ((ISupportInitialize)LqovRbBgXs.Properties).BeginInit();
-            ((ISupportInitialize)AOjvDt6dmQ.Properties).BeginInit();
-            ((ISupportInitialize)SiKvuaUEgc.Properties).BeginInit();
-            ((ISupportInitialize)PGNvGALKUj.Properties).BeginInit();
-            ((ISupportInitialize)o4cvcoAPTy.Properties).BeginInit();
-            ((ISupportInitialize)EOGvNQlTDJ.Properties).BeginInit();
-            ((ISupportInitialize)o7Xv2yuq7D.Properties).BeginInit();
-            ((ISupportInitialize)YE5vkLKImd.Properties).BeginInit();
-            ((ISupportInitialize)egyvSwfpo6.Properties).BeginInit();
-            ((ISupportInitialize)K6Vvz4npj9.Properties.CalendarTimeProperties).BeginInit();
-            ((ISupportInitialize)K6Vvz4npj9.Properties).BeginInit();
+            ((ISupportInitialize)textInLoan.Properties).BeginInit();
+            ((ISupportInitialize)textInInterest.Properties).BeginInit();
+            ((ISupportInitialize)textInLoss.Properties).BeginInit();
+            ((ISupportInitialize)textTotalIncome.Properties).BeginInit();
+            ((ISupportInitialize)textInBill.Properties).BeginInit();
+            ((ISupportInitialize)textOutOther.Properties).BeginInit();
+            ((ISupportInitialize)textTotalOutcome.Properties).BeginInit();
+            ((ISupportInitialize)textOutAddedLoan.Properties).BeginInit();
+            ((ISupportInitialize)textOutLoan.Properties).BeginInit();
+            ((ISupportInitialize)textSoldCount.Properties).BeginInit();
+            ((ISupportInitialize)textNewLoanCount.Properties).BeginInit();
+            ((ISupportInitialize)memoCloseNote.Properties).BeginInit();
+            ((ISupportInitialize)dateDailyInfo.Properties.CalendarTimeProperties).BeginInit();
+            ((ISupportInitialize)dateDailyInfo.Properties).BeginInit();
+            ((ISupportInitialize)textEndBalance.Properties).BeginInit();
+            ((ISupportInitialize)textInBillLoss.Properties).BeginInit();
+            ((ISupportInitialize)textInSold.Properties).BeginInit();
+            ((ISupportInitialize)textInOtherIncome.Properties).BeginInit();
+            ((ISupportInitialize)textExtendLoanCount.Properties).BeginInit();
+            ((ISupportInitialize)textCloseLoanCount.Properties).BeginInit();
+            ((ISupportInitialize)textOutReceivable.Properties).BeginInit();
+            ((ISupportInitialize)textInPayable.Properties).BeginInit();
+            ((ISupportInitialize)textProfit.Properties).BeginInit();
+            ((ISupportInitialize)dateAutoCloseEnd.Properties.CalendarTimeProperties).BeginInit();
+            ((ISupportInitialize)dateAutoCloseEnd.Properties).BeginInit();
             ((ISupportInitialize)linkTransactions.Properties).BeginInit();
-            ((ISupportInitialize)gjN1mnEWQK.Properties).BeginInit();
-            ((ISupportInitialize)iLT1YuSJ4l.Properties).BeginInit();
-            ((ISupportInitialize)StG1t5bN11.Properties).BeginInit();
-            ((ISupportInitialize)FkI1nifGLW.Properties).BeginInit();
+            ((ISupportInitialize)textInMorePayment.Properties).BeginInit();
+            ((ISupportInitialize)textOutUsedMorePayment.Properties).BeginInit();
+            ((ISupportInitialize)textOpenDate.Properties).BeginInit();
+            ((ISupportInitialize)textOpenDateServer.Properties).BeginInit();
             SuspendLayout();
             // 
             // panelBottom
             // 
-            panelBottom.Controls.Add(cmN15yCwvY);
-            panelBottom.Controls.Add(e7jv90vgdv);
+            panelBottom.Controls.Add(buttonRecalc);
+            panelBottom.Controls.Add(buttonAutoClose);
             panelBottom.Controls.Add(buttonPrint);
             panelBottom.Controls.Add(panelButtons);
             panelBottom.Dock = DockStyle.Bottom;
@@ -873,25 +873,25 @@ namespace Super.Account.UI.Loan
             // 
             // buttonRecalc
             // 
-            cmN15yCwvY.Image = (Image)resources.GetObject("buttonRecalc.Image");
-            cmN15yCwvY.Location = new Point(58, 3);
-            cmN15yCwvY.Name = "buttonRecalc";
-            cmN15yCwvY.Size = new Size(156, 32);
-            cmN15yCwvY.TabIndex = 23;
-            cmN15yCwvY.Text = "Recalcular o caixa do dia";
-            cmN15yCwvY.Visible = false;
-            cmN15yCwvY.Click += buttonRecalc_Click;
+            buttonRecalc.Image = (Image)resources.GetObject("buttonRecalc.Image");
+            buttonRecalc.Location = new Point(58, 3);
+            buttonRecalc.Name = "buttonRecalc";
+            buttonRecalc.Size = new Size(156, 32);
+            buttonRecalc.TabIndex = 23;
+            buttonRecalc.Text = "Recalcular o caixa do dia";
+            buttonRecalc.Visible = false;
+            buttonRecalc.Click += buttonRecalc_Click;
             // 
             // buttonAutoClose
             // 
-            e7jv90vgdv.Image = (Image)resources.GetObject("buttonAutoClose.Image");
-            e7jv90vgdv.Location = new Point(220, 3);
-            e7jv90vgdv.Name = "buttonAutoClose";
-            e7jv90vgdv.Size = new Size(118, 32);
-            e7jv90vgdv.TabIndex = 22;
-            e7jv90vgdv.Text = "Fechar período";
-            e7jv90vgdv.Visible = false;
-            e7jv90vgdv.Click += simpleButton2_Click;
+            buttonAutoClose.Image = (Image)resources.GetObject("buttonAutoClose.Image");
+            buttonAutoClose.Location = new Point(220, 3);
+            buttonAutoClose.Name = "buttonAutoClose";
+            buttonAutoClose.Size = new Size(118, 32);
+            buttonAutoClose.TabIndex = 22;
+            buttonAutoClose.Text = "Fechar período";
+            buttonAutoClose.Visible = false;
+            buttonAutoClose.Click += buttonAutoClose_Click;
             // 
             // buttonPrint
             // 
@@ -906,7 +906,7 @@ namespace Super.Account.UI.Loan
             // 
             // panelButtons
             // 
-            panelButtons.Controls.Add(r1yvJu5H0q);
+            panelButtons.Controls.Add(buttonUpdateInfo);
             panelButtons.Controls.Add(buttonCoin);
             panelButtons.Controls.Add(cancelButton);
             panelButtons.Controls.Add(okButton);
@@ -918,15 +918,15 @@ namespace Super.Account.UI.Loan
             // 
             // buttonUpdateInfo
             // 
-            r1yvJu5H0q.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            r1yvJu5H0q.Image = (Image)resources.GetObject("buttonUpdateInfo.Image");
-            r1yvJu5H0q.Location = new Point(13, 4);
-            r1yvJu5H0q.Name = "buttonUpdateInfo";
-            r1yvJu5H0q.Size = new Size(166, 32);
-            r1yvJu5H0q.TabIndex = 93;
-            r1yvJu5H0q.Text = "Enviar informações";
-            r1yvJu5H0q.Visible = false;
-            r1yvJu5H0q.Click += buttonSimpleFeixarCaixa_Click;
+            buttonUpdateInfo.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            buttonUpdateInfo.Image = (Image)resources.GetObject("buttonUpdateInfo.Image");
+            buttonUpdateInfo.Location = new Point(13, 4);
+            buttonUpdateInfo.Name = "buttonUpdateInfo";
+            buttonUpdateInfo.Size = new Size(166, 32);
+            buttonUpdateInfo.TabIndex = 93;
+            buttonUpdateInfo.Text = "Enviar informações";
+            buttonUpdateInfo.Visible = false;
+            buttonUpdateInfo.Click += buttonUpdateInfo_Click;
             // 
             // buttonCoin
             // 
@@ -990,15 +990,15 @@ namespace Super.Account.UI.Loan
             // 
             // textBeginBalance
             // 
-            GVEvHv6Co9.EnterMoveNextControl = true;
-            GVEvHv6Co9.Location = new Point(477, 78);
-            GVEvHv6Co9.Name = "textBeginBalance";
-            GVEvHv6Co9.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            GVEvHv6Co9.Properties.Appearance.Options.UseFont = true;
-            GVEvHv6Co9.Properties.Appearance.Options.UseTextOptions = true;
-            GVEvHv6Co9.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            GVEvHv6Co9.Size = new Size(151, 22);
-            GVEvHv6Co9.TabIndex = 1;
+            textBeginBalance.EnterMoveNextControl = true;
+            textBeginBalance.Location = new Point(477, 78);
+            textBeginBalance.Name = "textBeginBalance";
+            textBeginBalance.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            textBeginBalance.Properties.Appearance.Options.UseFont = true;
+            textBeginBalance.Properties.Appearance.Options.UseTextOptions = true;
+            textBeginBalance.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textBeginBalance.Size = new Size(151, 22);
+            textBeginBalance.TabIndex = 1;
             // 
             // labelTotalIncome
             // 
@@ -1025,7 +1025,7 @@ namespace Super.Account.UI.Loan
             // 
             // panelChart
             // 
-            panelChart.Controls.Add(wNuvLRRRp8);
+            panelChart.Controls.Add(chartDaily);
             panelChart.Dock = DockStyle.Left;
             panelChart.Location = new Point(0, 0);
             panelChart.Name = "panelChart";
@@ -1036,81 +1036,81 @@ namespace Super.Account.UI.Loan
             // 
             xyDiagram1.AxisX.VisibleInPanesSerializable = "-1";
             xyDiagram1.AxisY.VisibleInPanesSerializable = "-1";
-            wNuvLRRRp8.Diagram = xyDiagram1;
-            wNuvLRRRp8.Dock = DockStyle.Fill;
-            wNuvLRRRp8.Legend.Name = "Default Legend";
-            wNuvLRRRp8.Location = new Point(0, 0);
-            wNuvLRRRp8.Name = "chartDaily";
+            chartDaily.Diagram = xyDiagram1;
+            chartDaily.Dock = DockStyle.Fill;
+            chartDaily.Legend.Name = "Default Legend";
+            chartDaily.Location = new Point(0, 0);
+            chartDaily.Name = "chartDaily";
             sideBySideBarSeriesLabel1.LineVisibility = DefaultBoolean.True;
             series1.Label = sideBySideBarSeriesLabel1;
             series1.Name = "Caixa";
             series1.Points.AddRange(new SeriesPoint[] { seriesPoint1, seriesPoint2, seriesPoint3 });
             series1.ShowInLegend = false;
-            wNuvLRRRp8.SeriesSerializable = new Series[] { series1 };
+            chartDaily.SeriesSerializable = new Series[] { series1 };
             sideBySideBarSeriesLabel2.LineVisibility = DefaultBoolean.True;
-            wNuvLRRRp8.SeriesTemplate.Label = sideBySideBarSeriesLabel2;
-            wNuvLRRRp8.Size = new Size(251, 544);
-            wNuvLRRRp8.TabIndex = 0;
+            chartDaily.SeriesTemplate.Label = sideBySideBarSeriesLabel2;
+            chartDaily.Size = new Size(251, 544);
+            chartDaily.TabIndex = 0;
             // 
             // textInLoan
             // 
-            GNwvjjjB0q.EnterMoveNextControl = true;
-            GNwvjjjB0q.Location = new Point(477, 138);
-            GNwvjjjB0q.Name = "textInLoan";
-            GNwvjjjB0q.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            GNwvjjjB0q.Properties.Appearance.Options.UseFont = true;
-            GNwvjjjB0q.Properties.Appearance.Options.UseTextOptions = true;
-            GNwvjjjB0q.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            GNwvjjjB0q.Size = new Size(151, 22);
-            GNwvjjjB0q.TabIndex = 3;
+            textInLoan.EnterMoveNextControl = true;
+            textInLoan.Location = new Point(477, 138);
+            textInLoan.Name = "textInLoan";
+            textInLoan.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInLoan.Properties.Appearance.Options.UseFont = true;
+            textInLoan.Properties.Appearance.Options.UseTextOptions = true;
+            textInLoan.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInLoan.Size = new Size(151, 22);
+            textInLoan.TabIndex = 3;
             // 
             // textInInterest
             // 
-            GWwvThOIfK.EnterMoveNextControl = true;
-            GWwvThOIfK.Location = new Point(477, 166);
-            GWwvThOIfK.Name = "textInInterest";
-            GWwvThOIfK.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            GWwvThOIfK.Properties.Appearance.Options.UseFont = true;
-            GWwvThOIfK.Properties.Appearance.Options.UseTextOptions = true;
-            GWwvThOIfK.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            GWwvThOIfK.Size = new Size(151, 22);
-            GWwvThOIfK.TabIndex = 4;
+            textInInterest.EnterMoveNextControl = true;
+            textInInterest.Location = new Point(477, 166);
+            textInInterest.Name = "textInInterest";
+            textInInterest.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInInterest.Properties.Appearance.Options.UseFont = true;
+            textInInterest.Properties.Appearance.Options.UseTextOptions = true;
+            textInInterest.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInInterest.Size = new Size(151, 22);
+            textInInterest.TabIndex = 4;
             // 
             // textInLoss
             // 
-            yg4vPJ5u5k.EnterMoveNextControl = true;
-            yg4vPJ5u5k.Location = new Point(477, 194);
-            yg4vPJ5u5k.Name = "textInLoss";
-            yg4vPJ5u5k.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            yg4vPJ5u5k.Properties.Appearance.Options.UseFont = true;
-            yg4vPJ5u5k.Properties.Appearance.Options.UseTextOptions = true;
-            yg4vPJ5u5k.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            yg4vPJ5u5k.Size = new Size(151, 22);
-            yg4vPJ5u5k.TabIndex = 5;
+            textInLoss.EnterMoveNextControl = true;
+            textInLoss.Location = new Point(477, 194);
+            textInLoss.Name = "textInLoss";
+            textInLoss.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInLoss.Properties.Appearance.Options.UseFont = true;
+            textInLoss.Properties.Appearance.Options.UseTextOptions = true;
+            textInLoss.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInLoss.Size = new Size(151, 22);
+            textInLoss.TabIndex = 5;
             // 
             // textTotalIncome
             // 
-            HVbv7UQDK6.EnterMoveNextControl = true;
-            HVbv7UQDK6.Location = new Point(477, 109);
-            HVbv7UQDK6.Name = "textTotalIncome";
-            HVbv7UQDK6.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            HVbv7UQDK6.Properties.Appearance.Options.UseFont = true;
-            HVbv7UQDK6.Properties.Appearance.Options.UseTextOptions = true;
-            HVbv7UQDK6.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            HVbv7UQDK6.Size = new Size(151, 22);
-            HVbv7UQDK6.TabIndex = 2;
+            textTotalIncome.EnterMoveNextControl = true;
+            textTotalIncome.Location = new Point(477, 109);
+            textTotalIncome.Name = "textTotalIncome";
+            textTotalIncome.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            textTotalIncome.Properties.Appearance.Options.UseFont = true;
+            textTotalIncome.Properties.Appearance.Options.UseTextOptions = true;
+            textTotalIncome.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textTotalIncome.Size = new Size(151, 22);
+            textTotalIncome.TabIndex = 2;
             // 
             // textInBill
             // 
-            lIEvAs5uCE.EnterMoveNextControl = true;
-            lIEvAs5uCE.Location = new Point(477, 222);
-            lIEvAs5uCE.Name = "textInBill";
-            lIEvAs5uCE.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            lIEvAs5uCE.Properties.Appearance.Options.UseFont = true;
-            lIEvAs5uCE.Properties.Appearance.Options.UseTextOptions = true;
-            lIEvAs5uCE.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            lIEvAs5uCE.Size = new Size(151, 22);
-            lIEvAs5uCE.TabIndex = 6;
+            textInBill.EnterMoveNextControl = true;
+            textInBill.Location = new Point(477, 222);
+            textInBill.Name = "textInBill";
+            textInBill.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInBill.Properties.Appearance.Options.UseFont = true;
+            textInBill.Properties.Appearance.Options.UseTextOptions = true;
+            textInBill.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInBill.Size = new Size(151, 22);
+            textInBill.TabIndex = 6;
             // 
             // labelInBill
             // 
@@ -1123,15 +1123,15 @@ namespace Super.Account.UI.Loan
             // 
             // textOutOther
             // 
-            BSIvs76HiV.EnterMoveNextControl = true;
-            BSIvs76HiV.Location = new Point(796, 194);
-            BSIvs76HiV.Name = "textOutOther";
-            BSIvs76HiV.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            BSIvs76HiV.Properties.Appearance.Options.UseFont = true;
-            BSIvs76HiV.Properties.Appearance.Options.UseTextOptions = true;
-            BSIvs76HiV.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            BSIvs76HiV.Size = new Size(151, 22);
-            BSIvs76HiV.TabIndex = 10;
+            textOutOther.EnterMoveNextControl = true;
+            textOutOther.Location = new Point(796, 194);
+            textOutOther.Name = "textOutOther";
+            textOutOther.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textOutOther.Properties.Appearance.Options.UseFont = true;
+            textOutOther.Properties.Appearance.Options.UseTextOptions = true;
+            textOutOther.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textOutOther.Size = new Size(151, 22);
+            textOutOther.TabIndex = 10;
             // 
             // labelOutOther
             // 
@@ -1144,39 +1144,39 @@ namespace Super.Account.UI.Loan
             // 
             // textTotalOutcome
             // 
-            w2xvwoWjXo.EnterMoveNextControl = true;
-            w2xvwoWjXo.Location = new Point(796, 109);
-            w2xvwoWjXo.Name = "textTotalOutcome";
-            w2xvwoWjXo.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            w2xvwoWjXo.Properties.Appearance.Options.UseFont = true;
-            w2xvwoWjXo.Properties.Appearance.Options.UseTextOptions = true;
-            w2xvwoWjXo.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            w2xvwoWjXo.Size = new Size(151, 22);
-            w2xvwoWjXo.TabIndex = 7;
+            textTotalOutcome.EnterMoveNextControl = true;
+            textTotalOutcome.Location = new Point(796, 109);
+            textTotalOutcome.Name = "textTotalOutcome";
+            textTotalOutcome.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            textTotalOutcome.Properties.Appearance.Options.UseFont = true;
+            textTotalOutcome.Properties.Appearance.Options.UseTextOptions = true;
+            textTotalOutcome.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textTotalOutcome.Size = new Size(151, 22);
+            textTotalOutcome.TabIndex = 7;
             // 
             // textOutAddedLoan
             // 
-            lk4vFwTIBJ.EnterMoveNextControl = true;
-            lk4vFwTIBJ.Location = new Point(796, 166);
-            lk4vFwTIBJ.Name = "textOutAddedLoan";
-            lk4vFwTIBJ.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            lk4vFwTIBJ.Properties.Appearance.Options.UseFont = true;
-            lk4vFwTIBJ.Properties.Appearance.Options.UseTextOptions = true;
-            lk4vFwTIBJ.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            lk4vFwTIBJ.Size = new Size(151, 22);
-            lk4vFwTIBJ.TabIndex = 9;
+            textOutAddedLoan.EnterMoveNextControl = true;
+            textOutAddedLoan.Location = new Point(796, 166);
+            textOutAddedLoan.Name = "textOutAddedLoan";
+            textOutAddedLoan.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textOutAddedLoan.Properties.Appearance.Options.UseFont = true;
+            textOutAddedLoan.Properties.Appearance.Options.UseTextOptions = true;
+            textOutAddedLoan.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textOutAddedLoan.Size = new Size(151, 22);
+            textOutAddedLoan.TabIndex = 9;
             // 
             // textOutLoan
             // 
-            aZ1vMjECBy.EnterMoveNextControl = true;
-            aZ1vMjECBy.Location = new Point(796, 138);
-            aZ1vMjECBy.Name = "textOutLoan";
-            aZ1vMjECBy.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            aZ1vMjECBy.Properties.Appearance.Options.UseFont = true;
-            aZ1vMjECBy.Properties.Appearance.Options.UseTextOptions = true;
-            aZ1vMjECBy.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            aZ1vMjECBy.Size = new Size(151, 22);
-            aZ1vMjECBy.TabIndex = 8;
+            textOutLoan.EnterMoveNextControl = true;
+            textOutLoan.Location = new Point(796, 138);
+            textOutLoan.Name = "textOutLoan";
+            textOutLoan.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textOutLoan.Properties.Appearance.Options.UseFont = true;
+            textOutLoan.Properties.Appearance.Options.UseTextOptions = true;
+            textOutLoan.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textOutLoan.Size = new Size(151, 22);
+            textOutLoan.TabIndex = 8;
             // 
             // labelTotalOutcome
             // 
@@ -1207,15 +1207,15 @@ namespace Super.Account.UI.Loan
             // 
             // textSoldCount
             // 
-            GQhvKFvqyV.EnterMoveNextControl = true;
-            GQhvKFvqyV.Location = new Point(477, 437);
-            GQhvKFvqyV.Name = "textSoldCount";
-            GQhvKFvqyV.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            GQhvKFvqyV.Properties.Appearance.Options.UseFont = true;
-            GQhvKFvqyV.Properties.Appearance.Options.UseTextOptions = true;
-            GQhvKFvqyV.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            GQhvKFvqyV.Size = new Size(151, 22);
-            GQhvKFvqyV.TabIndex = 13;
+            textSoldCount.EnterMoveNextControl = true;
+            textSoldCount.Location = new Point(477, 437);
+            textSoldCount.Name = "textSoldCount";
+            textSoldCount.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textSoldCount.Properties.Appearance.Options.UseFont = true;
+            textSoldCount.Properties.Appearance.Options.UseTextOptions = true;
+            textSoldCount.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textSoldCount.Size = new Size(151, 22);
+            textSoldCount.TabIndex = 13;
             // 
             // labelSoldCount
             // 
@@ -1230,15 +1230,15 @@ namespace Super.Account.UI.Loan
             // 
             // textNewLoanCount
             // 
-            n1CvZW53CX.EnterMoveNextControl = true;
-            n1CvZW53CX.Location = new Point(477, 409);
-            n1CvZW53CX.Name = "textNewLoanCount";
-            n1CvZW53CX.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            n1CvZW53CX.Properties.Appearance.Options.UseFont = true;
-            n1CvZW53CX.Properties.Appearance.Options.UseTextOptions = true;
-            n1CvZW53CX.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            n1CvZW53CX.Size = new Size(151, 22);
-            n1CvZW53CX.TabIndex = 11;
+            textNewLoanCount.EnterMoveNextControl = true;
+            textNewLoanCount.Location = new Point(477, 409);
+            textNewLoanCount.Name = "textNewLoanCount";
+            textNewLoanCount.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textNewLoanCount.Properties.Appearance.Options.UseFont = true;
+            textNewLoanCount.Properties.Appearance.Options.UseTextOptions = true;
+            textNewLoanCount.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textNewLoanCount.Size = new Size(151, 22);
+            textNewLoanCount.TabIndex = 11;
             // 
             // labelCredits
             // 
@@ -1260,13 +1260,13 @@ namespace Super.Account.UI.Loan
             // 
             // memoCloseNote
             // 
-            Dt6v3gEENO.Location = new Point(480, 493);
-            Dt6v3gEENO.Name = "memoCloseNote";
-            Dt6v3gEENO.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            Dt6v3gEENO.Properties.Appearance.Options.UseFont = true;
-            Dt6v3gEENO.Properties.MaxLength = 300;
-            Dt6v3gEENO.Size = new Size(470, 42);
-            Dt6v3gEENO.TabIndex = 14;
+            memoCloseNote.Location = new Point(480, 493);
+            memoCloseNote.Name = "memoCloseNote";
+            memoCloseNote.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            memoCloseNote.Properties.Appearance.Options.UseFont = true;
+            memoCloseNote.Properties.MaxLength = 300;
+            memoCloseNote.Size = new Size(470, 42);
+            memoCloseNote.TabIndex = 14;
             // 
             // labelCloseNote
             // 
@@ -1279,24 +1279,24 @@ namespace Super.Account.UI.Loan
             // 
             // dateDailyInfo
             // 
-            QFHvyXYTNO.EditValue = null;
-            QFHvyXYTNO.EnterMoveNextControl = true;
-            QFHvyXYTNO.Location = new Point(549, 43);
-            QFHvyXYTNO.Name = "dateDailyInfo";
-            QFHvyXYTNO.Properties.Appearance.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            QFHvyXYTNO.Properties.Appearance.Options.UseFont = true;
-            QFHvyXYTNO.Properties.AppearanceDropDown.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            QFHvyXYTNO.Properties.AppearanceDropDown.Options.UseFont = true;
-            QFHvyXYTNO.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
-            QFHvyXYTNO.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
-            QFHvyXYTNO.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
-            QFHvyXYTNO.Properties.DisplayFormat.FormatType = FormatType.DateTime;
-            QFHvyXYTNO.Properties.EditFormat.FormatString = "dd/MM/yyyy";
-            QFHvyXYTNO.Properties.EditFormat.FormatType = FormatType.DateTime;
-            QFHvyXYTNO.Properties.Mask.EditMask = "dd/MM/yyyy";
-            QFHvyXYTNO.Size = new Size(137, 26);
-            QFHvyXYTNO.TabIndex = 0;
-            QFHvyXYTNO.EditValueChanged += dtpEmployee_ValueChanged;
+            dateDailyInfo.EditValue = null;
+            dateDailyInfo.EnterMoveNextControl = true;
+            dateDailyInfo.Location = new Point(549, 43);
+            dateDailyInfo.Name = "dateDailyInfo";
+            dateDailyInfo.Properties.Appearance.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dateDailyInfo.Properties.Appearance.Options.UseFont = true;
+            dateDailyInfo.Properties.AppearanceDropDown.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dateDailyInfo.Properties.AppearanceDropDown.Options.UseFont = true;
+            dateDailyInfo.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
+            dateDailyInfo.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
+            dateDailyInfo.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            dateDailyInfo.Properties.DisplayFormat.FormatType = FormatType.DateTime;
+            dateDailyInfo.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            dateDailyInfo.Properties.EditFormat.FormatType = FormatType.DateTime;
+            dateDailyInfo.Properties.Mask.EditMask = "dd/MM/yyyy";
+            dateDailyInfo.Size = new Size(137, 26);
+            dateDailyInfo.TabIndex = 0;
+            dateDailyInfo.EditValueChanged += dateDailyInfo_EditValueChanged;
             // 
             // labelEndBalance
             // 
@@ -1309,33 +1309,33 @@ namespace Super.Account.UI.Loan
             // 
             // textEndBalance
             // 
-            LqovRbBgXs.EnterMoveNextControl = true;
-            LqovRbBgXs.Location = new Point(796, 78);
-            LqovRbBgXs.Name = "textEndBalance";
-            LqovRbBgXs.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            LqovRbBgXs.Properties.Appearance.Options.UseFont = true;
-            LqovRbBgXs.Properties.Appearance.Options.UseTextOptions = true;
-            LqovRbBgXs.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            LqovRbBgXs.Size = new Size(151, 22);
-            LqovRbBgXs.TabIndex = 79;
+            textEndBalance.EnterMoveNextControl = true;
+            textEndBalance.Location = new Point(796, 78);
+            textEndBalance.Name = "textEndBalance";
+            textEndBalance.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            textEndBalance.Properties.Appearance.Options.UseFont = true;
+            textEndBalance.Properties.Appearance.Options.UseTextOptions = true;
+            textEndBalance.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textEndBalance.Size = new Size(151, 22);
+            textEndBalance.TabIndex = 79;
             // 
             // buttonNextDay
             // 
-            vLhvVuY1p9.Image = (Image)resources.GetObject("buttonNextDay.Image");
-            vLhvVuY1p9.Location = new Point(692, 43);
-            vLhvVuY1p9.Name = "buttonNextDay";
-            vLhvVuY1p9.Size = new Size(46, 26);
-            vLhvVuY1p9.TabIndex = 78;
-            vLhvVuY1p9.Click += buttonNext_Click;
+            buttonNextDay.Image = (Image)resources.GetObject("buttonNextDay.Image");
+            buttonNextDay.Location = new Point(692, 43);
+            buttonNextDay.Name = "buttonNextDay";
+            buttonNextDay.Size = new Size(46, 26);
+            buttonNextDay.TabIndex = 78;
+            buttonNextDay.Click += buttonNext_Click;
             // 
             // buttonPrevDay
             // 
-            qTNvCtoZ2B.Image = (Image)resources.GetObject("buttonPrevDay.Image");
-            qTNvCtoZ2B.Location = new Point(497, 43);
-            qTNvCtoZ2B.Name = "buttonPrevDay";
-            qTNvCtoZ2B.Size = new Size(46, 26);
-            qTNvCtoZ2B.TabIndex = 77;
-            qTNvCtoZ2B.Click += buttonPrev_Click;
+            buttonPrevDay.Image = (Image)resources.GetObject("buttonPrevDay.Image");
+            buttonPrevDay.Location = new Point(497, 43);
+            buttonPrevDay.Name = "buttonPrevDay";
+            buttonPrevDay.Size = new Size(46, 26);
+            buttonPrevDay.TabIndex = 77;
+            buttonPrevDay.Click += buttonPrev_Click;
             // 
             // labelInLoss
             // 
@@ -1357,15 +1357,15 @@ namespace Super.Account.UI.Loan
             // 
             // textInBillLoss
             // 
-            AOjvDt6dmQ.EnterMoveNextControl = true;
-            AOjvDt6dmQ.Location = new Point(477, 250);
-            AOjvDt6dmQ.Name = "textInBillLoss";
-            AOjvDt6dmQ.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            AOjvDt6dmQ.Properties.Appearance.Options.UseFont = true;
-            AOjvDt6dmQ.Properties.Appearance.Options.UseTextOptions = true;
-            AOjvDt6dmQ.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            AOjvDt6dmQ.Size = new Size(151, 22);
-            AOjvDt6dmQ.TabIndex = 83;
+            textInBillLoss.EnterMoveNextControl = true;
+            textInBillLoss.Location = new Point(477, 250);
+            textInBillLoss.Name = "textInBillLoss";
+            textInBillLoss.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInBillLoss.Properties.Appearance.Options.UseFont = true;
+            textInBillLoss.Properties.Appearance.Options.UseTextOptions = true;
+            textInBillLoss.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInBillLoss.Size = new Size(151, 22);
+            textInBillLoss.TabIndex = 83;
             // 
             // labelInSold
             // 
@@ -1378,27 +1378,27 @@ namespace Super.Account.UI.Loan
             // 
             // textInSold
             // 
-            SiKvuaUEgc.EnterMoveNextControl = true;
-            SiKvuaUEgc.Location = new Point(477, 278);
-            SiKvuaUEgc.Name = "textInSold";
-            SiKvuaUEgc.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            SiKvuaUEgc.Properties.Appearance.Options.UseFont = true;
-            SiKvuaUEgc.Properties.Appearance.Options.UseTextOptions = true;
-            SiKvuaUEgc.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            SiKvuaUEgc.Size = new Size(151, 22);
-            SiKvuaUEgc.TabIndex = 85;
+            textInSold.EnterMoveNextControl = true;
+            textInSold.Location = new Point(477, 278);
+            textInSold.Name = "textInSold";
+            textInSold.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInSold.Properties.Appearance.Options.UseFont = true;
+            textInSold.Properties.Appearance.Options.UseTextOptions = true;
+            textInSold.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInSold.Size = new Size(151, 22);
+            textInSold.TabIndex = 85;
             // 
             // textInOtherIncome
             // 
-            PGNvGALKUj.EnterMoveNextControl = true;
-            PGNvGALKUj.Location = new Point(477, 306);
-            PGNvGALKUj.Name = "textInOtherIncome";
-            PGNvGALKUj.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            PGNvGALKUj.Properties.Appearance.Options.UseFont = true;
-            PGNvGALKUj.Properties.Appearance.Options.UseTextOptions = true;
-            PGNvGALKUj.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            PGNvGALKUj.Size = new Size(151, 22);
-            PGNvGALKUj.TabIndex = 87;
+            textInOtherIncome.EnterMoveNextControl = true;
+            textInOtherIncome.Location = new Point(477, 306);
+            textInOtherIncome.Name = "textInOtherIncome";
+            textInOtherIncome.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInOtherIncome.Properties.Appearance.Options.UseFont = true;
+            textInOtherIncome.Properties.Appearance.Options.UseTextOptions = true;
+            textInOtherIncome.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInOtherIncome.Size = new Size(151, 22);
+            textInOtherIncome.TabIndex = 87;
             // 
             // labelInOtherIncome
             // 
@@ -1411,15 +1411,15 @@ namespace Super.Account.UI.Loan
             // 
             // textExtendLoanCount
             // 
-            o4cvcoAPTy.EnterMoveNextControl = true;
-            o4cvcoAPTy.Location = new Point(796, 409);
-            o4cvcoAPTy.Name = "textExtendLoanCount";
-            o4cvcoAPTy.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            o4cvcoAPTy.Properties.Appearance.Options.UseFont = true;
-            o4cvcoAPTy.Properties.Appearance.Options.UseTextOptions = true;
-            o4cvcoAPTy.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            o4cvcoAPTy.Size = new Size(151, 22);
-            o4cvcoAPTy.TabIndex = 88;
+            textExtendLoanCount.EnterMoveNextControl = true;
+            textExtendLoanCount.Location = new Point(796, 409);
+            textExtendLoanCount.Name = "textExtendLoanCount";
+            textExtendLoanCount.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textExtendLoanCount.Properties.Appearance.Options.UseFont = true;
+            textExtendLoanCount.Properties.Appearance.Options.UseTextOptions = true;
+            textExtendLoanCount.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textExtendLoanCount.Size = new Size(151, 22);
+            textExtendLoanCount.TabIndex = 88;
             // 
             // labelExtendLoanCount
             // 
@@ -1432,15 +1432,15 @@ namespace Super.Account.UI.Loan
             // 
             // textCloseLoanCount
             // 
-            EOGvNQlTDJ.EnterMoveNextControl = true;
-            EOGvNQlTDJ.Location = new Point(796, 437);
-            EOGvNQlTDJ.Name = "textCloseLoanCount";
-            EOGvNQlTDJ.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            EOGvNQlTDJ.Properties.Appearance.Options.UseFont = true;
-            EOGvNQlTDJ.Properties.Appearance.Options.UseTextOptions = true;
-            EOGvNQlTDJ.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            EOGvNQlTDJ.Size = new Size(151, 22);
-            EOGvNQlTDJ.TabIndex = 90;
+            textCloseLoanCount.EnterMoveNextControl = true;
+            textCloseLoanCount.Location = new Point(796, 437);
+            textCloseLoanCount.Name = "textCloseLoanCount";
+            textCloseLoanCount.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textCloseLoanCount.Properties.Appearance.Options.UseFont = true;
+            textCloseLoanCount.Properties.Appearance.Options.UseTextOptions = true;
+            textCloseLoanCount.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textCloseLoanCount.Size = new Size(151, 22);
+            textCloseLoanCount.TabIndex = 90;
             // 
             // labelCloseLoanCount
             // 
@@ -1453,15 +1453,15 @@ namespace Super.Account.UI.Loan
             // 
             // textOutReceivable
             // 
-            o7Xv2yuq7D.EnterMoveNextControl = true;
-            o7Xv2yuq7D.Location = new Point(796, 222);
-            o7Xv2yuq7D.Name = "textOutReceivable";
-            o7Xv2yuq7D.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            o7Xv2yuq7D.Properties.Appearance.Options.UseFont = true;
-            o7Xv2yuq7D.Properties.Appearance.Options.UseTextOptions = true;
-            o7Xv2yuq7D.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            o7Xv2yuq7D.Size = new Size(151, 22);
-            o7Xv2yuq7D.TabIndex = 92;
+            textOutReceivable.EnterMoveNextControl = true;
+            textOutReceivable.Location = new Point(796, 222);
+            textOutReceivable.Name = "textOutReceivable";
+            textOutReceivable.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textOutReceivable.Properties.Appearance.Options.UseFont = true;
+            textOutReceivable.Properties.Appearance.Options.UseTextOptions = true;
+            textOutReceivable.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textOutReceivable.Size = new Size(151, 22);
+            textOutReceivable.TabIndex = 92;
             // 
             // labelOutReceivable
             // 
@@ -1474,15 +1474,15 @@ namespace Super.Account.UI.Loan
             // 
             // textInPayable
             // 
-            YE5vkLKImd.EnterMoveNextControl = true;
-            YE5vkLKImd.Location = new Point(477, 334);
-            YE5vkLKImd.Name = "textInPayable";
-            YE5vkLKImd.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            YE5vkLKImd.Properties.Appearance.Options.UseFont = true;
-            YE5vkLKImd.Properties.Appearance.Options.UseTextOptions = true;
-            YE5vkLKImd.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            YE5vkLKImd.Size = new Size(151, 22);
-            YE5vkLKImd.TabIndex = 95;
+            textInPayable.EnterMoveNextControl = true;
+            textInPayable.Location = new Point(477, 334);
+            textInPayable.Name = "textInPayable";
+            textInPayable.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInPayable.Properties.Appearance.Options.UseFont = true;
+            textInPayable.Properties.Appearance.Options.UseTextOptions = true;
+            textInPayable.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInPayable.Size = new Size(151, 22);
+            textInPayable.TabIndex = 95;
             // 
             // labelInPayable
             // 
@@ -1495,15 +1495,15 @@ namespace Super.Account.UI.Loan
             // 
             // textProfit
             // 
-            egyvSwfpo6.EnterMoveNextControl = true;
-            egyvSwfpo6.Location = new Point(477, 465);
-            egyvSwfpo6.Name = "textProfit";
-            egyvSwfpo6.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            egyvSwfpo6.Properties.Appearance.Options.UseFont = true;
-            egyvSwfpo6.Properties.Appearance.Options.UseTextOptions = true;
-            egyvSwfpo6.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            egyvSwfpo6.Size = new Size(151, 22);
-            egyvSwfpo6.TabIndex = 96;
+            textProfit.EnterMoveNextControl = true;
+            textProfit.Location = new Point(477, 465);
+            textProfit.Name = "textProfit";
+            textProfit.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textProfit.Properties.Appearance.Options.UseFont = true;
+            textProfit.Properties.Appearance.Options.UseTextOptions = true;
+            textProfit.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textProfit.Size = new Size(151, 22);
+            textProfit.TabIndex = 96;
             // 
             // labelProfit
             // 
@@ -1516,24 +1516,24 @@ namespace Super.Account.UI.Loan
             // 
             // dateAutoCloseEnd
             // 
-            K6Vvz4npj9.EditValue = null;
-            K6Vvz4npj9.EnterMoveNextControl = true;
-            K6Vvz4npj9.Location = new Point(810, 43);
-            K6Vvz4npj9.Name = "dateAutoCloseEnd";
-            K6Vvz4npj9.Properties.Appearance.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            K6Vvz4npj9.Properties.Appearance.Options.UseFont = true;
-            K6Vvz4npj9.Properties.AppearanceDropDown.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            K6Vvz4npj9.Properties.AppearanceDropDown.Options.UseFont = true;
-            K6Vvz4npj9.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
-            K6Vvz4npj9.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
-            K6Vvz4npj9.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
-            K6Vvz4npj9.Properties.DisplayFormat.FormatType = FormatType.DateTime;
-            K6Vvz4npj9.Properties.EditFormat.FormatString = "dd/MM/yyyy";
-            K6Vvz4npj9.Properties.EditFormat.FormatType = FormatType.DateTime;
-            K6Vvz4npj9.Properties.Mask.EditMask = "dd/MM/yyyy";
-            K6Vvz4npj9.Size = new Size(137, 26);
-            K6Vvz4npj9.TabIndex = 98;
-            K6Vvz4npj9.Visible = false;
+            dateAutoCloseEnd.EditValue = null;
+            dateAutoCloseEnd.EnterMoveNextControl = true;
+            dateAutoCloseEnd.Location = new Point(810, 43);
+            dateAutoCloseEnd.Name = "dateAutoCloseEnd";
+            dateAutoCloseEnd.Properties.Appearance.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dateAutoCloseEnd.Properties.Appearance.Options.UseFont = true;
+            dateAutoCloseEnd.Properties.AppearanceDropDown.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dateAutoCloseEnd.Properties.AppearanceDropDown.Options.UseFont = true;
+            dateAutoCloseEnd.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
+            dateAutoCloseEnd.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
+            dateAutoCloseEnd.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            dateAutoCloseEnd.Properties.DisplayFormat.FormatType = FormatType.DateTime;
+            dateAutoCloseEnd.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            dateAutoCloseEnd.Properties.EditFormat.FormatType = FormatType.DateTime;
+            dateAutoCloseEnd.Properties.Mask.EditMask = "dd/MM/yyyy";
+            dateAutoCloseEnd.Size = new Size(137, 26);
+            dateAutoCloseEnd.TabIndex = 98;
+            dateAutoCloseEnd.Visible = false;
             // 
             // linkTransactions
             // 
@@ -1546,19 +1546,19 @@ namespace Super.Account.UI.Loan
             linkTransactions.RightToLeft = RightToLeft.Yes;
             linkTransactions.Size = new Size(70, 18);
             linkTransactions.TabIndex = 99;
-            linkTransactions.OpenLink += HyperLinkEdit1_OpenLink;
+            linkTransactions.OpenLink += linkTransactions_OpenLink;
             // 
             // textInMorePayment
             // 
-            gjN1mnEWQK.EnterMoveNextControl = true;
-            gjN1mnEWQK.Location = new Point(477, 362);
-            gjN1mnEWQK.Name = "textInMorePayment";
-            gjN1mnEWQK.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            gjN1mnEWQK.Properties.Appearance.Options.UseFont = true;
-            gjN1mnEWQK.Properties.Appearance.Options.UseTextOptions = true;
-            gjN1mnEWQK.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            gjN1mnEWQK.Size = new Size(151, 22);
-            gjN1mnEWQK.TabIndex = 101;
+            textInMorePayment.EnterMoveNextControl = true;
+            textInMorePayment.Location = new Point(477, 362);
+            textInMorePayment.Name = "textInMorePayment";
+            textInMorePayment.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textInMorePayment.Properties.Appearance.Options.UseFont = true;
+            textInMorePayment.Properties.Appearance.Options.UseTextOptions = true;
+            textInMorePayment.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textInMorePayment.Size = new Size(151, 22);
+            textInMorePayment.TabIndex = 101;
             // 
             // labelInMorePayment
             // 
@@ -1571,15 +1571,15 @@ namespace Super.Account.UI.Loan
             // 
             // textOutUsedMorePayment
             // 
-            iLT1YuSJ4l.EnterMoveNextControl = true;
-            iLT1YuSJ4l.Location = new Point(796, 264);
-            iLT1YuSJ4l.Name = "textOutUsedMorePayment";
-            iLT1YuSJ4l.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            iLT1YuSJ4l.Properties.Appearance.Options.UseFont = true;
-            iLT1YuSJ4l.Properties.Appearance.Options.UseTextOptions = true;
-            iLT1YuSJ4l.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            iLT1YuSJ4l.Size = new Size(151, 22);
-            iLT1YuSJ4l.TabIndex = 103;
+            textOutUsedMorePayment.EnterMoveNextControl = true;
+            textOutUsedMorePayment.Location = new Point(796, 264);
+            textOutUsedMorePayment.Name = "textOutUsedMorePayment";
+            textOutUsedMorePayment.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textOutUsedMorePayment.Properties.Appearance.Options.UseFont = true;
+            textOutUsedMorePayment.Properties.Appearance.Options.UseTextOptions = true;
+            textOutUsedMorePayment.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textOutUsedMorePayment.Size = new Size(151, 22);
+            textOutUsedMorePayment.TabIndex = 103;
             // 
             // labelOutUsedMorePayment
             // 
@@ -1594,99 +1594,99 @@ namespace Super.Account.UI.Loan
             // 
             // textOpenDate
             // 
-            StG1t5bN11.EnterMoveNextControl = true;
-            StG1t5bN11.Location = new Point(796, 306);
-            StG1t5bN11.Name = "textOpenDate";
-            StG1t5bN11.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            StG1t5bN11.Properties.Appearance.Options.UseFont = true;
-            StG1t5bN11.Properties.Appearance.Options.UseTextOptions = true;
-            StG1t5bN11.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            StG1t5bN11.Size = new Size(151, 22);
-            StG1t5bN11.TabIndex = 104;
+            textOpenDate.EnterMoveNextControl = true;
+            textOpenDate.Location = new Point(796, 306);
+            textOpenDate.Name = "textOpenDate";
+            textOpenDate.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textOpenDate.Properties.Appearance.Options.UseFont = true;
+            textOpenDate.Properties.Appearance.Options.UseTextOptions = true;
+            textOpenDate.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textOpenDate.Size = new Size(151, 22);
+            textOpenDate.TabIndex = 104;
             // 
             // labelOpenDate
             // 
-            Bnw14SSZ4R.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            Bnw14SSZ4R.Location = new Point(678, 321);
-            Bnw14SSZ4R.Name = "labelOpenDate";
-            Bnw14SSZ4R.Size = new Size(81, 16);
-            Bnw14SSZ4R.TabIndex = 105;
-            Bnw14SSZ4R.Text = "Abertura";
+            labelOpenDate.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            labelOpenDate.Location = new Point(678, 321);
+            labelOpenDate.Name = "labelOpenDate";
+            labelOpenDate.Size = new Size(81, 16);
+            labelOpenDate.TabIndex = 105;
+            labelOpenDate.Text = "Abertura";
             // 
             // textOpenDateServer
             // 
-            FkI1nifGLW.EnterMoveNextControl = true;
-            FkI1nifGLW.Location = new Point(796, 334);
-            FkI1nifGLW.Name = "textOpenDateServer";
-            FkI1nifGLW.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            FkI1nifGLW.Properties.Appearance.Options.UseFont = true;
-            FkI1nifGLW.Properties.Appearance.Options.UseTextOptions = true;
-            FkI1nifGLW.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            FkI1nifGLW.Size = new Size(151, 22);
-            FkI1nifGLW.TabIndex = 106;
+            textOpenDateServer.EnterMoveNextControl = true;
+            textOpenDateServer.Location = new Point(796, 334);
+            textOpenDateServer.Name = "textOpenDateServer";
+            textOpenDateServer.Properties.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            textOpenDateServer.Properties.Appearance.Options.UseFont = true;
+            textOpenDateServer.Properties.Appearance.Options.UseTextOptions = true;
+            textOpenDateServer.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            textOpenDateServer.Size = new Size(151, 22);
+            textOpenDateServer.TabIndex = 106;
             // 
             // DailyInfoNew
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(967, 583);
-            Controls.Add(FkI1nifGLW);
-            Controls.Add(StG1t5bN11);
-            Controls.Add(Bnw14SSZ4R);
-            Controls.Add(iLT1YuSJ4l);
+            Controls.Add(textOpenDateServer);
+            Controls.Add(textOpenDate);
+            Controls.Add(labelOpenDate);
+            Controls.Add(textOutUsedMorePayment);
             Controls.Add(labelOutUsedMorePayment);
-            Controls.Add(gjN1mnEWQK);
+            Controls.Add(textInMorePayment);
             Controls.Add(labelInMorePayment);
             Controls.Add(linkTransactions);
-            Controls.Add(K6Vvz4npj9);
-            Controls.Add(egyvSwfpo6);
+            Controls.Add(dateAutoCloseEnd);
+            Controls.Add(textProfit);
             Controls.Add(labelProfit);
-            Controls.Add(YE5vkLKImd);
+            Controls.Add(textInPayable);
             Controls.Add(labelInPayable);
-            Controls.Add(o7Xv2yuq7D);
+            Controls.Add(textOutReceivable);
             Controls.Add(labelOutReceivable);
-            Controls.Add(EOGvNQlTDJ);
+            Controls.Add(textCloseLoanCount);
             Controls.Add(labelCloseLoanCount);
-            Controls.Add(o4cvcoAPTy);
+            Controls.Add(textExtendLoanCount);
             Controls.Add(labelExtendLoanCount);
-            Controls.Add(PGNvGALKUj);
+            Controls.Add(textInOtherIncome);
             Controls.Add(labelInOtherIncome);
-            Controls.Add(SiKvuaUEgc);
+            Controls.Add(textInSold);
             Controls.Add(labelInSold);
-            Controls.Add(AOjvDt6dmQ);
+            Controls.Add(textInBillLoss);
             Controls.Add(labelInBillLoss);
             Controls.Add(labelInLoss);
             Controls.Add(labelEndBalance);
-            Controls.Add(LqovRbBgXs);
-            Controls.Add(vLhvVuY1p9);
-            Controls.Add(qTNvCtoZ2B);
-            Controls.Add(QFHvyXYTNO);
+            Controls.Add(textEndBalance);
+            Controls.Add(buttonNextDay);
+            Controls.Add(buttonPrevDay);
+            Controls.Add(dateDailyInfo);
             Controls.Add(labelCloseNote);
-            Controls.Add(Dt6v3gEENO);
-            Controls.Add(GQhvKFvqyV);
+            Controls.Add(memoCloseNote);
+            Controls.Add(textSoldCount);
             Controls.Add(labelSoldCount);
-            Controls.Add(n1CvZW53CX);
+            Controls.Add(textNewLoanCount);
             Controls.Add(labelCredits);
             Controls.Add(labelNewLoanCount);
-            Controls.Add(BSIvs76HiV);
+            Controls.Add(textOutOther);
             Controls.Add(labelOutOther);
-            Controls.Add(w2xvwoWjXo);
-            Controls.Add(lk4vFwTIBJ);
-            Controls.Add(aZ1vMjECBy);
+            Controls.Add(textTotalOutcome);
+            Controls.Add(textOutAddedLoan);
+            Controls.Add(textOutLoan);
             Controls.Add(labelTotalOutcome);
             Controls.Add(labelOutAddedLoan);
             Controls.Add(labelOutLoan);
-            Controls.Add(lIEvAs5uCE);
+            Controls.Add(textInBill);
             Controls.Add(labelInBill);
-            Controls.Add(HVbv7UQDK6);
-            Controls.Add(yg4vPJ5u5k);
-            Controls.Add(GWwvThOIfK);
-            Controls.Add(GNwvjjjB0q);
+            Controls.Add(textTotalIncome);
+            Controls.Add(textInLoss);
+            Controls.Add(textInInterest);
+            Controls.Add(textInLoan);
             Controls.Add(labelTitle);
             Controls.Add(labelBeginBalance);
             Controls.Add(labelTotalIncome);
             Controls.Add(labelInInterest);
-            Controls.Add(GVEvHv6Co9);
+            Controls.Add(textBeginBalance);
             Controls.Add(labelInLoan);
             Controls.Add(panelChart);
             Controls.Add(panelBottom);
@@ -1698,43 +1698,43 @@ namespace Super.Account.UI.Loan
             Text = "Informações do caixa";
             panelBottom.ResumeLayout(false);
             panelButtons.ResumeLayout(false);
-            ((ISupportInitialize)GVEvHv6Co9.Properties).EndInit();
+            ((ISupportInitialize)textBeginBalance.Properties).EndInit();
             panelChart.ResumeLayout(false);
             ((ISupportInitialize)xyDiagram1).EndInit();
             ((ISupportInitialize)sideBySideBarSeriesLabel1).EndInit();
             ((ISupportInitialize)series1).EndInit();
             ((ISupportInitialize)sideBySideBarSeriesLabel2).EndInit();
-            ((ISupportInitialize)wNuvLRRRp8).EndInit();
-            ((ISupportInitialize)GNwvjjjB0q.Properties).EndInit();
-            ((ISupportInitialize)GWwvThOIfK.Properties).EndInit();
-            ((ISupportInitialize)yg4vPJ5u5k.Properties).EndInit();
-            ((ISupportInitialize)HVbv7UQDK6.Properties).EndInit();
-            ((ISupportInitialize)lIEvAs5uCE.Properties).EndInit();
-            ((ISupportInitialize)BSIvs76HiV.Properties).EndInit();
-            ((ISupportInitialize)w2xvwoWjXo.Properties).EndInit();
-            ((ISupportInitialize)lk4vFwTIBJ.Properties).EndInit();
-            ((ISupportInitialize)aZ1vMjECBy.Properties).EndInit();
-            ((ISupportInitialize)GQhvKFvqyV.Properties).EndInit();
-            ((ISupportInitialize)n1CvZW53CX.Properties).EndInit();
-            ((ISupportInitialize)Dt6v3gEENO.Properties).EndInit();
-            ((ISupportInitialize)QFHvyXYTNO.Properties.CalendarTimeProperties).EndInit();
-            ((ISupportInitialize)QFHvyXYTNO.Properties).EndInit();
-            ((ISupportInitialize)LqovRbBgXs.Properties).EndInit();
-            ((ISupportInitialize)AOjvDt6dmQ.Properties).EndInit();
-            ((ISupportInitialize)SiKvuaUEgc.Properties).EndInit();
-            ((ISupportInitialize)PGNvGALKUj.Properties).EndInit();
-            ((ISupportInitialize)o4cvcoAPTy.Properties).EndInit();
-            ((ISupportInitialize)EOGvNQlTDJ.Properties).EndInit();
-            ((ISupportInitialize)o7Xv2yuq7D.Properties).EndInit();
-            ((ISupportInitialize)YE5vkLKImd.Properties).EndInit();
-            ((ISupportInitialize)egyvSwfpo6.Properties).EndInit();
-            ((ISupportInitialize)K6Vvz4npj9.Properties.CalendarTimeProperties).EndInit();
-            ((ISupportInitialize)K6Vvz4npj9.Properties).EndInit();
+            ((ISupportInitialize)chartDaily).EndInit();
+            ((ISupportInitialize)textInLoan.Properties).EndInit();
+            ((ISupportInitialize)textInInterest.Properties).EndInit();
+            ((ISupportInitialize)textInLoss.Properties).EndInit();
+            ((ISupportInitialize)textTotalIncome.Properties).EndInit();
+            ((ISupportInitialize)textInBill.Properties).EndInit();
+            ((ISupportInitialize)textOutOther.Properties).EndInit();
+            ((ISupportInitialize)textTotalOutcome.Properties).EndInit();
+            ((ISupportInitialize)textOutAddedLoan.Properties).EndInit();
+            ((ISupportInitialize)textOutLoan.Properties).EndInit();
+            ((ISupportInitialize)textSoldCount.Properties).EndInit();
+            ((ISupportInitialize)textNewLoanCount.Properties).EndInit();
+            ((ISupportInitialize)memoCloseNote.Properties).EndInit();
+            ((ISupportInitialize)dateDailyInfo.Properties.CalendarTimeProperties).EndInit();
+            ((ISupportInitialize)dateDailyInfo.Properties).EndInit();
+            ((ISupportInitialize)textEndBalance.Properties).EndInit();
+            ((ISupportInitialize)textInBillLoss.Properties).EndInit();
+            ((ISupportInitialize)textInSold.Properties).EndInit();
+            ((ISupportInitialize)textInOtherIncome.Properties).EndInit();
+            ((ISupportInitialize)textExtendLoanCount.Properties).EndInit();
+            ((ISupportInitialize)textCloseLoanCount.Properties).EndInit();
+            ((ISupportInitialize)textOutReceivable.Properties).EndInit();
+            ((ISupportInitialize)textInPayable.Properties).EndInit();
+            ((ISupportInitialize)textProfit.Properties).EndInit();
+            ((ISupportInitialize)dateAutoCloseEnd.Properties.CalendarTimeProperties).EndInit();
+            ((ISupportInitialize)dateAutoCloseEnd.Properties).EndInit();
             ((ISupportInitialize)linkTransactions.Properties).EndInit();
-            ((ISupportInitialize)gjN1mnEWQK.Properties).EndInit();
-            ((ISupportInitialize)iLT1YuSJ4l.Properties).EndInit();
-            ((ISupportInitialize)StG1t5bN11.Properties).EndInit();
-            ((ISupportInitialize)FkI1nifGLW.Properties).EndInit();
+            ((ISupportInitialize)textInMorePayment.Properties).EndInit();
+            ((ISupportInitialize)textOutUsedMorePayment.Properties).EndInit();
+            ((ISupportInitialize)textOpenDate.Properties).EndInit();
+            ((ISupportInitialize)textOpenDateServer.Properties).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }

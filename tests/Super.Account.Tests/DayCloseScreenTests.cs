@@ -66,7 +66,7 @@ namespace Super.Account.Tests
             Super.Account.Manager.Common.Configuration.BackupPath = support.Folder;
             using (var form = new DailyInfoNew())
             {
-                var note = TestSupport.Field<MemoEdit>(form, "Dt6v3gEENO");
+                var note = TestSupport.Field<MemoEdit>(form, "memoCloseNote");
                 note.Text = "short";
                 TestSupport.Call(form, "okButton_Click", form, EventArgs.Empty);
                 Assert.Equal('N', LoanLogic.GetDailyInfoClose(DateTime.Today).DailyInfo.IsCloseDay);
