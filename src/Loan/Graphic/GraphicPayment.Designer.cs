@@ -1707,7 +1707,7 @@ namespace Super.Account.UI.Loan.Graphic
 			this.btnBankService.Size = new System.Drawing.Size(98, 32);
 			this.btnBankService.TabIndex = 26;
 			this.btnBankService.Text = "បង់ថ្លៃធនាគារ";
-			this.btnBankService.Click += new System.EventHandler(this.temp_click);
+			this.btnBankService.Click += new System.EventHandler(this.TemporaryPayment_Click);
 			//
 			//btnPostingBalance
 			//

@@ -158,12 +158,12 @@ namespace Super.Account.UI.Loan.Graphic
         {
             InitializeComponent();
             hyperLinks = new List<DevExpress.XtraEditors.HyperLinkEdit>();
-            init2();
+            InitializeEditors();
             changed = true;
             ClearControls(true);
             changed = false;
         }
-        private void init2()
+        private void InitializeEditors()
         {
             // changed suppresses the recalculation and amount-limit handlers while the goods
             // groups and issue date are loaded.
@@ -311,7 +311,7 @@ namespace Super.Account.UI.Loan.Graphic
         /// latest active one, and the interest total of all rows. The schedule is rebuilt only when
         /// the dialog returns OK.
         /// </summary>
-        private void temp_click(object sender, EventArgs e)
+        private void TemporaryPayment_Click(object sender, EventArgs e)
         {
             if (billHdr == null)
             {
