@@ -54,9 +54,9 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 if (model.PaymentAmount > 0)
                 {
                     //金额
-                    string jine = loanAmount.NumberToStringFormat(0);
+                    string loanAmountText = loanAmount.NumberToStringFormat(0);
                     //利息
-                    string lixi = model.MustInterestAmount.NumberToStringFormat(0);
+                    string interestText = model.MustInterestAmount.NumberToStringFormat(0);
                     //总计
                     string amountCount = (loanAmount + model.MustInterestAmount).NumberToStringFormat(0);
 
@@ -64,40 +64,40 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     // the row moves down by one step for each such entry in the history.
                     int allCount = paymentInfos.Count(t => t.PaymentAmount > 0);
                     //标头
-                    float startYPos1 = SGetItemStaryPositionX(allCount, startPosition, itemPositionY);
+                    float startYPos1 = GetAmountRowPosition(allCount, startPosition, itemPositionY);
                     // The amount row starts 90 units left of startX, so it lines up with the
                     // preprinted heading rather than with the date row below it.
                     var indexX = startX - 90; // 对齐标题
-                    var labelJin = GetLabel("labelJin", jine, TextAlignment.MiddleCenter, width + 80, itemPositionY, indexX, startYPos1);
-                    indexX = indexX + labelJin.SizeF.Width; // 增加间距
+                    var labelLoanAmount = GetLabel("labelJin", loanAmountText, TextAlignment.MiddleCenter, width + 80, itemPositionY, indexX, startYPos1);
+                    indexX = indexX + labelLoanAmount.SizeF.Width; // 增加间距
                     // The fixed 260 gap is the space between the amount and interest columns on
                     // the preprinted form.
                     indexX += 260; //金额-利息
-                    var labelLixi = GetLabel("labelLixi", lixi, TextAlignment.MiddleCenter, width, itemPositionY, indexX, startYPos1);
-                    indexX = indexX + labelLixi.SizeF.Width; // 增加间距
+                    var labelInterest = GetLabel("labelLixi", interestText, TextAlignment.MiddleCenter, width, itemPositionY, indexX, startYPos1);
+                    indexX = indexX + labelInterest.SizeF.Width; // 增加间距
                     var labelAmount = GetLabel("labelAmount", amountCount, TextAlignment.MiddleLeft, width + 100, itemPositionY, indexX, startYPos1);
-                    Detail.Controls.Add(labelJin);
-                    Detail.Controls.Add(labelLixi);
+                    Detail.Controls.Add(labelLoanAmount);
+                    Detail.Controls.Add(labelInterest);
                     Detail.Controls.Add(labelAmount);
 
 
-                    string lx1 = "--";
+                    string emptyText = "--";
                     //标头
-                    float startYPos2 = SGetItemStaryPositionX(allCount - 1, startPosition, itemPositionY);
+                    float startYPos2 = GetAmountRowPosition(allCount - 1, startPosition, itemPositionY);
                     indexX = startX - 90; // 对齐标题
-                    var labelLx1 = GetLabel("labelLixi1", lx1, TextAlignment.MiddleCenter, width + 80, itemPositionY, indexX, startYPos2);
-                    indexX = indexX + labelLx1.SizeF.Width; // 增加间距
+                    var labelEmpty1 = GetLabel("labelLixi1", emptyText, TextAlignment.MiddleCenter, width + 80, itemPositionY, indexX, startYPos2);
+                    indexX = indexX + labelEmpty1.SizeF.Width; // 增加间距
                     indexX += 260;
-                    var labelLx2 = GetLabel("labelLixi2", lx1, TextAlignment.MiddleCenter, width, itemPositionY, indexX, startYPos2);
-                    indexX = indexX + labelLx2.SizeF.Width; // 增加间距
-                    var labelLx3 = GetLabel("labelLixi3", lx1, TextAlignment.MiddleCenter, width, itemPositionY, indexX, startYPos2);
-                    Detail.Controls.Add(labelLx1);
-                    Detail.Controls.Add(labelLx2);
-                    Detail.Controls.Add(labelLx3);
+                    var labelEmpty2 = GetLabel("labelLixi2", emptyText, TextAlignment.MiddleCenter, width, itemPositionY, indexX, startYPos2);
+                    indexX = indexX + labelEmpty2.SizeF.Width; // 增加间距
+                    var labelEmpty3 = GetLabel("labelLixi3", emptyText, TextAlignment.MiddleCenter, width, itemPositionY, indexX, startYPos2);
+                    Detail.Controls.Add(labelEmpty1);
+                    Detail.Controls.Add(labelEmpty2);
+                    Detail.Controls.Add(labelEmpty3);
                 }
 
 
-                string ljd = loanDay + "天";
+                string loanDayText = loanDay + "天";
 
                 //总计
                 decimal amount = model.PaymentInterestAmount + model.PaymentLossAmount + model.BillMoney;
@@ -124,18 +124,18 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 indexX3 += 40; //开始结束间距
                 // A font of 11 is passed here instead of the default 12, so this text fits in the
                 // half-width column.
-                var labelLJD = GetLabel("labelLJD", ljd, TextAlignment.MiddleCenter, width / 2, itemPositionY, indexX3, startYPos3, 11);
-                indexX3 = indexX3 + labelLJD.SizeF.Width; // 增加间距
-                var labelLixiLoss = GetLabel("labelLixiLoss", amountCount2, TextAlignment.MiddleLeft, width / 2 + 40, itemPositionY, indexX3, startYPos3, 11);
-                indexX3 = indexX3 + labelLixiLoss.SizeF.Width; // 增加间距
+                var labelLoanDay = GetLabel("labelLJD", loanDayText, TextAlignment.MiddleCenter, width / 2, itemPositionY, indexX3, startYPos3, 11);
+                indexX3 = indexX3 + labelLoanDay.SizeF.Width; // 增加间距
+                var labelTotal = GetLabel("labelLixiLoss", amountCount2, TextAlignment.MiddleLeft, width / 2 + 40, itemPositionY, indexX3, startYPos3, 11);
+                indexX3 = indexX3 + labelTotal.SizeF.Width; // 增加间距
 
                 var labelOperate = GetLabel("labelOperate", StartupInfo.CurrentUser.Name, TextAlignment.MiddleLeft, width, itemPositionY, indexX3, startYPos3, 9);
 
 
                 Detail.Controls.Add(labelBegin);
                 Detail.Controls.Add(labelEnd);
-                Detail.Controls.Add(labelLJD);
-                Detail.Controls.Add(labelLixiLoss);
+                Detail.Controls.Add(labelLoanDay);
+                Detail.Controls.Add(labelTotal);
 
                 Detail.Controls.Add(labelOperate);
             }
@@ -230,15 +230,15 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
         /// X 本类方法
         /// </summary>
         /// <param name="index"></param>
-        /// <param name="startXPos"></param>
-        /// <param name="itemPositionX"></param>
+        /// <param name="startYPos"></param>
+        /// <param name="itemPositionY"></param>
         /// <returns></returns>
-        private float SGetItemStaryPositionX(int index, float startXPos, float itemPositionX)
+        private float GetAmountRowPosition(int index, float startYPos, float itemPositionY)
         {
             // Same row spacing as GetItemStartPosition, shifted up a fixed 360 units. With
             // startPosition 900 and index 3: (3-1)*65 + 900 - 360 = 670.
-            var xPosition = (index - 1) * itemPositionX + startXPos - 360;
-            return xPosition;
+            var yPosition = (index - 1) * itemPositionY + startYPos - 360;
+            return yPosition;
         }
 
         /// <summary>
