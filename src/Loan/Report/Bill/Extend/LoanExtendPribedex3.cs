@@ -38,7 +38,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
             detailBand.Borders = BorderSide.All;
             detailBand.BorderDashStyle = BorderDashStyle.Solid;
             detailBand.BorderWidth = 1.0f;
-            float num = 400f;
+            float columnWidth = 400f;
             // Bands are created in code rather than through InitializeComponent, which is not
             // called here.
             base.Bands.AddRange(new Band[3] { detailBand, pageHeaderBand, pageFooterBand });
@@ -54,55 +54,55 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 if (item.PaymentAmount > 0m)
                 {
                     float width = 300f;
-                    string text4 = Tools.NumberToStringFormat(loanAmount, 0, true);
-                    int num2 = paymentInfos.Count((PaymentHistory t) => t.PaymentAmount > 0m);
+                    string loanAmountText = Tools.NumberToStringFormat(loanAmount, 0, true);
+                    int paidCount = paymentInfos.Count((PaymentHistory t) => t.PaymentAmount > 0m);
                     // GetNextRowPosition(n) gives startPosition + n * rowHeight. With
                     // startPosition 100 and two paid entries, the amount sits at 256 and the label
                     // below it, from n - 1, at 178.
-                    float num3 = GetNextRowPosition(num2, startPosition, rowHeight);
+                    float amountY = GetNextRowPosition(paidCount, startPosition, rowHeight);
                     // Amount labels are right-aligned to startX by placing their left edge one
                     // width to the left.
                     float x = startX - width;
-                    XRLabel label = GetLabel(OxsmRUUYn5a(123780), text4, TextAlignment.MiddleCenter, width, rowHeight, x, num3, 11f);
-                    detailBand.Controls.Add(label);
+                    XRLabel amountLabel = GetLabel(OxsmRUUYn5a(123780), loanAmountText, TextAlignment.MiddleCenter, width, rowHeight, x, amountY, 11f);
+                    detailBand.Controls.Add(amountLabel);
                     string text5 = OxsmRUUYn5a(123810);
                     // Using one row less puts this label directly above the amount label. That
                     // holds only while at least one entry has a positive PaymentAmount, which the
                     // enclosing check ensures.
-                    num3 = GetNextRowPosition(num2 - 1, startPosition, rowHeight);
+                    amountY = GetNextRowPosition(paidCount - 1, startPosition, rowHeight);
                     x = startX - width;
-                    XRLabel label2 = GetLabel(OxsmRUUYn5a(123834), text5, TextAlignment.MiddleCenter, width, rowHeight, x, num3, 10f);
+                    XRLabel label2 = GetLabel(OxsmRUUYn5a(123834), text5, TextAlignment.MiddleCenter, width, rowHeight, x, amountY, 10f);
                     detailBand.Controls.Add(label2);
                 }
-                string text6 = string.Concat(loanDay.ToString(), OxsmRUUYn5a(123876));
+                string loanDayText = string.Concat(loanDay.ToString(), OxsmRUUYn5a(123876));
                 // For an extension the total leaves out BillMoneyLoss, which the payment total
                 // below includes.
-                decimal num4 = item.PaymentInterestAmount + item.PaymentLossAmount + item.BillMoney;
+                decimal totalAmount = item.PaymentInterestAmount + item.PaymentLossAmount + item.BillMoney;
                 // PaymentAmount counts toward the printed amount only for this history type. For
                 // other types it shows only in the amount row above.
                 if (item.HistoryType == OxsmRUUYn5a(31722))
                 {
-                    num4 += item.PaymentAmount;
+                    totalAmount += item.PaymentAmount;
                 }
-                string text7 = Tools.NumberToStringFormat(num4, 0, true);
+                string totalAmountText = Tools.NumberToStringFormat(totalAmount, 0, true);
                 // GetRowPosition(n) gives startPosition + (n - 1) * rowHeight. The two period
                 // labels go at count + 1, one row below the days and interest label placed at
                 // count. With count 3 and startPosition 100, that is 256 against 178.
-                float num5 = GetRowPosition(count + 1, startPosition, rowHeight);
+                float rowY = GetRowPosition(count + 1, startPosition, rowHeight);
                 float xLocation = startX;
-                // The two period labels each take half of num, 200 units, side by side from
+                // The two period labels each take half of columnWidth, 200 units, side by side from
                 // startX.
-                XRLabel labelWithBorder = GetLabel(OxsmRUUYn5a(123882), string.Format(OxsmRUUYn5a(65898), text, arg), TextAlignment.MiddleCenter, num / 2f, rowHeight, xLocation, num5, 10f);
-                xLocation += labelWithBorder.SizeF.Width;
-                XRLabel xRLabel = GetLabel(OxsmRUUYn5a(123912), string.Format(OxsmRUUYn5a(65898), text2, arg2), TextAlignment.MiddleCenter, num / 2f, rowHeight, xLocation, num5, 10f);
-                num5 = GetRowPosition(count, startPosition, rowHeight);
+                XRLabel beginPeriodLabel = GetLabel(OxsmRUUYn5a(123882), string.Format(OxsmRUUYn5a(65898), text, arg), TextAlignment.MiddleCenter, columnWidth / 2f, rowHeight, xLocation, rowY, 10f);
+                xLocation += beginPeriodLabel.SizeF.Width;
+                XRLabel endPeriodLabel = GetLabel(OxsmRUUYn5a(123912), string.Format(OxsmRUUYn5a(65898), text2, arg2), TextAlignment.MiddleCenter, columnWidth / 2f, rowHeight, xLocation, rowY, 10f);
+                rowY = GetRowPosition(count, startPosition, rowHeight);
                 // A 20 unit gap separates the days and interest label from the old and new
                 // periods.
-                xLocation += xRLabel.SizeF.Width + 20f;
-                XRLabel labelWithBorder2 = GetLabel(OxsmRUUYn5a(123938), string.Format(OxsmRUUYn5a(123988), text6, text7), TextAlignment.MiddleLeft, num, rowHeight, xLocation, num5, 10f);
-                detailBand.Controls.Add(labelWithBorder);
-                detailBand.Controls.Add(xRLabel);
-                detailBand.Controls.Add(labelWithBorder2);
+                xLocation += endPeriodLabel.SizeF.Width + 20f;
+                XRLabel dayAndInterestLabel = GetLabel(OxsmRUUYn5a(123938), string.Format(OxsmRUUYn5a(123988), loanDayText, totalAmountText), TextAlignment.MiddleLeft, columnWidth, rowHeight, xLocation, rowY, 10f);
+                detailBand.Controls.Add(beginPeriodLabel);
+                detailBand.Controls.Add(endPeriodLabel);
+                detailBand.Controls.Add(dayAndInterestLabel);
             }
             else
             {
@@ -110,32 +110,32 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 PaymentHistory paymentHistory = paymentInfos[0];
                 // This total adds interest, loss, bill money, bill money loss and the paid amount,
                 // rounded to no decimals by the shared formatter.
-                string text8 = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount + paymentHistory.PaymentLossAmount + paymentHistory.BillMoney + paymentHistory.BillMoneyLoss + paymentHistory.PaymentAmount, 0, true);
+                string paymentTotalText = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount + paymentHistory.PaymentLossAmount + paymentHistory.BillMoney + paymentHistory.BillMoneyLoss + paymentHistory.PaymentAmount, 0, true);
                 float y = startPosition;
-                float width2 = 733.15f;
-                float xLocation2 = startX;
-                string text9 = OxsmRUUYn5a(123570) + paymentHistory.HistoryDate.ToString(OxsmRUUYn5a(220)) + OxsmRUUYn5a(124006) + loanDay + OxsmRUUYn5a(124014);
-                XRLabel xRLabel2 = GetLabel(OxsmRUUYn5a(123598), text9, TextAlignment.MiddleLeft, width2, rowHeight - 30f, xLocation2, y, 9f);
+                float lineWidth = 733.15f;
+                float lineX = startX;
+                string dateLineText = OxsmRUUYn5a(123570) + paymentHistory.HistoryDate.ToString(OxsmRUUYn5a(220)) + OxsmRUUYn5a(124006) + loanDay + OxsmRUUYn5a(124014);
+                XRLabel dateLineLabel = GetLabel(OxsmRUUYn5a(123598), dateLineText, TextAlignment.MiddleLeft, lineWidth, rowHeight - 30f, lineX, y, 9f);
                 // Each payment row is rowHeight - 30, 48 units high. Rows stack by adding the
                 // height of the label before them.
-                y += xRLabel2.SizeF.Height;
-                string text10 = OxsmRUUYn5a(123628) + text8;
-                XRLabel xRLabel3 = GetLabel(OxsmRUUYn5a(123664), text10, TextAlignment.MiddleLeft, width2, rowHeight - 30f, xLocation2, y, 9f);
-                y += xRLabel3.SizeF.Height;
-                string text11 = OxsmRUUYn5a(124024) + StartupInfo.CurrentUser.Name;
-                XRLabel xRLabel4 = GetLabel(OxsmRUUYn5a(123962), text11, TextAlignment.MiddleLeft, width2, rowHeight - 30f, xLocation2, y, 9f);
-                detailBand.Controls.Add(xRLabel2);
-                detailBand.Controls.Add(xRLabel3);
-                detailBand.Controls.Add(xRLabel4);
+                y += dateLineLabel.SizeF.Height;
+                string totalLineText = OxsmRUUYn5a(123628) + paymentTotalText;
+                XRLabel totalLineLabel = GetLabel(OxsmRUUYn5a(123664), totalLineText, TextAlignment.MiddleLeft, lineWidth, rowHeight - 30f, lineX, y, 9f);
+                y += totalLineLabel.SizeF.Height;
+                string userLineText = OxsmRUUYn5a(124024) + StartupInfo.CurrentUser.Name;
+                XRLabel userLineLabel = GetLabel(OxsmRUUYn5a(123962), userLineText, TextAlignment.MiddleLeft, lineWidth, rowHeight - 30f, lineX, y, 9f);
+                detailBand.Controls.Add(dateLineLabel);
+                detailBand.Controls.Add(totalLineLabel);
+                detailBand.Controls.Add(userLineLabel);
             }
         }
-        private float GetRowPosition(int yPosition, float startPosition, float height)
+        private float GetRowPosition(int rowIndex, float startPosition, float height)
         {
-            return (float)(yPosition - 1) * height + startPosition;
+            return (float)(rowIndex - 1) * height + startPosition;
         }
-        private float GetNextRowPosition(int yPosition, float startPosition, float height)
+        private float GetNextRowPosition(int rowIndex, float startPosition, float height)
         {
-            return (float)(yPosition - 1) * height + (startPosition + height);
+            return (float)(rowIndex - 1) * height + (startPosition + height);
         }
         public XRLabel GetLabel(string name, string text, TextAlignment alignment, float width, float height, float x, float y, float fontSize = 10f)
         {
