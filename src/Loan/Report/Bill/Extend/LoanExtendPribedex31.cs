@@ -92,20 +92,20 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     // last such row, e.g. count2 = 2, startPosition = 100, colHeight = 65 gives
                     // 100 + 65 + 65 = 230.
                     int count2 = paymentInfos.Count(t => t.PaymentAmount > decimal.Zero);
-                    float height = GetHeight2(count2, startPosition, colHeight);
+                    float height = GetNextRowTop(count2, startPosition, colHeight);
                     // Labels are right-aligned against startX by placing their left edge one width
                     // to its left.
                     float labelX = startX - width;
-                    var loanMoney2 = GetLabel("loanMoney2", loanMoneyN, TextAlignment.MiddleCenter, width, colHeight, labelX, height, 11);
-                    detailBand1.Controls.Add(loanMoney2);
+                    var loanMoneyLabel = GetLabel("loanMoney2", loanMoneyN, TextAlignment.MiddleCenter, width, colHeight, labelX, height, 11);
+                    detailBand1.Controls.Add(loanMoneyLabel);
 
-                    string mustInterestAmount222 = "จำนวนเงินตามต่อ";
+                    string captionText = "จำนวนเงินตามต่อ";
                     // The caption goes one row above the principal; with count2 = 1 that is
                     // startPosition + 0 - 65 + 65 = startPosition.
-                    float height2 = GetHeight2(count2 - 1, startPosition, colHeight);
+                    float height2 = GetNextRowTop(count2 - 1, startPosition, colHeight);
                     float labelX2 = startX - width;
-                    var mustInterestAmount2 = GetLabel("mustInterestAmount2", mustInterestAmount222, TextAlignment.MiddleCenter, width, colHeight, labelX2, height2, 10);
-                    detailBand1.Controls.Add(mustInterestAmount2);
+                    var captionLabel = GetLabel("mustInterestAmount2", captionText, TextAlignment.MiddleCenter, width, colHeight, labelX2, height2, 10);
+                    detailBand1.Controls.Add(captionLabel);
                 }
 
                 // Computed for every extension so it is ready for the combined days and interest
@@ -135,7 +135,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                 // Dates go one row below the current history row, e.g. count = 3, startPosition =
                 // 100 gives (4 - 1) * 65 + 100 = 295.
-                float height_1 = GetHeight(count + 1, startPosition, colHeight);
+                float height_1 = GetRowTop(count + 1, startPosition, colHeight);
                 float labelX_1 = startX;
                 var loanDateN = GetLabel("loanDateN", loanDate + " " + loanTime, TextAlignment.MiddleCenter, x / 2, colHeight, labelX_1, height_1, 10);
                 labelX_1 = labelX_1 + loanDateN.WidthF;
@@ -143,14 +143,14 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                 // Days and total go back up to the current history row itself, one row above the
                 // dates.
-                height_1 = GetHeight(count, startPosition, colHeight);
+                height_1 = GetRowTop(count, startPosition, colHeight);
                 // Leaves a 20-unit gap after the expiry date before the days and total column.
                 labelX_1 = labelX_1 + (expireDateN.WidthF + 20);
-                var loanDayN2 = GetLabel("loanDayN2", $@"{loanDayN} {totalInterestAmount}", TextAlignment.MiddleLeft, x, colHeight, labelX_1, height_1, 10);
+                var dayAndInterestLabel = GetLabel("loanDayN2", $@"{loanDayN} {totalInterestAmount}", TextAlignment.MiddleLeft, x, colHeight, labelX_1, height_1, 10);
 
                 detailBand1.Controls.Add(loanDateN);
                 detailBand1.Controls.Add(expireDateN);
-                detailBand1.Controls.Add(loanDayN2);
+                detailBand1.Controls.Add(dayAndInterestLabel);
             } 
             else
             {
@@ -185,29 +185,29 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 float colWidth = 733.15f;
                 float left = startX;
 
-                string aa3 = $"ตามต่อ {cur.HistoryDate.ToString("dd/MM/yyyy")}" + $" จำนวน {loanDay} วัน ";
+                string dateLineText = $"ตามต่อ {cur.HistoryDate.ToString("dd/MM/yyyy")}" + $" จำนวน {loanDay} วัน ";
                 // Note rows are 35 high (colHeight - 30) and each one starts at the bottom of the
                 // one before.
-                var aa3L = GetLabel("loanMoneyN333", aa3, TextAlignment.MiddleLeft, colWidth, colHeight - 30, left, top, 9);
-                top = top + aa3L.HeightF;
+                var dateLineLabel = GetLabel("loanMoneyN333", dateLineText, TextAlignment.MiddleLeft, colWidth, colHeight - 30, left, top, 9);
+                top = top + dateLineLabel.HeightF;
 
-                string aa4 = "ดอกเบี้ย " + sum;
-                var aa4L = GetLabel("loanMoneyN333444", aa4, TextAlignment.MiddleLeft, colWidth, colHeight - 30, left, top, 9);
-                top = top + aa4L.HeightF;
+                string interestLineText = "ดอกเบี้ย " + sum;
+                var interestLineLabel = GetLabel("loanMoneyN333444", interestLineText, TextAlignment.MiddleLeft, colWidth, colHeight - 30, left, top, 9);
+                top = top + interestLineLabel.HeightF;
 
                 // Receiving clerk is the user signed in when the slip is built, not the one stored
                 // in the history entry.
-                string aa2 = "ผู้รับ" + Super.Account.Manager.Common.StartupInfo.CurrentUser.Name;
-                var aa2L = GetLabel("agents", aa2, TextAlignment.MiddleLeft, colWidth, colHeight - 30, left, top, 9);
+                string receiverText = "ผู้รับ" + Super.Account.Manager.Common.StartupInfo.CurrentUser.Name;
+                var receiverLabel = GetLabel("agents", receiverText, TextAlignment.MiddleLeft, colWidth, colHeight - 30, left, top, 9);
 
 
-                detailBand1.Controls.Add(aa3L);
-                detailBand1.Controls.Add(aa4L);
-                detailBand1.Controls.Add(aa2L);
+                detailBand1.Controls.Add(dateLineLabel);
+                detailBand1.Controls.Add(interestLineLabel);
+                detailBand1.Controls.Add(receiverLabel);
             }
         }
 
-        private float GetHeight(int count, float startPosition, float height)
+        private float GetRowTop(int count, float startPosition, float height)
         {
             // Top of a 1-based row: row 1 sits at startPosition and each further row adds one
             // height.
@@ -215,9 +215,9 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
         }
 
 
-        private float GetHeight2(int count, float startPosition, float height)
+        private float GetNextRowTop(int count, float startPosition, float height)
         {
-            // Same as GetHeight but shifted down one row, so row 1 sits at startPosition + height.
+            // Same as GetRowTop but shifted down one row, so row 1 sits at startPosition + height.
             return ((count - 1) * height) + (startPosition + height);
         }
 
