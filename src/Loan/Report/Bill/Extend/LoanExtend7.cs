@@ -37,7 +37,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
             this.detailBand.Borders = BorderSide.All;
             this.detailBand.BorderDashStyle = BorderDashStyle.Solid;
             this.detailBand.BorderWidth = 1f;
-            float num = 580f;
+            float firstColumnX = 580f;
             float fontSize = 8f;
             this.detailBand.BackColor = Color.Yellow;
             // The header and footer are zero height, and the top, left and right margins are zero,
@@ -49,38 +49,38 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // The last entry is the extension being printed. An empty list throws here, so
                 // callers must pass at least one entry.
                 PaymentHistory history = paymentInfos[count - 1];
-                string str4 = count + "ء ˜ " + history.BeginDate.ToString("yyyy-MM-dd");
-                string str5 = history.EndDate.ToString("yyyy-MM-dd");
-                string str = "";
+                string beginText = count + "ء ˜ " + history.BeginDate.ToString("yyyy-MM-dd");
+                string endDateText = history.EndDate.ToString("yyyy-MM-dd");
+                string paymentText = "";
                 Tools.DateDiffDay(history.BeginDate, history.EndDate);
                 if (history.PaymentAmount > 0M)
                 {
-                    str = Tools.NumberToStringFormat(history.PaymentAmount, 0, true);
+                    paymentText = Tools.NumberToStringFormat(history.PaymentAmount, 0, true);
                     // A history type of "2" shows the payment as a deduction. Every other type
                     // shows it with a plus sign.
-                    str = (history.HistoryType == "2") ? ("-" + str) : ("+" + str);
-                    string str6 = Tools.NumberToStringFormat(loanAmount, 0, true);
-                    string str7 = Tools.NumberToStringFormat(history.MustInterestAmount, 0, true);
-                    string str8 = Tools.NumberToStringFormat(loanAmount + history.MustInterestAmount, 0, true);
-                    int num3 = paymentInfos.Count<PaymentHistory>((t => (t.PaymentAmount > 0M)));
+                    paymentText = (history.HistoryType == "2") ? ("-" + paymentText) : ("+" + paymentText);
+                    string loanAmountText = Tools.NumberToStringFormat(loanAmount, 0, true);
+                    string mustInterestText = Tools.NumberToStringFormat(history.MustInterestAmount, 0, true);
+                    string summaryTotalText = Tools.NumberToStringFormat(loanAmount + history.MustInterestAmount, 0, true);
+                    int paidCount = paymentInfos.Count<PaymentHistory>((t => (t.PaymentAmount > 0M)));
                     // The summary row is placed by how many entries have a positive payment. With
                     // three such entries it sits at 625 + 2 * 50 = 725.
-                    float summaryY = this.GetSummaryRowPosition(num3, 625f, this.rowHeight);
+                    float summaryY = this.GetSummaryRowPosition(paidCount, 625f, this.rowHeight);
                     float startX = 1005f;
                     // The summary columns start at x = 1005. Each later column is shifted by the
                     // actual width of the one before, so the columns butt together with no gap.
-                    XRLabel label1 = this.GetLabel("GHUm51bzSKG", str6, TextAlignment.MiddleCenter, 232.29f, this.rowHeight, startX, summaryY, 9.75f);
+                    XRLabel label1 = this.GetLabel("GHUm51bzSKG", loanAmountText, TextAlignment.MiddleCenter, 232.29f, this.rowHeight, startX, summaryY, 9.75f);
                     startX += label1.SizeF.Width;
-                    XRLabel label2 = this.GetLabel("CAvm5TGYm1w", str7, TextAlignment.MiddleCenter, 163.53f, this.rowHeight, startX, summaryY, 9.75f);
+                    XRLabel label2 = this.GetLabel("CAvm5TGYm1w", mustInterestText, TextAlignment.MiddleCenter, 163.53f, this.rowHeight, startX, summaryY, 9.75f);
                     startX += label2.SizeF.Width;
-                    XRLabel label3 = this.GetLabel("B36m5BxftDd", str8, TextAlignment.MiddleCenter, 205.93f, this.rowHeight, startX, summaryY, 9.75f);
+                    XRLabel label3 = this.GetLabel("B36m5BxftDd", summaryTotalText, TextAlignment.MiddleCenter, 205.93f, this.rowHeight, startX, summaryY, 9.75f);
                     this.detailBand.Controls.Add(label1);
                     this.detailBand.Controls.Add(label2);
                     this.detailBand.Controls.Add(label3);
                     string text = "0";
                     // The zero row uses one index less, so it sits exactly one row height (50)
                     // from the summary row. With three paid entries that is y = 675.
-                    summaryY = this.GetSummaryRowPosition(num3 - 1, 625f, this.rowHeight);
+                    summaryY = this.GetSummaryRowPosition(paidCount - 1, 625f, this.rowHeight);
                     startX = 1005f;
                     XRLabel label4 = this.GetLabel("BmEm5FQjRF2", text, TextAlignment.MiddleCenter, 232.29f, this.rowHeight, startX, summaryY, 9.75f);
                     startX += label4.SizeF.Width;
@@ -91,38 +91,38 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     this.detailBand.Controls.Add(label5);
                     this.detailBand.Controls.Add(label6);
                 }
-                string str9 = Tools.NumberToStringFormat(history.PaymentInterestAmount, 0, true) + ((history.BillMoney > 0M) ? "(عمومي)" : "");
-                string str10 = (history.PaymentLossAmount > 0M) ? Tools.NumberToStringFormat(history.PaymentLossAmount, 0, true) : "";
+                string paidInterestText = Tools.NumberToStringFormat(history.PaymentInterestAmount, 0, true) + ((history.BillMoney > 0M) ? "(عمومي)" : "");
+                string lossText = (history.PaymentLossAmount > 0M) ? Tools.NumberToStringFormat(history.PaymentLossAmount, 0, true) : "";
                 // The total is interest + loss + bill money. For example, 1000 + 200 + 50 = 1250
                 // before any type "1" payment is added.
-                decimal num5 = ((history.PaymentInterestAmount + history.PaymentLossAmount) + history.BillMoney);
+                decimal totalAmount = ((history.PaymentInterestAmount + history.PaymentLossAmount) + history.BillMoney);
                 // Only type "1" adds the paid amount into the row total. Other types total
                 // interest, loss and bill money only.
                 if (history.HistoryType == "1")
                 {
-                    num5 += history.PaymentAmount;
+                    totalAmount += history.PaymentAmount;
                 }
-                string str11 = Tools.NumberToStringFormat(num5, 0, true);
+                string totalText = Tools.NumberToStringFormat(totalAmount, 0, true);
                 // The row follows the entry count, so the nth extension lands on the nth line.
                 // With start 100 and count 3, y = 100 + 2 * 50 = 200.
-                float num6 = this.GetRowPosition(count, startPosition, this.rowHeight);
-                float y = num;
-                XRLabel label7 = this.GetLabel("z0gm5XaZmRd", str4, TextAlignment.MiddleCenter, 203f, this.rowHeight, y, num6, fontSize);
+                float rowY = this.GetRowPosition(count, startPosition, this.rowHeight);
+                float columnX = firstColumnX;
+                XRLabel label7 = this.GetLabel("z0gm5XaZmRd", beginText, TextAlignment.MiddleCenter, 203f, this.rowHeight, columnX, rowY, fontSize);
                 // This uses the same abutting layout, starting at x = 580. Changing any width
                 // shifts every column to its right.
-                y += label7.SizeF.Width;
-                XRLabel label8 = this.GetLabel("y5tm54Z3XiW", str5, TextAlignment.MiddleCenter, 156.31f, this.rowHeight, y, num6, fontSize);
-                y += label8.SizeF.Width;
+                columnX += label7.SizeF.Width;
+                XRLabel label8 = this.GetLabel("y5tm54Z3XiW", endDateText, TextAlignment.MiddleCenter, 156.31f, this.rowHeight, columnX, rowY, fontSize);
+                columnX += label8.SizeF.Width;
                 // This column is always printed empty but still reserves its width in the layout.
-                XRLabel label9 = this.GetLabel("yFpm5fP6rmS", "", TextAlignment.MiddleCenter, 88.81f, this.rowHeight, y, num6, fontSize);
-                y += label9.SizeF.Width;
+                XRLabel label9 = this.GetLabel("yFpm5fP6rmS", "", TextAlignment.MiddleCenter, 88.81f, this.rowHeight, columnX, rowY, fontSize);
+                columnX += label9.SizeF.Width;
                 // When a payment exists, its signed amount is placed in front of the interest text
                 // in the same cell.
-                XRLabel label10 = this.GetLabel("plVm5txZBiN", (history.PaymentAmount > 0M) ? (str + "(عمومي)" + str9) : str9, TextAlignment.MiddleCenter, 208.5f, this.rowHeight, y, num6, fontSize);
-                y += label10.SizeF.Width;
-                XRLabel label11 = this.GetLabel("cboNm5rujOFI", str10, TextAlignment.MiddleCenter, 187.35f, this.rowHeight, y, num6, fontSize);
-                y += label11.SizeF.Width;
-                XRLabel label12 = this.GetLabel("D7mm5RYtWlu", str11, TextAlignment.MiddleCenter, 205.93f, this.rowHeight, y, num6, 9.75f);
+                XRLabel label10 = this.GetLabel("plVm5txZBiN", (history.PaymentAmount > 0M) ? (paymentText + "(عمومي)" + paidInterestText) : paidInterestText, TextAlignment.MiddleCenter, 208.5f, this.rowHeight, columnX, rowY, fontSize);
+                columnX += label10.SizeF.Width;
+                XRLabel label11 = this.GetLabel("cboNm5rujOFI", lossText, TextAlignment.MiddleCenter, 187.35f, this.rowHeight, columnX, rowY, fontSize);
+                columnX += label11.SizeF.Width;
+                XRLabel label12 = this.GetLabel("D7mm5RYtWlu", totalText, TextAlignment.MiddleCenter, 205.93f, this.rowHeight, columnX, rowY, 9.75f);
                 this.detailBand.Controls.Add(label7);
                 this.detailBand.Controls.Add(label8);
                 this.detailBand.Controls.Add(label9);
@@ -134,26 +134,26 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
             {
                 // The first-payment row always uses the first entry. An empty list throws here.
                 PaymentHistory history2 = paymentInfos[0];
-                string str14 = history2.HistoryDate.ToString("yyyy-MM-dd");
+                string dateText = history2.HistoryDate.ToString("yyyy-MM-dd");
                 Tools.NumberToStringFormat(history2.PaymentAmount, 0, true);
-                string str15 = Tools.NumberToStringFormat(history2.PaymentInterestAmount, 0, true) + ((history2.BillMoney > 0M) ? "(عمومي)" : "");
-                string str16 = (history2.PaymentLossAmount > 0M) ? Tools.NumberToStringFormat(history2.PaymentLossAmount, 0, true) : "";
-                decimal num7 = history2.BillMoney + history2.BillMoneyLoss;
-                string str17 = (num7 > 0M) ? ("(عمومي)" + Tools.NumberToStringFormat(num7, 0, true)) : "";
+                string paidInterestText = Tools.NumberToStringFormat(history2.PaymentInterestAmount, 0, true) + ((history2.BillMoney > 0M) ? "(عمومي)" : "");
+                string lossText = (history2.PaymentLossAmount > 0M) ? Tools.NumberToStringFormat(history2.PaymentLossAmount, 0, true) : "";
+                decimal billMoneyTotal = history2.BillMoney + history2.BillMoneyLoss;
+                string billMoneyText = (billMoneyTotal > 0M) ? ("(عمومي)" + Tools.NumberToStringFormat(billMoneyTotal, 0, true)) : "";
                 // The total is the sum of interest, loss, both bill-money amounts and the payment.
-                string str18 = Tools.NumberToStringFormat((((history2.PaymentInterestAmount + history2.PaymentLossAmount) + history2.BillMoney) + history2.BillMoneyLoss) + history2.PaymentAmount, 0, true);
+                string totalText = Tools.NumberToStringFormat((((history2.PaymentInterestAmount + history2.PaymentLossAmount) + history2.BillMoney) + history2.BillMoneyLoss) + history2.PaymentAmount, 0, true);
                 // The first payment is always printed on the fourth row line.
-                float num8 = this.GetRowPosition(4, startPosition, this.rowHeight);
-                float num9 = 790f;
-                XRLabel label = this.GetLabelWithBorder("8cRm51KlV02", str14, TextAlignment.MiddleCenter, 203f, this.rowHeight, num9, num8, false, fontSize);
-                num9 += label.SizeF.Width;
-                XRLabel label14 = this.GetLabelWithBorder("plVm5txZBiN", str15, TextAlignment.MiddleCenter, 208.5f, this.rowHeight, num9, num8, false, fontSize);
-                num9 += label14.SizeF.Width;
+                float rowY = this.GetRowPosition(4, startPosition, this.rowHeight);
+                float columnX = 790f;
+                XRLabel label = this.GetLabelWithBorder("8cRm51KlV02", dateText, TextAlignment.MiddleCenter, 203f, this.rowHeight, columnX, rowY, false, fontSize);
+                columnX += label.SizeF.Width;
+                XRLabel label14 = this.GetLabelWithBorder("plVm5txZBiN", paidInterestText, TextAlignment.MiddleCenter, 208.5f, this.rowHeight, columnX, rowY, false, fontSize);
+                columnX += label14.SizeF.Width;
                 // The loss and the bill-money note share one cell. Either part is empty when its
                 // amount is not positive.
-                XRLabel label15 = this.GetLabelWithBorder("cboNm5rujOFI", str16 + str17, TextAlignment.MiddleCenter, 187.35f, this.rowHeight, num9, num8, false, fontSize);
-                num9 += label15.SizeF.Width;
-                XRLabel label16 = this.GetLabelWithBorder("D7mm5RYtWlu", str18, TextAlignment.MiddleCenter, 205.93f, this.rowHeight, num9, num8, true, fontSize);
+                XRLabel label15 = this.GetLabelWithBorder("cboNm5rujOFI", lossText + billMoneyText, TextAlignment.MiddleCenter, 187.35f, this.rowHeight, columnX, rowY, false, fontSize);
+                columnX += label15.SizeF.Width;
+                XRLabel label16 = this.GetLabelWithBorder("D7mm5RYtWlu", totalText, TextAlignment.MiddleCenter, 205.93f, this.rowHeight, columnX, rowY, true, fontSize);
                 this.detailBand.Controls.Add(label);
                 this.detailBand.Controls.Add(label14);
                 this.detailBand.Controls.Add(label15);
