@@ -115,7 +115,7 @@ namespace Super.Account.UI.Phone
 		void InitData()
 		{
 			var brandList = Account.Manager.BusinessLogic.PhoneLogic.GetBrands();
-			// The marks must be loaded before line 117 sets the brand, because that raises
+			// The marks must be loaded before the brand is set below, because that raises
 			// EditValueChanged, which runs LoadMarks against m_allMarks.
 			m_allMarks = Account.Manager.BusinessLogic.PhoneLogic.GetMarks();
 			lueBrand.Properties.DataSource = brandList;

@@ -80,7 +80,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                     string rowText = "";
 
-                    // GetExtendRowPosition subtracts one more row than line 101, so these empty
+                    // GetExtendRowPosition subtracts one more row than the summary row, so these empty
                     // labels land one row above the amount labels (c = 3, startPosition = 1000
                     // gives 620.27).
                     y = GetExtendRowPosition(c - 1, startPosition, len);
