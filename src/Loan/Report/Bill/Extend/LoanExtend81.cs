@@ -35,8 +35,8 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
             this.Detail.Borders = BorderSide.All;
             this.Detail.BorderDashStyle = DevExpress.XtraPrinting.BorderDashStyle.Solid;
             this.Detail.BorderWidth = 1f;
-            float num = 810f;
-            float num2 = 10f;
+            float firstColumnX = 810f;
+            float fontSize = 10f;
             this.Detail.BackColor = Color.Yellow;
             base.Bands.AddRange(new Band[] { this.Detail, this.PageFooter, this.PageHeader });
             if (isExtend)
@@ -52,66 +52,66 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 string endDate = history.EndDate.ToString("yyyy/MM/dd");
                 // The due date shown is seven days after the period end, e.g. an end of 2024/01/10
                 // prints 2024/01/17.
-                string str4 = history.EndDate.AddDays(7).ToString("yyyy/MM/dd");
-                string text = "";
+                string dueDateText = history.EndDate.AddDays(7).ToString("yyyy/MM/dd");
+                string paymentText = "";
                 Tools.DateDiffDay(history.BeginDate, history.EndDate);
                 if (history.PaymentAmount > 0M)
                 {
-                    text = Tools.NumberToStringFormat(history.PaymentAmount, 0, true);
+                    paymentText = Tools.NumberToStringFormat(history.PaymentAmount, 0, true);
                     // Type "6" gets one fewer leading space than other types, which shifts the
                     // amount slightly to the left.
-                    text = (history.HistoryType == "6") ? ("   " + text) : ("    " + text);
-                    string st = Tools.NumberToStringFormat(loanAmount, 0, true);
+                    paymentText = (history.HistoryType == "6") ? ("   " + paymentText) : ("    " + paymentText);
+                    string loanAmountText = Tools.NumberToStringFormat(loanAmount, 0, true);
                     Tools.NumberToStringFormat(history.MustInterestAmount, 0, true);
                     Tools.NumberToStringFormat(loanAmount + history.MustInterestAmount, 0, true);
                     // Only records that actually paid principal count here, and that count decides
                     // the horizontal slot.
-                    int num3 = paymentInfos.Count(t => t.PaymentAmount > 0M);
+                    int paidCount = paymentInfos.Count(t => t.PaymentAmount > 0M);
                     float locationX = startPosition + 85f;
                     // Each paying record moves the slot 200 units to the right, e.g. three paying
                     // records put the value at 100 + 3*200 = 700.
-                    float num5 = 100f + (num3 * 200f);
+                    float slotX = 100f + (paidCount * 200f);
                     // Here X and Y are passed swapped: the computed slot goes in as x and
                     // startPosition + 85 as y.
-                    XRLabel label = this.GetLabel("labelProjectBenginAmountValue", st, TextAlignment.MiddleLeft, 200f, this.Height, num5, locationX, 9.75f);
+                    XRLabel label = this.GetLabel("labelProjectBenginAmountValue", loanAmountText, TextAlignment.MiddleLeft, 200f, this.Height, slotX, locationX, 9.75f);
                     this.Detail.Controls.Add(label);
-                    string text5 = "+";
+                    string plusText = "+";
                     // The "+" sign sits one 200-unit slot before the amount, e.g. 500 when the
                     // amount is at 700.
-                    num5 = 100f + ((num3 - 1) * 200f);
-                    XRLabel label2 = this.GetLabel("labelProjectBenginAmountLabel", text5, TextAlignment.MiddleLeft, 200f, this.Height, num5, locationX, 9.75f);
+                    slotX = 100f + ((paidCount - 1) * 200f);
+                    XRLabel label2 = this.GetLabel("labelProjectBenginAmountLabel", plusText, TextAlignment.MiddleLeft, 200f, this.Height, slotX, locationX, 9.75f);
                     this.Detail.Controls.Add(label2);
                 }
                 // Three trailing spaces are added when a bill amount exists, which shifts the
                 // left-aligned interest text.
-                string str = Tools.NumberToStringFormat(history.MustInterestAmount, 0, true) + (((history.BillMoney > 0M) ? "   " : ""));
-                string str6 = Tools.NumberToStringFormat(history.PaymentInterestAmount, 0, true);
+                string mustInterestText = Tools.NumberToStringFormat(history.MustInterestAmount, 0, true) + (((history.BillMoney > 0M) ? "   " : ""));
+                string paidInterestText = Tools.NumberToStringFormat(history.PaymentInterestAmount, 0, true);
                 if (history.PaymentLossAmount > 0M)
                 {
                     Tools.NumberToStringFormat(history.PaymentLossAmount, 0, true);
                 }
-                string str7 = Tools.NumberToStringFormat(history.TotalAmount, 0, true);
+                string totalAmountText = Tools.NumberToStringFormat(history.TotalAmount, 0, true);
                 // Rows are stacked by record count, e.g. the fourth record with height 45 sits at
                 // startPosition + 135.
                 float locationY = this.GetY(count, startPosition, this.Height);
-                float defaultWidth = num;
-                XRLabel label3 = this.GetLabel("labelDate", startDate, TextAlignment.MiddleCenter, 203f, this.Height, defaultWidth, locationY, num2);
-                defaultWidth += label3.SizeF.Width;
-                XRLabel label4 = this.GetLabel("labelEndPeriodDate", endDate, TextAlignment.MiddleCenter, 203f, this.Height, defaultWidth, locationY, num2);
-                defaultWidth += label4.SizeF.Width;
-                XRLabel label5 = this.GetLabel("labelAccountInterestValue", str, TextAlignment.MiddleLeft, 203f, this.Height, defaultWidth, locationY, num2);
-                defaultWidth += label5.SizeF.Width;
-                XRLabel label6 = this.GetLabel("labelTotalAmountValue", str7, TextAlignment.MiddleLeft, 203f, this.Height, defaultWidth, locationY, num2);
+                float columnX = firstColumnX;
+                XRLabel label3 = this.GetLabel("labelDate", startDate, TextAlignment.MiddleCenter, 203f, this.Height, columnX, locationY, fontSize);
+                columnX += label3.SizeF.Width;
+                XRLabel label4 = this.GetLabel("labelEndPeriodDate", endDate, TextAlignment.MiddleCenter, 203f, this.Height, columnX, locationY, fontSize);
+                columnX += label4.SizeF.Width;
+                XRLabel label5 = this.GetLabel("labelAccountInterestValue", mustInterestText, TextAlignment.MiddleLeft, 203f, this.Height, columnX, locationY, fontSize);
+                columnX += label5.SizeF.Width;
+                XRLabel label6 = this.GetLabel("labelTotalAmountValue", totalAmountText, TextAlignment.MiddleLeft, 203f, this.Height, columnX, locationY, fontSize);
                 // The step uses the interest label width, and both labels are 203 wide, so the
                 // columns stay evenly spaced.
-                defaultWidth += label5.SizeF.Width;
-                XRLabel label7 = this.GetLabel("labelPaymentMustDateValue", str4, TextAlignment.MiddleCenter, 203f, this.Height, defaultWidth, locationY, num2);
+                columnX += label5.SizeF.Width;
+                XRLabel label7 = this.GetLabel("labelPaymentMustDateValue", dueDateText, TextAlignment.MiddleCenter, 203f, this.Height, columnX, locationY, fontSize);
                 // The next column is pulled back 100 units so that it overlaps the due-date
                 // column.
-                defaultWidth += label7.SizeF.Width-100;
+                columnX += label7.SizeF.Width-100;
                 // This label is drawn 50 units above the row, so it lands on the line before the
                 // rest of the period values.
-                XRLabel label8 = this.GetLabel("labelAmountInterestValue", str6, TextAlignment.MiddleRight, 203f, this.Height, defaultWidth, locationY - 50f, num2);
+                XRLabel label8 = this.GetLabel("labelAmountInterestValue", paidInterestText, TextAlignment.MiddleRight, 203f, this.Height, columnX, locationY - 50f, fontSize);
                 this.Detail.Controls.Add(label3);
                 this.Detail.Controls.Add(label4);
                 this.Detail.Controls.Add(label5);
@@ -123,40 +123,40 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
             {
                 // A settlement uses only the first record; an empty list throws here.
                 PaymentHistory info2 = paymentInfos[0];
-                string text7 = info2.HistoryDate.ToString("yyyy/MM/dd");
+                string dateText = info2.HistoryDate.ToString("yyyy/MM/dd");
                 Tools.NumberToStringFormat(info2.PaymentAmount, 0, true);
-                string str9 = Tools.NumberToStringFormat(info2.PaymentInterestAmount, 0, true) + ((info2.BillMoney > 0M) ? "   " : "");
+                string paidInterestText = Tools.NumberToStringFormat(info2.PaymentInterestAmount, 0, true) + ((info2.BillMoney > 0M) ? "   " : "");
                 if (info2.PaymentLossAmount > 0M)
                 {
                     Tools.NumberToStringFormat(info2.PaymentLossAmount, 0, true);
                 }
-                decimal num7 = info2.BillMoney + info2.BillMoneyLoss;
-                if (num7 > 0M)
+                decimal billMoneyTotal = info2.BillMoney + info2.BillMoneyLoss;
+                if (billMoneyTotal > 0M)
                 {
-                    string.Concat("   ", Tools.NumberToStringFormat(num7, 0, true));
+                    string.Concat("   ", Tools.NumberToStringFormat(billMoneyTotal, 0, true));
                 }
                 // The printed total is the sum of interest, loss, bill money, bill loss and
                 // principal paid, not the record's TotalAmount.
-                decimal num8 = (((info2.PaymentInterestAmount + info2.PaymentLossAmount) + info2.BillMoney) + info2.BillMoneyLoss) + info2.PaymentAmount;
+                decimal totalAmount = (((info2.PaymentInterestAmount + info2.PaymentLossAmount) + info2.BillMoney) + info2.BillMoneyLoss) + info2.PaymentAmount;
                 this.Height = 58f;
-                string text8 = Tools.NumberToStringFormat(num8, 0, true);
-                num2 = 12f;
+                string totalText = Tools.NumberToStringFormat(totalAmount, 0, true);
+                fontSize = 12f;
                 // The settlement row is always placed as if it were the fourth row, so it is fixed
                 // at startPosition + 3 * 58.
-                float num11 = this.GetY(4, startPosition, this.Height);
+                float rowY = this.GetY(4, startPosition, this.Height);
                 float locationX = 800f;
-                XRLabel labelWithBorder = this.GetLabelWithBorder("labelDate", text7, TextAlignment.TopCenter, 156.31f, this.Height, locationX, num11, false, num2);
-                string text10 = "示例集团";
+                XRLabel dateLabel = this.GetLabelWithBorder("labelDate", dateText, TextAlignment.TopCenter, 156.31f, this.Height, locationX, rowY, false, fontSize);
+                string companyText = "示例集团";
                 // The company line is set 60 units below the bordered row, which is just past the
                 // 58-unit row height.
-                XRLabel label10 = this.GetLabel("labelCompany", text10, TextAlignment.TopLeft, 1000.15f, this.Height, locationX, num11 + 60f, 9.75f);
-                locationX += labelWithBorder.SizeF.Width;
-                XRLabel label13 = this.GetLabelWithBorder("labelAmountInterestValue", str9, TextAlignment.TopCenter, 258.5f, this.Height, locationX, num11, false, num2);
+                XRLabel label10 = this.GetLabel("labelCompany", companyText, TextAlignment.TopLeft, 1000.15f, this.Height, locationX, rowY + 60f, 9.75f);
+                locationX += dateLabel.SizeF.Width;
+                XRLabel label13 = this.GetLabelWithBorder("labelAmountInterestValue", paidInterestText, TextAlignment.TopCenter, 258.5f, this.Height, locationX, rowY, false, fontSize);
                 locationX += label13.SizeF.Width;
                 // Only the last cell keeps its right border. The cells before it drop theirs, so
                 // neighbouring borders do not draw twice.
-                XRLabel label15 = this.GetLabelWithBorder("labelTotalAmountValue", text8, TextAlignment.TopCenter, 258.5f, this.Height, locationX, num11, true, num2);
-                this.Detail.Controls.Add(labelWithBorder);
+                XRLabel label15 = this.GetLabelWithBorder("labelTotalAmountValue", totalText, TextAlignment.TopCenter, 258.5f, this.Height, locationX, rowY, true, fontSize);
+                this.Detail.Controls.Add(dateLabel);
                 this.Detail.Controls.Add(label13);
                 this.Detail.Controls.Add(label15);
                 this.Detail.Controls.Add(label10);
