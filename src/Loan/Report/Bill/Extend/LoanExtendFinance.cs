@@ -41,8 +41,8 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 			this.detailBand.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.detailBand.BorderDashStyle = BorderDashStyle.Solid;
 			this.detailBand.BorderWidth = 1f;
-			float num = 1220f;
-			float num2 = 10f;
+			float baseX = 1220f;
+			float fontSize = 10f;
 			this.detailBand.BackColor = Color.Yellow;
 			base.Bands.AddRange(new Band[]
 			{
@@ -52,78 +52,78 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 			});
 			if (isExtend)
 			{
-				// This branch needs a non-empty paymentInfos. An empty list makes num3 - 1 equal
+				// This branch needs a non-empty paymentInfos. An empty list makes entryCount - 1 equal
 				// -1, and the indexer then throws.
-				int num3 = paymentInfos.Count;
-				var paymentHistory = paymentInfos[num3 - 1];
-				string text = paymentHistory.BeginDate.ToString(Base64Tool.Decode("MDE5Ng=="));
-				string text2 = paymentHistory.BeginDate.ToString(Base64Tool.Decode("TU0="));
-				string text3 = paymentHistory.EndDate.ToString(Base64Tool.Decode("MDE5Ng=="));
-				string text4 = paymentHistory.EndDate.ToString(Base64Tool.Decode("TU0="));
+				int entryCount = paymentInfos.Count;
+				var paymentHistory = paymentInfos[entryCount - 1];
+				string beginDateText = paymentHistory.BeginDate.ToString(Base64Tool.Decode("MDE5Ng=="));
+				string beginDateText2 = paymentHistory.BeginDate.ToString(Base64Tool.Decode("TU0="));
+				string endDateText = paymentHistory.EndDate.ToString(Base64Tool.Decode("MDE5Ng=="));
+				string endDateText2 = paymentHistory.EndDate.ToString(Base64Tool.Decode("TU0="));
 				if (paymentHistory.PaymentAmount > 0m)
 				{
 					this.rowHeight = 74f;
-					string text6 = Tools.NumberToStringFormat(loanAmount, 0, true);
-					string text7 = Tools.NumberToStringFormat(paymentHistory.MustInterestAmount, 0, true);
-					string text8 = Tools.NumberToStringFormat(loanAmount + paymentHistory.MustInterestAmount, 0, true);
+					string loanAmountText = Tools.NumberToStringFormat(loanAmount, 0, true);
+					string mustInterestText = Tools.NumberToStringFormat(paymentHistory.MustInterestAmount, 0, true);
+					string totalText = Tools.NumberToStringFormat(loanAmount + paymentHistory.MustInterestAmount, 0, true);
 					// Counts the paid entries, so the amount rows move down one row for each
 					// payment already printed on the form.
-					int num4 = paymentInfos.Count((PaymentHistory t) => t.PaymentAmount > 0m);
-					// Row 1 sits at the start offset. For example, with startPosition 900, num4 3
+					int paidCount = paymentInfos.Count((PaymentHistory t) => t.PaymentAmount > 0m);
+					// Row 1 sits at the start offset. For example, with startPosition 900, paidCount 3
 					// and rowHeight 74, Y = 2 * 74 + 490 = 638.
-					float num5 = this.GetAmountRowY(num4, startPosition - 410f, this.rowHeight);
+					float amountRowY = this.GetAmountRowY(paidCount, startPosition - 410f, this.rowHeight);
 					// Columns are chained left to right, each label starting where the previous
 					// one ends. The first starts at 1060, the second at 1060 + 449.1706 =
 					// 1509.1706, and the third after a further 178.4015.
-					float num6 = num - 160f;
-					var label = this.GetLabel(Base64Tool.Decode("cGFyTGFiZWxBbW91bnQ="), text6, TextAlignment.MiddleCenter, 449.1706f, this.rowHeight, num6, num5, 12f);
-					num6 += label.SizeF.Width;
-					var label2 = this.GetLabel(Base64Tool.Decode("cGFySW50ZXJlc3RBbW91bnQ="), text7, TextAlignment.MiddleCenter, 178.4015f, this.rowHeight, num6, num5, 12f);
-					num6 += label2.SizeF.Width;
-					var label3 = this.GetLabel(Base64Tool.Decode("cGFyVG90TGFiZWxBbW91bnQ="), text8, TextAlignment.MiddleCenter, 301.5658f, this.rowHeight, num6, num5, 12f);
+					float amountColumnX = baseX - 160f;
+					var label = this.GetLabel(Base64Tool.Decode("cGFyTGFiZWxBbW91bnQ="), loanAmountText, TextAlignment.MiddleCenter, 449.1706f, this.rowHeight, amountColumnX, amountRowY, 12f);
+					amountColumnX += label.SizeF.Width;
+					var label2 = this.GetLabel(Base64Tool.Decode("cGFySW50ZXJlc3RBbW91bnQ="), mustInterestText, TextAlignment.MiddleCenter, 178.4015f, this.rowHeight, amountColumnX, amountRowY, 12f);
+					amountColumnX += label2.SizeF.Width;
+					var label3 = this.GetLabel(Base64Tool.Decode("cGFyVG90TGFiZWxBbW91bnQ="), totalText, TextAlignment.MiddleCenter, 301.5658f, this.rowHeight, amountColumnX, amountRowY, 12f);
 					this.detailBand.Controls.Add(label);
 					this.detailBand.Controls.Add(label2);
 					this.detailBand.Controls.Add(label3);
-					string text9 = Base64Tool.Decode("MC4wMA==");
+					string zeroText = Base64Tool.Decode("MC4wMA==");
 					// The zeroed balance row is drawn one row above the amount row. In the example
 					// above that puts it at 564.
-					num5 = this.GetAmountRowY(num4 - 1, startPosition - 410f, this.rowHeight);
-					num6 = num - 160f;
-					var label4 = this.GetLabel(Base64Tool.Decode("cGFyQ3VyckxhYmVsQW1vdW50"), text9, TextAlignment.MiddleCenter, 449.1706f, this.rowHeight, num6, num5, 12f);
-					num6 += label4.SizeF.Width;
-					var label5 = this.GetLabel(Base64Tool.Decode("cGFyQ3VyckludGVyZXN0QW1vdW50"), text9, TextAlignment.MiddleCenter, 178.4015f, this.rowHeight, num6, num5, 12f);
-					num6 += label5.SizeF.Width;
-					var label6 = this.GetLabel(Base64Tool.Decode("cGFyQ3VyclRvdExhYmVsQW1vdW50"), text9, TextAlignment.MiddleCenter, 301.5658f, this.rowHeight, num6, num5, 12f);
+					amountRowY = this.GetAmountRowY(paidCount - 1, startPosition - 410f, this.rowHeight);
+					amountColumnX = baseX - 160f;
+					var label4 = this.GetLabel(Base64Tool.Decode("cGFyQ3VyckxhYmVsQW1vdW50"), zeroText, TextAlignment.MiddleCenter, 449.1706f, this.rowHeight, amountColumnX, amountRowY, 12f);
+					amountColumnX += label4.SizeF.Width;
+					var label5 = this.GetLabel(Base64Tool.Decode("cGFyQ3VyckludGVyZXN0QW1vdW50"), zeroText, TextAlignment.MiddleCenter, 178.4015f, this.rowHeight, amountColumnX, amountRowY, 12f);
+					amountColumnX += label5.SizeF.Width;
+					var label6 = this.GetLabel(Base64Tool.Decode("cGFyQ3VyclRvdExhYmVsQW1vdW50"), zeroText, TextAlignment.MiddleCenter, 301.5658f, this.rowHeight, amountColumnX, amountRowY, 12f);
 					this.detailBand.Controls.Add(label4);
 					this.detailBand.Controls.Add(label5);
 					this.detailBand.Controls.Add(label6);
 				}
 				// Optional charges are appended only when they are positive, so zero amounts leave
 				// no trailing separator.
-				string text11 = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount, 0, true);
+				string paidInterestText = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount, 0, true);
 				if (paymentHistory.PaymentLossAmount > 0m)
 				{
-					text11 = text11 + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory.PaymentLossAmount, 0, true);
+					paidInterestText = paidInterestText + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory.PaymentLossAmount, 0, true);
 				}
 				if (paymentHistory.BillMoney > 0m)
 				{
-					text11 = text11 + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory.BillMoney, 0, true);
+					paidInterestText = paidInterestText + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory.BillMoney, 0, true);
 				}
 				// The history rows use a shorter step than the amount rows. They are placed by the
-				// total entry count num3, paid or not, starting 40 below the given start.
+				// total entry count entryCount, paid or not, starting 40 below the given start.
 				this.rowHeight = 55f;
 				startPosition += 40f;
-				float num8 = this.GetHistoryRowY(num3, startPosition, this.rowHeight);
-				float num9 = num - 200f;
-				var label7 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlEYXRlRnJvbQ=="), text, TextAlignment.MiddleCenter, 120f, this.rowHeight, num9, num8, num2);
-				num9 += label7.SizeF.Width;
-				var label8 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkZpbmFuY2VCZWdpbkRhdGU="), text2, TextAlignment.MiddleCenter, 120f, this.rowHeight, num9, num8, num2);
-				num9 += label8.SizeF.Width;
-				var label9 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlEYXRlVG8="), text3, TextAlignment.MiddleCenter, 120f, this.rowHeight, num9, num8, num2);
-				num9 += label9.SizeF.Width;
-				var label10 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkZpbmFuY2VCZWdpbkRhdGU="), text4, TextAlignment.MiddleCenter, 120f, this.rowHeight, num9, num8, num2);
-				num9 += label10.SizeF.Width;
-				var label11 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlBbW91bnQ="), text11, TextAlignment.MiddleLeft, 300f, this.rowHeight, num9, num8, num2);
+				float historyRowY = this.GetHistoryRowY(entryCount, startPosition, this.rowHeight);
+				float historyColumnX = baseX - 200f;
+				var label7 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlEYXRlRnJvbQ=="), beginDateText, TextAlignment.MiddleCenter, 120f, this.rowHeight, historyColumnX, historyRowY, fontSize);
+				historyColumnX += label7.SizeF.Width;
+				var label8 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkZpbmFuY2VCZWdpbkRhdGU="), beginDateText2, TextAlignment.MiddleCenter, 120f, this.rowHeight, historyColumnX, historyRowY, fontSize);
+				historyColumnX += label8.SizeF.Width;
+				var label9 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlEYXRlVG8="), endDateText, TextAlignment.MiddleCenter, 120f, this.rowHeight, historyColumnX, historyRowY, fontSize);
+				historyColumnX += label9.SizeF.Width;
+				var label10 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkZpbmFuY2VCZWdpbkRhdGU="), endDateText2, TextAlignment.MiddleCenter, 120f, this.rowHeight, historyColumnX, historyRowY, fontSize);
+				historyColumnX += label10.SizeF.Width;
+				var label11 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlBbW91bnQ="), paidInterestText, TextAlignment.MiddleLeft, 300f, this.rowHeight, historyColumnX, historyRowY, fontSize);
 				// All labels are added after every position has been computed, so the order of Add
 				// does not affect layout.
 				this.detailBand.Controls.Add(label7);
@@ -136,28 +136,28 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 			// The closed-loan branch reads only the first entry. It also needs at least one
 			// element.
 			PaymentHistory paymentHistory2 = paymentInfos[0];
-			string text12 = paymentHistory2.HistoryDate.ToString(Base64Tool.Decode("eXl5eS9NTS9kZA=="));
+			string historyDateText = paymentHistory2.HistoryDate.ToString(Base64Tool.Decode("eXl5eS9NTS9kZA=="));
 			// The total paid is the sum of all five components. The breakdown that follows lists
 			// the interest and each extra charge that is greater than zero.
-			decimal num10 = paymentHistory2.PaymentAmount + paymentHistory2.PaymentInterestAmount + paymentHistory2.PaymentLossAmount + paymentHistory2.BillMoney + paymentHistory2.BillMoneyLoss;
-			string text13 = Base64Tool.Decode("5pys6YeR77yaW..IC4=") + Tools.NumberToStringFormat(num10, 0, true) + Base64Tool.Decode("XSggLy4u") + Tools.NumberToStringFormat(paymentHistory2.PaymentInterestAmount, 0, true);
+			decimal totalPaid = paymentHistory2.PaymentAmount + paymentHistory2.PaymentInterestAmount + paymentHistory2.PaymentLossAmount + paymentHistory2.BillMoney + paymentHistory2.BillMoneyLoss;
+			string summaryText = Base64Tool.Decode("5pys6YeR77yaW..IC4=") + Tools.NumberToStringFormat(totalPaid, 0, true) + Base64Tool.Decode("XSggLy4u") + Tools.NumberToStringFormat(paymentHistory2.PaymentInterestAmount, 0, true);
 			if (paymentHistory2.PaymentLossAmount > 0m)
 			{
-				text13 = text13 + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory2.PaymentLossAmount, 0, true);
+				summaryText = summaryText + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory2.PaymentLossAmount, 0, true);
 			}
 			if (paymentHistory2.BillMoney > 0m)
 			{
-				text13 = text13 + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory2.BillMoney, 0, true);
+				summaryText = summaryText + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory2.BillMoney, 0, true);
 			}
 			if (paymentHistory2.BillMoneyLoss > 0m)
 			{
-				text13 = text13 + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory2.BillMoneyLoss, 0, true);
+				summaryText = summaryText + Base64Tool.Decode("IC4=") + Tools.NumberToStringFormat(paymentHistory2.BillMoneyLoss, 0, true);
 			}
-			text13 += Base64Tool.Decode("UyBLRy4=");
+			summaryText += Base64Tool.Decode("UyBLRy4=");
 			// In this branch the labels use fixed positions and the constructor's initial row
 			// height of 74.0833, not computed rows.
-			var label12 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlBbW91bnQ="), text13, TextAlignment.TopLeft, 800f, this.rowHeight, num - 160f, 980f, 9.75f);
-			var label13 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlEYXRlVG8="), text12, TextAlignment.MiddleLeft, 300f, this.rowHeight, 200f, 1500f, 9.75f);
+			var label12 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlBbW91bnQ="), summaryText, TextAlignment.TopLeft, 800f, this.rowHeight, baseX - 160f, 980f, 9.75f);
+			var label13 = this.GetLabel(Base64Tool.Decode("cGFyTG9hbkhpc3RvcnlEYXRlVG8="), historyDateText, TextAlignment.MiddleLeft, 300f, this.rowHeight, 200f, 1500f, 9.75f);
 			this.detailBand.Controls.Add(label13);
 			this.detailBand.Controls.Add(label12);
 		}
