@@ -60,73 +60,73 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
         PaymentHistory paymentHistory = paymentInfos[count - 1];
         // The extension ordinal is the entry count, so each history entry is counted as one
         // extension.
-        string str1 = count.ToString() + "次（" + paymentHistory.BeginDate.ToString("yyyy/MM/dd");
-        string str2 = paymentHistory.EndDate.ToString("yyyy/MM/dd");
+        string startText = count.ToString() + "次（" + paymentHistory.BeginDate.ToString("yyyy/MM/dd");
+        string endDateText = paymentHistory.EndDate.ToString("yyyy/MM/dd");
         DateTime dateTime = paymentHistory.EndDate;
         // The printed due date is the period end plus seven days, for example 2024/03/01 printed
         // as 2024/03/08.
         dateTime = dateTime.AddDays(7.0);
-        string str3 = dateTime.ToString("yyyy/MM/dd");
-        string text1 = "";
+        string dueDateText = dateTime.ToString("yyyy/MM/dd");
+        string paymentText = "";
         Tools.DateDiffDay(paymentHistory.BeginDate, paymentHistory.EndDate);
         if (paymentHistory.PaymentAmount > 0M)
         {
-          text1 = Tools.NumberToStringFormat(paymentHistory.PaymentAmount, 0, true);
+          paymentText = Tools.NumberToStringFormat(paymentHistory.PaymentAmount, 0, true);
           // Type "1101" gets a plain currency sign, and every other type gets a longer prefix.
           if (paymentHistory.HistoryType == "1101")
-            text1 = "￥" + text1;
+            paymentText = "￥" + paymentText;
           else
-            text1 = "溢利款￥" + text1;
-          string text2 = Tools.NumberToStringFormat(loanAmount, 0, true);
+            paymentText = "溢利款￥" + paymentText;
+          string loanAmountText = Tools.NumberToStringFormat(loanAmount, 0, true);
           Tools.NumberToStringFormat(paymentHistory.MustInterestAmount, 0, true);
           Tools.NumberToStringFormat(loanAmount + paymentHistory.MustInterestAmount, 0, true);
           // The principal column shifts right by 200 for every entry with a payment, so successive
           // payments land in successive boxes.
-          int num1 = paymentInfos.Count<PaymentHistory>((Func<PaymentHistory, bool>) (t => t.PaymentAmount > 0M));
+          int paidCount = paymentInfos.Count<PaymentHistory>((Func<PaymentHistory, bool>) (t => t.PaymentAmount > 0M));
           // The principal row sits 85 units below the first row, independent of the extension
           // count.
-          float num2 = startPosition + 85f;
+          float amountRowY = startPosition + 85f;
           // With two paying entries the amount goes at x = 100 + 2*200 = 500, and the currency tag
           // one box to the left at 300.
-          float xlocation1 = 100f + (float) num1 * 200f;
-          DevExpress.XtraReports.UI.XRLabel label1 = this.GetLabel("lbl", text2, TextAlignment.MiddleLeft, 200f, this.rowHeight, xlocation1, num2);
+          float amountX = 100f + (float) paidCount * 200f;
+          DevExpress.XtraReports.UI.XRLabel label1 = this.GetLabel("lbl", loanAmountText, TextAlignment.MiddleLeft, 200f, this.rowHeight, amountX, amountRowY);
           ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) label1);
-          string text3 = "＜台幣＞";
-          float xlocation2 = 100f + (float) (num1 - 1) * 200f;
-          DevExpress.XtraReports.UI.XRLabel label2 = this.GetLabel("Label10", text3, TextAlignment.MiddleLeft, 200f, this.rowHeight, xlocation2, num2);
+          string currencyText = "＜台幣＞";
+          float currencyX = 100f + (float) (paidCount - 1) * 200f;
+          DevExpress.XtraReports.UI.XRLabel label2 = this.GetLabel("Label10", currencyText, TextAlignment.MiddleLeft, 200f, this.rowHeight, currencyX, amountRowY);
           ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) label2);
         }
         // A trailing currency sign flags that bill money exists. The amount itself is not added
         // here.
-        string text4 = Tools.NumberToStringFormat(paymentHistory.MustInterestAmount, 0, true) + (paymentHistory.BillMoney > 0M ? "￥" : "");
-        string text5 = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount, 0, true);
+        string mustInterestText = Tools.NumberToStringFormat(paymentHistory.MustInterestAmount, 0, true) + (paymentHistory.BillMoney > 0M ? "￥" : "");
+        string paidInterestText = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount, 0, true);
         if (paymentHistory.PaymentLossAmount > 0M)
           Tools.NumberToStringFormat(paymentHistory.PaymentLossAmount, 0, true);
-        string text6 = Tools.NumberToStringFormat(paymentHistory.TotalAmount, 0, true);
+        string totalAmountText = Tools.NumberToStringFormat(paymentHistory.TotalAmount, 0, true);
         // The extension row is the count-th row, for example count 3, start 100, height 45 gives
         // 100 + 2*45 = 190.
-        float sumPosition = this.GetRowTop(count, startPosition, this.rowHeight);
+        float rowY = this.GetRowTop(count, startPosition, this.rowHeight);
         // The row is laid out left to right from x = 810. Each label starts where the previous
         // label's width ends, so widening one label shifts every later label.
-        float x1 = xlocation;
-        DevExpress.XtraReports.UI.XRLabel label3 = this.GetLabel("lbHistoryDateStart", str1, TextAlignment.MiddleCenter, 203f, this.rowHeight, x1, sumPosition, fontsize);
-        double x2 = label3.SizeF.Width;
-        float x3 = (float) (x1 + x2);
-        DevExpress.XtraReports.UI.XRLabel label4 = this.GetLabel("lbHistoryDateEnd", str2, TextAlignment.MiddleCenter, 203f, this.rowHeight, x3, sumPosition, fontsize);
-        double x4 = label4.SizeF.Width;
-        float x5 = (float) (x3 + x4);
-        DevExpress.XtraReports.UI.XRLabel label5 = this.GetLabel("lbPaymentBeginDate", text4, TextAlignment.MiddleLeft, 203f, this.rowHeight, x5, sumPosition, fontsize);
-        double x6 = label5.SizeF.Width;
-        float x7 = (float) (x5 + x6);
-        DevExpress.XtraReports.UI.XRLabel label6 = this.GetLabel("lbAmount", text6, TextAlignment.MiddleLeft, 203f, this.rowHeight, x7, sumPosition, fontsize);
-        double x8 = label5.SizeF.Width;
-        float x9 = (float) (x7 + x8);
-        DevExpress.XtraReports.UI.XRLabel label7 = this.GetLabel("lbHistoryDateExtend", str3, TextAlignment.MiddleCenter, 203f, this.rowHeight, x9, sumPosition, fontsize);
+        float startX = xlocation;
+        DevExpress.XtraReports.UI.XRLabel label3 = this.GetLabel("lbHistoryDateStart", startText, TextAlignment.MiddleCenter, 203f, this.rowHeight, startX, rowY, fontsize);
+        double startWidth = label3.SizeF.Width;
+        float endX = (float) (startX + startWidth);
+        DevExpress.XtraReports.UI.XRLabel label4 = this.GetLabel("lbHistoryDateEnd", endDateText, TextAlignment.MiddleCenter, 203f, this.rowHeight, endX, rowY, fontsize);
+        double endWidth = label4.SizeF.Width;
+        float mustInterestX = (float) (endX + endWidth);
+        DevExpress.XtraReports.UI.XRLabel label5 = this.GetLabel("lbPaymentBeginDate", mustInterestText, TextAlignment.MiddleLeft, 203f, this.rowHeight, mustInterestX, rowY, fontsize);
+        double mustInterestWidth = label5.SizeF.Width;
+        float totalAmountX = (float) (mustInterestX + mustInterestWidth);
+        DevExpress.XtraReports.UI.XRLabel label6 = this.GetLabel("lbAmount", totalAmountText, TextAlignment.MiddleLeft, 203f, this.rowHeight, totalAmountX, rowY, fontsize);
+        double dueDateShift = label5.SizeF.Width;
+        float dueDateX = (float) (totalAmountX + dueDateShift);
+        DevExpress.XtraReports.UI.XRLabel label7 = this.GetLabel("lbHistoryDateExtend", dueDateText, TextAlignment.MiddleCenter, 203f, this.rowHeight, dueDateX, rowY, fontsize);
         // The paid-interest label is pulled back 100 from the end of the due-date label and raised
         // 50, so it prints above the row rather than after it.
-        double x10 = label7.SizeF.Width - 100.0;
-        float x11 = (float) ((double) x9 + x10);
-        DevExpress.XtraReports.UI.XRLabel label8 = this.GetLabel("lbPaymentInterestAmount", text5, TextAlignment.MiddleRight, 203f, this.rowHeight, x11, sumPosition - 50f, fontsize);
+        double paidInterestShift = label7.SizeF.Width - 100.0;
+        float paidInterestX = (float) ((double) dueDateX + paidInterestShift);
+        DevExpress.XtraReports.UI.XRLabel label8 = this.GetLabel("lbPaymentInterestAmount", paidInterestText, TextAlignment.MiddleRight, 203f, this.rowHeight, paidInterestX, rowY - 50f, fontsize);
         ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) label3);
         ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) label4);
         ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) label5);
@@ -139,17 +139,17 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
         // A redemption prints from the first entry only, so callers pass the redemption record
         // first.
         PaymentHistory paymentHistory = paymentInfos[0];
-        string shortDateString = paymentHistory.HistoryDate.ToString("yyyy/MM/dd");
+        string historyDateText = paymentHistory.HistoryDate.ToString("yyyy/MM/dd");
         Tools.NumberToStringFormat(paymentHistory.PaymentAmount, 0, true);
-        string str1 = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount, 0, true) + (paymentHistory.BillMoney > 0M ? "￥" : "");
+        string paidInterestText = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount, 0, true) + (paymentHistory.BillMoney > 0M ? "￥" : "");
         if (paymentHistory.PaymentLossAmount > 0M)
           Tools.NumberToStringFormat(paymentHistory.PaymentLossAmount, 0, true);
-        decimal num = paymentHistory.BillMoney + paymentHistory.BillMoneyLoss;
-        if (num > 0M)
-          Tools.NumberToStringFormat(num, 0, true);
+        decimal billMoneyTotal = paymentHistory.BillMoney + paymentHistory.BillMoneyLoss;
+        if (billMoneyTotal > 0M)
+          Tools.NumberToStringFormat(billMoneyTotal, 0, true);
         // The total is interest + loss + bill money + bill money loss + payment amount, for
         // example 300 + 0 + 50 + 0 + 10000 = 10350.
-        string str2 = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount + paymentHistory.PaymentLossAmount + paymentHistory.BillMoney + paymentHistory.BillMoneyLoss + paymentHistory.PaymentAmount, 0, true);
+        string totalText = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount + paymentHistory.PaymentLossAmount + paymentHistory.BillMoney + paymentHistory.BillMoneyLoss + paymentHistory.PaymentAmount, 0, true);
         this.rowHeight = 58f;
         fontsize = 12f;
         // The redemption line always prints on the fourth row, at startPosition + 3*58 =
@@ -158,20 +158,20 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
         // The three cells run from x = 800: date to 956.31, interest to 1214.81, and total to
         // 1473.31.
         float x = 800f;
-        DevExpress.XtraReports.UI.XRLabel labelWithBorder1 = this.GetLabelWithBorder("lblHistoryDateStart", shortDateString, TextAlignment.TopCenter, 156.31f, this.rowHeight, x, y, false, fontsize);
+        DevExpress.XtraReports.UI.XRLabel dateLabel = this.GetLabelWithBorder("lblHistoryDateStart", historyDateText, TextAlignment.TopCenter, 156.31f, this.rowHeight, x, y, false, fontsize);
         // The dash line prints 60 below the row, just past its 58 height, starting at the same
         // left edge.
-        DevExpress.XtraReports.UI.XRLabel label1 = this.GetLabel("Label16", "—", TextAlignment.TopLeft, 1000.15f, this.rowHeight, x, y + 60f);
-        double x1 = labelWithBorder1.SizeF.Width;
-        x += (float) x1;
-        DevExpress.XtraReports.UI.XRLabel labelWithBorder2 = this.GetLabelWithBorder("lbPaymentInterestAmount", str1, TextAlignment.TopCenter, 258.5f, this.rowHeight, x, y, false, fontsize);
-        double x2 = labelWithBorder2.SizeF.Width;
-        x += (float) x2;
-        DevExpress.XtraReports.UI.XRLabel labelWithBorder3 = this.GetLabelWithBorder("lbAmount", str2, TextAlignment.TopCenter, 258.5f, this.rowHeight, x, y, true, fontsize);
-        ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) labelWithBorder1);
-        ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) labelWithBorder2);
-        ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) labelWithBorder3);
-        ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) label1);
+        DevExpress.XtraReports.UI.XRLabel dashLabel = this.GetLabel("Label16", "—", TextAlignment.TopLeft, 1000.15f, this.rowHeight, x, y + 60f);
+        double dateWidth = dateLabel.SizeF.Width;
+        x += (float) dateWidth;
+        DevExpress.XtraReports.UI.XRLabel interestLabel = this.GetLabelWithBorder("lbPaymentInterestAmount", paidInterestText, TextAlignment.TopCenter, 258.5f, this.rowHeight, x, y, false, fontsize);
+        double interestWidth = interestLabel.SizeF.Width;
+        x += (float) interestWidth;
+        DevExpress.XtraReports.UI.XRLabel totalLabel = this.GetLabelWithBorder("lbAmount", totalText, TextAlignment.TopCenter, 258.5f, this.rowHeight, x, y, true, fontsize);
+        ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) dateLabel);
+        ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) interestLabel);
+        ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) totalLabel);
+        ((DevExpress.XtraReports.UI.XRControl) this.detailBand).Controls.Add((DevExpress.XtraReports.UI.XRControl) dashLabel);
       }
     }
 
