@@ -18,7 +18,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 		public LoanExtend7New(bool isExtend, float startPosition, List<PaymentHistory> paymentInfos, decimal loanAmount)
 		{
 			// This is the height of every printed row and the step between rows, in report units.
-			float num = 53f;
+			float rowHeight = 53f;
 			Detail = new DetailBand();
 			PageHeader = new PageHeaderBand();
 			PageFooter = new PageFooterBand();
@@ -28,7 +28,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 			Detail.Borders = BorderSide.All;
 			Detail.BorderDashStyle = BorderDashStyle.Solid;
 			Detail.BorderWidth = 1.0f;
-			float num6 = 520f;
+			float firstColumnX = 520f;
 			float fontSize = 8f;
 			Detail.BackColor = Color.Yellow;
 			PageFooter.Height = 0;
@@ -44,82 +44,82 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 				// The latest entry supplies the printed dates and amounts. An empty list throws
 				// here, so callers must pass at least one entry.
 				PaymentHistory paymentHistory = paymentInfos[paymentInfos.Count - 1];
-				string text = paymentInfos.Count + "የሎአን ማራዘሚያ " + paymentHistory.BeginDate.ToString("dd/MM/yyyy");
-				string text2 = paymentHistory.EndDate.ToString("dd/MM/yyyy");
-				string arg = "";
+				string startText = paymentInfos.Count + "የሎአን ማራዘሚያ " + paymentHistory.BeginDate.ToString("dd/MM/yyyy");
+				string endDateText = paymentHistory.EndDate.ToString("dd/MM/yyyy");
+				string paymentText = "";
 				Tools.DateDiffDay(paymentHistory.BeginDate, paymentHistory.EndDate);
 				if ((paymentHistory.PaymentAmount > 0m))
 				{
-					arg = Tools.NumberToStringFormat(paymentHistory.PaymentAmount, 0, true);
+					paymentText = Tools.NumberToStringFormat(paymentHistory.PaymentAmount, 0, true);
 					// The HistoryType literal decides which prefix goes before the formatted
 					// payment amount.
-					arg = ((paymentHistory.HistoryType == "违约偿还") ? ("+" + arg) : ("ዳግም ብድር" + arg));
+					paymentText = ((paymentHistory.HistoryType == "违约偿还") ? ("+" + paymentText) : ("ዳግም ብድር" + paymentText));
 
 					string principalLoan0 = Tools.NumberToStringFormat(loanAmount, 0, true);
 					string interest0 = Tools.NumberToStringFormat(paymentHistory.MustInterestAmount, 0, true);
 					string totalMoney0 = Tools.NumberToStringFormat(loanAmount + paymentHistory.MustInterestAmount, 0, true);
 
 					// The principal row is placed by how many entries have a positive payment, not
-					// by the total entry count. For example, p0 = 2 gives y = 680 + 1 * 53 = 733.
-					int p0 = paymentInfos.Count(t => t.PaymentAmount > 0);
-					float yPos0 = GetPrincipalYPosition(p0, 680, num);
+					// by the total entry count. For example, paidCount = 2 gives y = 680 + 1 * 53 = 733.
+					int paidCount = paymentInfos.Count(t => t.PaymentAmount > 0);
+					float yPos0 = GetPrincipalYPosition(paidCount, 680, rowHeight);
 					float xPos0 = 945f;
-					XRLabel lb30 = GetLabel("label30", principalLoan0, TextAlignment.MiddleCenter, 232.29f, num, xPos0, yPos0, 9.75f);
+					XRLabel lb30 = GetLabel("label30", principalLoan0, TextAlignment.MiddleCenter, 232.29f, rowHeight, xPos0, yPos0, 9.75f);
 					// Each x advances by the previous label's width, so the columns abut. Here
 					// they start at 945, 1177.29 and 1340.82.
 					xPos0 += lb30.SizeF.Width;
-					XRLabel lb31 = GetLabel("label31", interest0, TextAlignment.MiddleCenter, 163.53f, num, xPos0, yPos0, 9.75f); 
+					XRLabel lb31 = GetLabel("label31", interest0, TextAlignment.MiddleCenter, 163.53f, rowHeight, xPos0, yPos0, 9.75f); 
 					xPos0 += lb31.SizeF.Width;
-					XRLabel lb32 = GetLabel("label32", totalMoney0, TextAlignment.MiddleCenter, 205.93f, num, xPos0, yPos0, 9.75f);
+					XRLabel lb32 = GetLabel("label32", totalMoney0, TextAlignment.MiddleCenter, 205.93f, rowHeight, xPos0, yPos0, 9.75f);
 					Detail.Controls.Add(lb30);
 					Detail.Controls.Add(lb31);
 					Detail.Controls.Add(lb32);
 
-					string yue = "- - - -";
-					// The dash row goes one row above the new principal row (p0 = 2 puts it at
-					// 680). When p0 is 1, it lands at 627, above the 680 base.
-					float yPos1 = GetPrincipalYPosition(p0 - 1, 680, num);
+					string dashText = "- - - -";
+					// The dash row goes one row above the new principal row (paidCount = 2 puts it at
+					// 680). When paidCount is 1, it lands at 627, above the 680 base.
+					float yPos1 = GetPrincipalYPosition(paidCount - 1, 680, rowHeight);
 					float xPos1 = 945f;
-					XRLabel lb40 = GetLabel("label40", yue, TextAlignment.MiddleCenter, 232.29f, num, xPos1, yPos1, 9.75f);
+					XRLabel lb40 = GetLabel("label40", dashText, TextAlignment.MiddleCenter, 232.29f, rowHeight, xPos1, yPos1, 9.75f);
 					xPos1 += lb40.SizeF.Width;
-					XRLabel lb41 = GetLabel("label41", yue, TextAlignment.MiddleCenter, 163.53f, num, xPos1, yPos1, 9.75f);
+					XRLabel lb41 = GetLabel("label41", dashText, TextAlignment.MiddleCenter, 163.53f, rowHeight, xPos1, yPos1, 9.75f);
 					xPos1 += lb41.SizeF.Width;
-					XRLabel lb42 = GetLabel("label42", yue, TextAlignment.MiddleCenter, 205.93f, num, xPos1, yPos1, 9.75f);
+					XRLabel lb42 = GetLabel("label42", dashText, TextAlignment.MiddleCenter, 205.93f, rowHeight, xPos1, yPos1, 9.75f);
 					Detail.Controls.Add(lb40);
 					Detail.Controls.Add(lb41);
 					Detail.Controls.Add(lb42);
 				}
 				// The trailing plus marks that BillMoney is included in the total. In this branch
 				// BillMoney gets no column of its own.
-				string arg2 = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount, 0, true) + ((paymentHistory.BillMoney > 0m) ? "+" : "");
-				string arg3 = (paymentHistory.PaymentLossAmount > 0m) ? Tools.NumberToStringFormat(paymentHistory.PaymentLossAmount, 0, true) : "";
-				decimal d = paymentHistory.PaymentInterestAmount + paymentHistory.PaymentLossAmount + paymentHistory.BillMoney;
+				string paidInterestText = Tools.NumberToStringFormat(paymentHistory.PaymentInterestAmount, 0, true) + ((paymentHistory.BillMoney > 0m) ? "+" : "");
+				string lossText = (paymentHistory.PaymentLossAmount > 0m) ? Tools.NumberToStringFormat(paymentHistory.PaymentLossAmount, 0, true) : "";
+				decimal totalAmount = paymentHistory.PaymentInterestAmount + paymentHistory.PaymentLossAmount + paymentHistory.BillMoney;
 				// The repaid payment amount is added to the total only when HistoryType equals
 				// this literal. For any other type, the total holds interest, loss and bill money
 				// only.
 				if (paymentHistory.HistoryType == "主动偿还")
 				{
-					d += paymentHistory.PaymentAmount;
+					totalAmount += paymentHistory.PaymentAmount;
 				}
-				string str = Tools.NumberToStringFormat(d, 0, true);
+				string totalText = Tools.NumberToStringFormat(totalAmount, 0, true);
 				// Each extension takes its own row, found from the entry count. For example, a
 				// count of 3 with startPosition 100 gives 100 + 2 * 53 = 206.
-				float yPos2 = GetYPosition(paymentInfos.Count, startPosition, num);
-				float xPos2 = num6;
-				XRLabel xrLabel = GetLabel("xrLabel04", text, TextAlignment.MiddleCenter, 203f, num, xPos2, yPos2, fontSize);
+				float yPos2 = GetYPosition(paymentInfos.Count, startPosition, rowHeight);
+				float xPos2 = firstColumnX;
+				XRLabel xrLabel = GetLabel("xrLabel04", startText, TextAlignment.MiddleCenter, 203f, rowHeight, xPos2, yPos2, fontSize);
 				xPos2 += xrLabel.SizeF.Width;
-				XRLabel xrLabel2 = GetLabel("xrLabel19", text2, TextAlignment.MiddleCenter, 156.31f, num, xPos2, yPos2, fontSize);
+				XRLabel xrLabel2 = GetLabel("xrLabel19", endDateText, TextAlignment.MiddleCenter, 156.31f, rowHeight, xPos2, yPos2, fontSize);
 				xPos2 += xrLabel2.SizeF.Width;
 				// This label is left empty to keep the column spacing of the bill layout.
-				XRLabel xrLabel3 = GetLabel("xrLabel20", "", TextAlignment.MiddleCenter, 88.81f, num, xPos2, yPos2, fontSize);
+				XRLabel xrLabel3 = GetLabel("xrLabel20", "", TextAlignment.MiddleCenter, 88.81f, rowHeight, xPos2, yPos2, fontSize);
 				xPos2 += xrLabel3.SizeF.Width;
 				// The payment text is joined in front of the interest only when a payment exists.
 				// Otherwise only the interest is printed.
-				XRLabel xrLabel4 = GetLabel("xrLabel24", (paymentHistory.PaymentAmount > 0m) ? (arg + "+" + arg2) : arg2, TextAlignment.MiddleCenter, 208.5f, num, xPos2, yPos2, fontSize);
+				XRLabel xrLabel4 = GetLabel("xrLabel24", (paymentHistory.PaymentAmount > 0m) ? (paymentText + "+" + paidInterestText) : paidInterestText, TextAlignment.MiddleCenter, 208.5f, rowHeight, xPos2, yPos2, fontSize);
 				xPos2 += xrLabel4.SizeF.Width;
-				XRLabel xrLabel5 = GetLabel("xrLabel43", arg3, TextAlignment.MiddleCenter, 187.35f, num, xPos2, yPos2, fontSize);
+				XRLabel xrLabel5 = GetLabel("xrLabel43", lossText, TextAlignment.MiddleCenter, 187.35f, rowHeight, xPos2, yPos2, fontSize);
 				xPos2 += xrLabel5.SizeF.Width;
-				XRLabel xrLabel6 = GetLabel("xrLabel03", str, TextAlignment.MiddleCenter, 205.93f, num, xPos2, yPos2, fontSize);
+				XRLabel xrLabel6 = GetLabel("xrLabel03", totalText, TextAlignment.MiddleCenter, 205.93f, rowHeight, xPos2, yPos2, fontSize);
 				Detail.Controls.Add(xrLabel);
 				Detail.Controls.Add(xrLabel2);
 				Detail.Controls.Add(xrLabel3);
@@ -130,28 +130,28 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 			else
 			{
 				PaymentHistory paymentHistory2 = paymentInfos[0];
-				string text3 = paymentHistory2.HistoryDate.ToString("dd/MM/yyyy");
+				string historyDateText = paymentHistory2.HistoryDate.ToString("dd/MM/yyyy");
 				Tools.NumberToStringFormat(paymentHistory2.PaymentAmount, 0, true);
-				string arg4 = Tools.NumberToStringFormat(paymentHistory2.PaymentInterestAmount, 0, true) + ((paymentHistory2.BillMoney > 0m) ? "+" : "");
-				string arg5 = (paymentHistory2.PaymentLossAmount > 0m) ? Tools.NumberToStringFormat(paymentHistory2.PaymentLossAmount, 0, true) : "";
-				decimal d2 = paymentHistory2.BillMoney + paymentHistory2.BillMoneyLoss;
+				string paidInterestText = Tools.NumberToStringFormat(paymentHistory2.PaymentInterestAmount, 0, true) + ((paymentHistory2.BillMoney > 0m) ? "+" : "");
+				string lossText = (paymentHistory2.PaymentLossAmount > 0m) ? Tools.NumberToStringFormat(paymentHistory2.PaymentLossAmount, 0, true) : "";
+				decimal billMoneyTotal = paymentHistory2.BillMoney + paymentHistory2.BillMoneyLoss;
 				// Bill money and its loss are shown together as one "+" amount after the loss. The
 				// suffix is omitted when their sum is zero or less.
-				string arg6 = (d2 > 0m) ? ("+" + Tools.NumberToStringFormat(d2, 0, true)) : "";
+				string billMoneyText = (billMoneyTotal > 0m) ? ("+" + Tools.NumberToStringFormat(billMoneyTotal, 0, true)) : "";
 				// This total adds every repayment amount, including the principal payment.
-				string str2 = Tools.NumberToStringFormat(paymentHistory2.PaymentInterestAmount + paymentHistory2.PaymentLossAmount + paymentHistory2.BillMoney + paymentHistory2.BillMoneyLoss + paymentHistory2.PaymentAmount, 0, true);
+				string totalText = Tools.NumberToStringFormat(paymentHistory2.PaymentInterestAmount + paymentHistory2.PaymentLossAmount + paymentHistory2.BillMoney + paymentHistory2.BillMoneyLoss + paymentHistory2.PaymentAmount, 0, true);
 				// A repayment always prints on the fourth row, startPosition + 3 * 53.
-				float yPos3 = GetYPosition(4, startPosition, num);
-				float num8 = 720f;
-				XRLabel xrLabel7 = GetLabelWithBorder("xrLabel19", text3, TextAlignment.MiddleCenter, 156.31f, num, num8, yPos3, false, fontSize);
-				num8 += xrLabel7.SizeF.Width;
-				XRLabel xrLabel8 = GetLabelWithBorder("xrLabel24", arg4, TextAlignment.MiddleCenter, 258.5f, num, num8, yPos3, false, fontSize);
-				num8 += xrLabel8.SizeF.Width;
-				XRLabel xrLabel6 = GetLabelWithBorder("xrLabel43", arg5 + arg6, TextAlignment.MiddleCenter, 187.35f, num, num8, yPos3, false, fontSize);
-				num8 += xrLabel6.SizeF.Width;
+				float yPos3 = GetYPosition(4, startPosition, rowHeight);
+				float columnX = 720f;
+				XRLabel xrLabel7 = GetLabelWithBorder("xrLabel19", historyDateText, TextAlignment.MiddleCenter, 156.31f, rowHeight, columnX, yPos3, false, fontSize);
+				columnX += xrLabel7.SizeF.Width;
+				XRLabel xrLabel8 = GetLabelWithBorder("xrLabel24", paidInterestText, TextAlignment.MiddleCenter, 258.5f, rowHeight, columnX, yPos3, false, fontSize);
+				columnX += xrLabel8.SizeF.Width;
+				XRLabel xrLabel6 = GetLabelWithBorder("xrLabel43", lossText + billMoneyText, TextAlignment.MiddleCenter, 187.35f, rowHeight, columnX, yPos3, false, fontSize);
+				columnX += xrLabel6.SizeF.Width;
 				// This call passes no fontSize, so the last cell uses the 9.75 default rather than
 				// the 8 used by the other cells.
-				XRLabel xrLabel9 = GetLabelWithBorder("xrLabel03", str2, TextAlignment.MiddleCenter, 205.93f, num, num8, yPos3, isRightBorder: true);
+				XRLabel xrLabel9 = GetLabelWithBorder("xrLabel03", totalText, TextAlignment.MiddleCenter, 205.93f, rowHeight, columnX, yPos3, isRightBorder: true);
 				Detail.Controls.Add(xrLabel7);
 				Detail.Controls.Add(xrLabel8);
 				Detail.Controls.Add(xrLabel6);
