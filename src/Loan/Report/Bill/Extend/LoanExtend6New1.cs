@@ -86,17 +86,17 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     // With count=2, startPosition=1000 and everyHeight=50.27, the totals row lands
                     // at 1×50.27 + (1000−300) = 750.27.
                     float positionYSum = GetPositionY2(count, startPosition, everyHeight);
-                    float posistionXSum = valueX;
+                    float positionXSum = valueX;
 
                     // Each sum label starts where the previous one ends: 1000, 1330 and 1660 with
                     // width 330.
-                    var payAmountSum = GetLabel("payTotalAmount", payTotalAmount, TextAlignment.MiddleCenter, valueWidth, everyHeight, posistionXSum, positionYSum);
-                    posistionXSum += payAmountSum.SizeF.Width;
+                    var payAmountSum = GetLabel("payTotalAmount", payTotalAmount, TextAlignment.MiddleCenter, valueWidth, everyHeight, positionXSum, positionYSum);
+                    positionXSum += payAmountSum.SizeF.Width;
 
-                    var mustInterestSum = GetLabel("mustInterestSum", mustTotalInterest, TextAlignment.MiddleCenter, valueWidth, everyHeight, posistionXSum, positionYSum);
-                    posistionXSum += mustInterestSum.SizeF.Width;
+                    var mustInterestSum = GetLabel("mustInterestSum", mustTotalInterest, TextAlignment.MiddleCenter, valueWidth, everyHeight, positionXSum, positionYSum);
+                    positionXSum += mustInterestSum.SizeF.Width;
 
-                    var totalSum = GetLabel("totalSum", total, TextAlignment.MiddleCenter, valueWidth, everyHeight, posistionXSum, positionYSum);
+                    var totalSum = GetLabel("totalSum", total, TextAlignment.MiddleCenter, valueWidth, everyHeight, positionXSum, positionYSum);
 
                     Detail.Controls.Add(payAmountSum);
                     Detail.Controls.Add(mustInterestSum);
@@ -110,12 +110,12 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     // The underline row goes one row above the totals row, so the blank lines
                     // print just over the sums.
                     positionYSum = GetPositionY2(countLine, startPosition, everyHeight);
-                    posistionXSum = valueX;
-                    var payAmountZero = GetLabel("payAmountZero", zero, TextAlignment.MiddleCenter, valueWidth, everyHeight, posistionXSum, positionYSum);
-                    posistionXSum += payAmountZero.SizeF.Width;
-                    var mustInterestZero = GetLabel("mustInterestZero", zero, TextAlignment.MiddleCenter, valueWidth, everyHeight, posistionXSum, positionYSum);
-                    posistionXSum += mustInterestZero.SizeF.Width;
-                    var totalZero = GetLabel("totalZero", zero, TextAlignment.MiddleCenter, valueWidth, everyHeight, posistionXSum, positionYSum);
+                    positionXSum = valueX;
+                    var payAmountZero = GetLabel("payAmountZero", zero, TextAlignment.MiddleCenter, valueWidth, everyHeight, positionXSum, positionYSum);
+                    positionXSum += payAmountZero.SizeF.Width;
+                    var mustInterestZero = GetLabel("mustInterestZero", zero, TextAlignment.MiddleCenter, valueWidth, everyHeight, positionXSum, positionYSum);
+                    positionXSum += mustInterestZero.SizeF.Width;
+                    var totalZero = GetLabel("totalZero", zero, TextAlignment.MiddleCenter, valueWidth, everyHeight, positionXSum, positionYSum);
 
                     Detail.Controls.Add(payAmountZero);
                     Detail.Controls.Add(mustInterestZero);
@@ -124,7 +124,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                 //列表值
                 string payment = Tools.NumberToStringFormat(historyInfo.PaymentInterestAmount) + (historyInfo.BillMoney > 0 ? Const.PaidNextLoan : "");
-                string plantformLoss = historyInfo.PaymentLossAmount > 0 ? Tools.NumberToStringFormat(historyInfo.PaymentLossAmount) : "";
+                string platformLoss = historyInfo.PaymentLossAmount > 0 ? Tools.NumberToStringFormat(historyInfo.PaymentLossAmount) : "";
                 // This total leaves out BillMoneyLoss, while the single-payment total below
                 // includes it.
                 decimal totalMoney = historyInfo.PaymentInterestAmount + historyInfo.PaymentLossAmount + historyInfo.BillMoney;
@@ -153,8 +153,8 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 var agreePayAmountStr = GetLabel("agreePayAmountStr", payment, TextAlignment.MiddleLeft, valueWidth / 2, everyHeight, X, Y);
                 X += agreePayAmountStr.SizeF.Width;
                 //平台损失
-                var plantformLossStr = GetLabel("plantformLossStr", plantformLoss, TextAlignment.MiddleLeft, valueWidth / 2, everyHeight, X, Y);
-                X += plantformLossStr.SizeF.Width;
+                var platformLossStr = GetLabel("plantformLossStr", platformLoss, TextAlignment.MiddleLeft, valueWidth / 2, everyHeight, X, Y);
+                X += platformLossStr.SizeF.Width;
                 //合计
                 var totalMoneyStr2 = GetLabel("totalMoneyStr", totalMoneyStr, TextAlignment.MiddleLeft, valueWidth / 2, everyHeight, X, Y);
 
@@ -162,7 +162,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 Detail.Controls.Add(endDateStr);
                 Detail.Controls.Add(payAmountStr);
                 Detail.Controls.Add(agreePayAmountStr);
-                Detail.Controls.Add(plantformLossStr);
+                Detail.Controls.Add(platformLossStr);
                 Detail.Controls.Add(totalMoneyStr2);
 
                 // Returns early, so the extension layout never falls through to the payment notes.
@@ -176,7 +176,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 var historyBeginDate = info.HistoryDate.ToString("yyyy年MM月dd日");
                 var payAmountStr = Tools.NumberToStringFormat(info.PaymentAmount);
                 string payment = Tools.NumberToStringFormat(info.PaymentInterestAmount) + (info.BillMoney > 0 ? Const.PaidNextLoan : "");
-                string plantformLoss = info.PaymentLossAmount > 0 ? Tools.NumberToStringFormat(info.PaymentLossAmount) : "";
+                string platformLoss = info.PaymentLossAmount > 0 ? Tools.NumberToStringFormat(info.PaymentLossAmount) : "";
                 var billMoney = info.BillMoney + info.BillMoneyLoss;
                 string billMoneyStr = billMoney > 0 ? Tools.NumberToStringFormat(billMoney) : "";
                 // This total sums interest, loss, bill money, bill-money loss and the paid amount.
@@ -194,40 +194,40 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // edge.
                 var beginDateStr = GetLabelWithBorder("beginDateStr", historyBeginDate, TextAlignment.MiddleLeft, (valueWidth / 2 - 30), everyHeight, X, Y, true);
                 X += beginDateStr.SizeF.Width;
-                var zero = GetLabelWithBorder("zero", payAmountStr, TextAlignment.MiddleCenter, valueWidth / 2 + 20, everyHeight, X, Y, false);
-                X += zero.SizeF.Width;
+                var payAmountCell = GetLabelWithBorder("zero", payAmountStr, TextAlignment.MiddleCenter, valueWidth / 2 + 20, everyHeight, X, Y, false);
+                X += payAmountCell.SizeF.Width;
                 var agreePayAmountStr = GetLabelWithBorder("agreePayAmountStr", payment, TextAlignment.MiddleCenter, valueWidth / 2, everyHeight, X, Y, true);
                 X += agreePayAmountStr.SizeF.Width;
-                var plantformLossStr = GetLabelWithBorder("plantformLossStr", plantformLoss, TextAlignment.MiddleCenter, valueWidth / 2, everyHeight, X, Y, false);
-                X += plantformLossStr.SizeF.Width;
+                var platformLossStr = GetLabelWithBorder("plantformLossStr", platformLoss, TextAlignment.MiddleCenter, valueWidth / 2, everyHeight, X, Y, false);
+                X += platformLossStr.SizeF.Width;
                 var financeStr = GetLabelWithBorder("financeStr", billMoneyStr, TextAlignment.MiddleCenter, valueWidth / 2 - 50, everyHeight, X, Y, true);
                 X += financeStr.SizeF.Width;
                 var totalMoneyStr2 = GetLabelWithBorder("totalMoneyStr", totalMoneyStr, TextAlignment.MiddleCenter, valueWidth / 2 + 30, everyHeight, X, Y, false);
 
                 Detail.Controls.Add(beginDateStr);
-                Detail.Controls.Add(zero);
+                Detail.Controls.Add(payAmountCell);
                 Detail.Controls.Add(agreePayAmountStr);
-                Detail.Controls.Add(plantformLossStr);
+                Detail.Controls.Add(platformLossStr);
                 Detail.Controls.Add(financeStr);
                 Detail.Controls.Add(totalMoneyStr2);
 
                 //数据
                 Y = startPosition;
                 X = 150;
-                string text1 = Const.ExtenserDate + info.HistoryDate.ToString("yyyy年MM月dd日");
+                string extendDateText = Const.ExtenserDate + info.HistoryDate.ToString("yyyy年MM月dd日");
                 // Only the first note line gets a top border. The other three use plain labels.
-                var txt1 = GetLabelWithBorder("txt1", text1, TextAlignment.MiddleLeft, 753.15f, everyHeight, X, Y, false);
+                var txt1 = GetLabelWithBorder("txt1", extendDateText, TextAlignment.MiddleLeft, 753.15f, everyHeight, X, Y, false);
                 Y += txt1.SizeF.Height;
-                string text2 = Const.OverPayAmount + totalMoneyStr;
-                var txt2 = GetLabel("text2", text2, TextAlignment.MiddleLeft, 753.15f, everyHeight, X, Y);
+                string overPayText = Const.OverPayAmount + totalMoneyStr;
+                var txt2 = GetLabel("text2", overPayText, TextAlignment.MiddleLeft, 753.15f, everyHeight, X, Y);
                 Y += txt2.SizeF.Height;
-                string text3 = Const.TheAccountVIP;
-                var txt3 = GetLabel("text3", text3, TextAlignment.MiddleLeft, 753.15f, everyHeight, X, Y);
+                string vipText = Const.TheAccountVIP;
+                var txt3 = GetLabel("text3", vipText, TextAlignment.MiddleLeft, 753.15f, everyHeight, X, Y);
                 Y += txt3.SizeF.Height;
                 // The operator name comes from the logged-in user at print time, not from the
                 // history entry.
-                string text4 = Const.ExtenserPhone + StartupInfo.CurrentUser.Name;
-                var txt4 = GetLabel("text4", text4, TextAlignment.MiddleLeft, 753.15f, everyHeight, X, Y);
+                string phoneText = Const.ExtenserPhone + StartupInfo.CurrentUser.Name;
+                var txt4 = GetLabel("text4", phoneText, TextAlignment.MiddleLeft, 753.15f, everyHeight, X, Y);
 
                 Detail.Controls.Add(txt1);
                 Detail.Controls.Add(txt2);
