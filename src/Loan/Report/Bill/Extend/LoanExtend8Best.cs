@@ -54,12 +54,12 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // Only the latest period is drawn; its 1-based count also drives the vertical row
                 // slot, so 3 entries at rowHeight 45 put this row 90 below startPosition.
                 PaymentHistory paymentInfo = paymentInfos[count - 1];
-                string name = count + "．" + paymentInfo.BeginDate.ToString("yyyy/MM/dd");
-                string startDate = paymentInfo.EndDate.ToString("yyyy/MM/dd");
+                string startText = count + "．" + paymentInfo.BeginDate.ToString("yyyy/MM/dd");
+                string endDateText = paymentInfo.EndDate.ToString("yyyy/MM/dd");
                 // The second date is seven days after the period end, not a stored value.
-                string endDate = paymentInfo.EndDate.AddDays(7).ToString("yyyy/MM/dd");
+                string dueDateText = paymentInfo.EndDate.AddDays(7).ToString("yyyy/MM/dd");
                 string paymentAmount = "";
-                var totalCanculationDays = Tools.DateDiffDay(paymentInfo.BeginDate, paymentInfo.EndDate);
+                var totalCalculationDays = Tools.DateDiffDay(paymentInfo.BeginDate, paymentInfo.EndDate);
 
                 if (paymentInfo.PaymentAmount > 0)
                 {
@@ -77,61 +77,61 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                     // Counts every history entry with a payment, not just this one, so the loan
                     // amount and caption shift right 200 per paid entry.
-                    var totalCount = paymentInfos.Count(t => t.PaymentAmount > 0);
+                    var paidCount = paymentInfos.Count(t => t.PaymentAmount > 0);
 
 
                     var paymentDetailAmountPosition = startPosition + 85;
                     // With 2 paid entries the loan amount lands at x 500 and the caption one
                     // column left at x 300; both sit 85 below startPosition regardless of count.
-                    var endX = 100 + (totalCount * 200);
-                    var lastLabel = GetLabel("borrowLabel", totalLoanAmount, TextAlignment.MiddleLeft, 200, rowHeight, endX, paymentDetailAmountPosition, 9.75f);
-                    this.Detail1.Controls.Add(lastLabel);
+                    var amountX = 100 + (paidCount * 200);
+                    var loanAmountLabel = GetLabel("borrowLabel", totalLoanAmount, TextAlignment.MiddleLeft, 200, rowHeight, amountX, paymentDetailAmountPosition, 9.75f);
+                    this.Detail1.Controls.Add(loanAmountLabel);
 
 
                     var paymentDate = "實繳日期";
-                    endX = 100 + ((totalCount - 1) * 200);
-                    var nextLabel = GetLabel("borrowLabel", paymentDate, TextAlignment.MiddleLeft, 200, rowHeight, endX, paymentDetailAmountPosition, 9.75f);
-                    this.Detail1.Controls.Add(nextLabel);
+                    amountX = 100 + ((paidCount - 1) * 200);
+                    var paymentDateLabel = GetLabel("borrowLabel", paymentDate, TextAlignment.MiddleLeft, 200, rowHeight, amountX, paymentDetailAmountPosition, 9.75f);
+                    this.Detail1.Controls.Add(paymentDateLabel);
                 }
 
                 // The dollar sign is appended after the number here, only when BillMoney is
                 // positive, unlike the prefix used for payment amounts.
-                var billTotalAmount = Tools.NumberToStringFormat(paymentInfo.MustInterestAmount, 0) + ((paymentInfo.BillMoney > 0) ? "＄" : ""); // 應付利息
-                var paymentTotalAmount = Tools.NumberToStringFormat(paymentInfo.PaymentInterestAmount, 0); // 實繳利息
+                var mustInterestText = Tools.NumberToStringFormat(paymentInfo.MustInterestAmount, 0) + ((paymentInfo.BillMoney > 0) ? "＄" : ""); // 應付利息
+                var paidInterestText = Tools.NumberToStringFormat(paymentInfo.PaymentInterestAmount, 0); // 實繳利息
                 if (paymentInfo.PaymentLossAmount > 0) // 違約金
                 {
                     var paymentTotalLossAmount = Tools.NumberToStringFormat(paymentInfo.PaymentLossAmount, 0);  // 違約金
                 }
-                var inst = Tools.NumberToStringFormat(paymentInfo.TotalAmount, 0);  // 租賃總額
+                var totalAmountText = Tools.NumberToStringFormat(paymentInfo.TotalAmount, 0);  // 租賃總額
                 // Row Y grows with the total entry count, so the form only holds as many renewals
                 // as fit below startPosition.
                 var paymentDetailYPosition = CalculateRowPosition(count, startPosition, rowHeight);
 
                 // Columns start at x 810 and each label advances x by its own width, so changing a
                 // width moves every column to its right.
-                float defaultEndWidth = rowDefaultStartPosition;
+                float columnX = rowDefaultStartPosition;
 
-                XRLabel labelText1 = GetLabel("bondLabel", name, TextAlignment.MiddleCenter, 203, rowHeight, defaultEndWidth, paymentDetailYPosition, fontSize);
-                defaultEndWidth += labelText1.SizeF.Width;
+                XRLabel labelText1 = GetLabel("bondLabel", startText, TextAlignment.MiddleCenter, 203, rowHeight, columnX, paymentDetailYPosition, fontSize);
+                columnX += labelText1.SizeF.Width;
 
-                XRLabel labelText2 = GetLabel("typeLabel", startDate, TextAlignment.MiddleCenter, 203, rowHeight, defaultEndWidth, paymentDetailYPosition, fontSize);
-                defaultEndWidth += labelText2.SizeF.Width;
+                XRLabel labelText2 = GetLabel("typeLabel", endDateText, TextAlignment.MiddleCenter, 203, rowHeight, columnX, paymentDetailYPosition, fontSize);
+                columnX += labelText2.SizeF.Width;
 
-                XRLabel labelText3 = GetLabel("rentLabel", billTotalAmount, TextAlignment.MiddleLeft, 203, rowHeight, defaultEndWidth, paymentDetailYPosition, fontSize);
-                defaultEndWidth += labelText3.SizeF.Width;
+                XRLabel labelText3 = GetLabel("rentLabel", mustInterestText, TextAlignment.MiddleLeft, 203, rowHeight, columnX, paymentDetailYPosition, fontSize);
+                columnX += labelText3.SizeF.Width;
 
-                XRLabel labelText7 = GetLabel("debtLabel", inst, TextAlignment.MiddleLeft, 203, rowHeight, defaultEndWidth, paymentDetailYPosition, fontSize);
+                XRLabel labelText7 = GetLabel("debtLabel", totalAmountText, TextAlignment.MiddleLeft, 203, rowHeight, columnX, paymentDetailYPosition, fontSize);
 
-                defaultEndWidth += labelText7.SizeF.Width;
+                columnX += labelText7.SizeF.Width;
 
-                XRLabel labelText4 = GetLabel("cashierLabel", endDate, TextAlignment.MiddleCenter, 203, rowHeight, defaultEndWidth, paymentDetailYPosition, fontSize);
+                XRLabel labelText4 = GetLabel("cashierLabel", dueDateText, TextAlignment.MiddleCenter, 203, rowHeight, columnX, paymentDetailYPosition, fontSize);
                 // Stepping back 100 makes the paid-interest label overlap the end-date column by
                 // half its width.
-                defaultEndWidth += labelText4.SizeF.Width - 100;
+                columnX += labelText4.SizeF.Width - 100;
 
                 // Paid interest is lifted 50 above the row, so for the first renewal it sits above
                 // startPosition.
-                XRLabel labelText5 = GetLabel("exitLabel", paymentTotalAmount, TextAlignment.MiddleRight, 203, rowHeight, defaultEndWidth, paymentDetailYPosition - 50, fontSize);
+                XRLabel labelText5 = GetLabel("exitLabel", paidInterestText, TextAlignment.MiddleRight, 203, rowHeight, columnX, paymentDetailYPosition - 50, fontSize);
 
 
                 Detail1.Controls.Add(labelText1);
@@ -165,18 +165,18 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // Count 4 in CalculatePosition puts the bordered cells three row heights below
                 // startPosition: 3 × 58 = 174.
                 var borderY = CalculatePosition(4, startPosition, rowHeight);
-                var endX = 800f;
-                var payStartLabel = GetLabelWithBorder("payStart", payStart, TextAlignment.TopCenter, 156.31f, rowHeight, endX, borderY, false, fontSize);
+                var columnX = 800f;
+                var payStartLabel = GetLabelWithBorder("payStart", payStart, TextAlignment.TopCenter, 156.31f, rowHeight, columnX, borderY, false, fontSize);
                 // The caption goes 60 below the cells, just past their 58 height, so it does not
                 // overlap the bottom border.
-                var writePriceLabel = GetLabel("writePrice", "撥款貸於持票人", TextAlignment.TopLeft, 1000.15f, rowHeight, endX, borderY + 60, 9.75f);
+                var writePriceLabel = GetLabel("writePrice", "撥款貸於持票人", TextAlignment.TopLeft, 1000.15f, rowHeight, columnX, borderY + 60, 9.75f);
 
                 // The three bordered cells are laid edge to edge; only the last one closes the
                 // right side.
-                endX += payStartLabel.SizeF.Width;
-                var beginPaymentAmountLabel = GetLabelWithBorder("beginPaymentAmount", beginPaymentTotalAmount, TextAlignment.TopCenter, 258.5f, rowHeight, endX, borderY, false, fontSize);
-                endX += beginPaymentAmountLabel.SizeF.Width;
-                var totalPrice = GetLabelWithBorder("totalPrice", price, TextAlignment.TopCenter, 258.5f, rowHeight, endX, borderY, true, fontSize);
+                columnX += payStartLabel.SizeF.Width;
+                var beginPaymentAmountLabel = GetLabelWithBorder("beginPaymentAmount", beginPaymentTotalAmount, TextAlignment.TopCenter, 258.5f, rowHeight, columnX, borderY, false, fontSize);
+                columnX += beginPaymentAmountLabel.SizeF.Width;
+                var totalPrice = GetLabelWithBorder("totalPrice", price, TextAlignment.TopCenter, 258.5f, rowHeight, columnX, borderY, true, fontSize);
 
 
                 Detail1.Controls.Add(payStartLabel);
