@@ -68,21 +68,21 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // otherwise only the date and total line below is drawn.
                 if (t.PaymentAmount > 0)
                 {
-                    string amountStrPayment = Tools.NumberToStringFormat(loanAmount, 0, true);
-                    string amountStrPayment1 = Tools.NumberToStringFormat(t.MustInterestAmount, 0, true);
-                    string amountStrPayment2 =
+                    string loanAmountText = Tools.NumberToStringFormat(loanAmount, 0, true);
+                    string mustInterestText = Tools.NumberToStringFormat(t.MustInterestAmount, 0, true);
+                    string totalText =
                         Tools.NumberToStringFormat(loanAmount + t.MustInterestAmount, 0, true);
 
                     // The amount row is placed by how many rows carry a payment, not by the list
                     // length, so rows with a zero payment do not push it down.
-                    int nCnt = paymentInfos.Count(p => p.PaymentAmount > 0);
-                    float positionY1 = GetAmountYPosition(nCnt, startPosition, RowHeight);
+                    int paidCount = paymentInfos.Count(p => p.PaymentAmount > 0);
+                    float positionY1 = GetAmountYPosition(paidCount, startPosition, RowHeight);
                     // The amount columns start 90 units left of startX so their wider labels line
                     // up under the table headers.
                     float positionX = startX - 90;
 
                     var label = GetLabel("xrLabel19",
-                        amountStrPayment,
+                        loanAmountText,
                         DevExpress.XtraPrinting.TextAlignment.MiddleCenter,
                         labelWidth + 80, RowHeight,
                         positionX, positionY1);
@@ -90,13 +90,13 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     // every column to its right.
                     positionX += label.SizeF.Width;
                     var label1 = GetLabel("xrLabel28",
-                        amountStrPayment1,
+                        mustInterestText,
                         DevExpress.XtraPrinting.TextAlignment.MiddleCenter,
                         labelWidth, RowHeight,
                         positionX, positionY1);
                     positionX += label1.SizeF.Width;
                     var label2 = GetLabel("xrLabel35",
-                        amountStrPayment2,
+                        totalText,
                         DevExpress.XtraPrinting.TextAlignment.MiddleCenter,
                         labelWidth + 100, RowHeight,
                         positionX, positionY1);
@@ -105,28 +105,28 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     this.Detail.Controls.Add(label2);
 
 
-                    string empty = "-";
+                    string dashText = "-";
 
                     // The dash row sits one row above the amount row; with a single paying row
                     // this index is 0 and the dashes land a full row above the first amount row.
-                    int nCnt1 = paymentInfos.Count(p => p.PaymentAmount > 0) - 1;
-                    float positionY2 = GetAmountYPosition(nCnt1, startPosition, RowHeight);
+                    int dashRowIndex = paymentInfos.Count(p => p.PaymentAmount > 0) - 1;
+                    float positionY2 = GetAmountYPosition(dashRowIndex, startPosition, RowHeight);
                     positionX = startX - 90;
 
                     var label3 = GetLabel("xrLabel46",
-                        empty,
+                        dashText,
                         DevExpress.XtraPrinting.TextAlignment.MiddleCenter,
                         labelWidth + 80, RowHeight,
                         positionX, positionY2);
                     positionX += label3.SizeF.Width;
                     var label4 = GetLabel("xrLabel48",
-                        empty,
+                        dashText,
                         DevExpress.XtraPrinting.TextAlignment.MiddleCenter,
                         labelWidth, RowHeight,
                         positionX, positionY2);
                     positionX += label4.SizeF.Width;
                     var label5 = GetLabel("xrLabel52",
-                        empty,
+                        dashText,
                         DevExpress.XtraPrinting.TextAlignment.MiddleCenter,
                         labelWidth + 100, RowHeight,
                         positionX, positionY2);
@@ -224,22 +224,21 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // units below the incoming startPosition.
                 float rightPositionY = GetXPosition(startPosition, RowHeight);
                 rightPositionY = startPosition + 80;
-                float rightPositionWidth = 130;
-                // Fixed right-hand block position; in this branch it is passed as the label width,
-                // while 130 goes in as the x coordinate.
-                float rightPositionX = 733.15f;
+                float rightPositionX = 130;
+                // Fixed width of the right-hand block's labels; 130 above is their x coordinate.
+                float rightPositionWidth = 733.15f;
 
                 // The three caption lines share one label; the amount and cashier follow in
                 // separate labels, indented with spaces so they line up after the captions.
-                string paidtyStr = "    ТӨЛӨГДСӨН ОГНОО: " + t.HistoryDate.ToString("yyyy.MM.dd") + "\n" +
+                string paidText = "    ТӨЛӨГДСӨН ОГНОО: " + t.HistoryDate.ToString("yyyy.MM.dd") + "\n" +
                        "    ХЭРЭГЛЭСЭН ХОНОГ: " + loanDay + "хоног\n" +
                        "    ТӨЛСӨН ДҮН: ";
 
                 var paidLabel = GetLabel("xrLabel12",
-                    paidtyStr,
+                    paidText,
                     DevExpress.XtraPrinting.TextAlignment.MiddleLeft,
-                    rightPositionX, RowHeight - 30,
-                    rightPositionWidth, rightPositionY, 9);
+                    rightPositionWidth, RowHeight - 30,
+                    rightPositionX, rightPositionY, 9);
                 // The following labels are stacked by adding the previous label's height, so each
                 // starts right where the last one ends.
                 rightPositionY += paidLabel.SizeF.Height;
@@ -247,15 +246,15 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 var paidLabel1 = GetLabel("xrLabel17",
                 "                             " + totalInterestLossAmountStr,
                 DevExpress.XtraPrinting.TextAlignment.MiddleLeft,
-                rightPositionX, RowHeight - 30,
-                rightPositionWidth, rightPositionY, 9);
+                rightPositionWidth, RowHeight - 30,
+                rightPositionX, rightPositionY, 9);
                 rightPositionY += paidLabel1.SizeF.Height;
 
                 var paidLabel2 = GetLabel("xrLabel16",
                 "                               " + StartupInfo.CurrentUser.Name,
                 DevExpress.XtraPrinting.TextAlignment.MiddleLeft,
-                rightPositionX, RowHeight - 30,
-                rightPositionWidth, rightPositionY, 9);
+                rightPositionWidth, RowHeight - 30,
+                rightPositionX, rightPositionY, 9);
 
                 this.Detail.Controls.Add(paidLabel);
                 this.Detail.Controls.Add(paidLabel1);
