@@ -43,7 +43,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
             Detail.Borders = BorderSide.Top | BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
             Detail.BorderDashStyle = BorderDashStyle.Solid;
             Detail.BorderWidth = 1f;
-            float x = 460f;
+            float dateWidth = 460f;
             Bands.AddRange(new Band[] { Detail, PageHeader, PageFooter });
             if (isExtend)
             {
@@ -68,13 +68,13 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                         payMustMoney = "Tulult=" + payMustMoney;
                     }
                     string leftMoney = Tools.NumberToStringFormat(loanAmount, 0, true);
-                    string moneyText = Tools.NumberToStringFormat(info.MustInterestAmount, 0, true);
+                    string mustInterestText = Tools.NumberToStringFormat(info.MustInterestAmount, 0, true);
                     string totalMoney = Tools.NumberToStringFormat(loanAmount + info.MustInterestAmount, 0, true);
-                    int featureCount = paymentInfos.Count(t => t.PaymentAmount > 0);
+                    int paidCount = paymentInfos.Count(t => t.PaymentAmount > 0);
                     // The first row sits 480 units above startPosition + 20 and moves down one row
                     // of 100 per extra entry with a positive payment; with two such entries and
                     // startPosition 600 the row top is 100 + 140 = 240.
-                    float yPos = GetTableTop(featureCount, startPosition + 20, 100);
+                    float yPos = GetTableTop(paidCount, startPosition + 20, 100);
                     float xPos = startX;
                     // The late-charge text goes in the left cell and a plain payment in the middle
                     // cell; the other cell of the pair gets an empty string, so only one of them
@@ -93,12 +93,12 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     // The caption is only added when more than one entry carries a payment, one
                     // row above the amounts; it reuses xPos, so it lines up with the
                     // remaining-balance cell.
-                    if (featureCount > 1)
+                    if (paidCount > 1)
                     {
-                        string text = "Өрнүүд үлдэгдэл";
-                        yPos = GetTableTop(featureCount - 1, startPosition, 100);
-                        XRLabel extendedDays = GetLabel("extendedDaysLabel", text, TextAlignment.BottomCenter, 260, 100, xPos, yPos - 10);
-                        Detail.Controls.Add(extendedDays);
+                        string captionText = "Өрнүүд үлдэгдэл";
+                        yPos = GetTableTop(paidCount - 1, startPosition, 100);
+                        XRLabel captionLabel = GetLabel("extendedDaysLabel", captionText, TextAlignment.BottomCenter, 260, 100, xPos, yPos - 10);
+                        Detail.Controls.Add(captionLabel);
                     }
                 }
                 string extendedDay = loanDay.ToString() + " хоног";
@@ -117,21 +117,21 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 string total = Tools.NumberToStringFormat(shouldPay, 0, true);
                 // The date row is placed cnt rows below startPosition, so a list of 3 entries with
                 // startPosition 600 gives 600 + 3 * 100 = 900.
-                float movement = GetRowPosition(cnt + 1, startPosition, rowHeight);
-                float startNumber = startX;
-                // Each date cell is half of x wide, 230 units, so the two dates together take the
-                // same 460 units that x reserves.
-                XRLabel firstDateLabel = GetLabel("firstDate", beginDate, TextAlignment.MiddleCenter, x / 2, 100, startNumber, movement, 12);
-                startNumber += firstDateLabel.SizeF.Width;
-                XRLabel endDateLabel = GetLabel("endDate", endDate, TextAlignment.MiddleCenter, x / 2, 100, startNumber, movement, 12);
-                startNumber += endDateLabel.SizeF.Width;
-                XRLabel extendDayLabel = GetLabel("extendDay", extendedDay, TextAlignment.MiddleCenter, 150, 100, startNumber, movement, 11);
-                startNumber += extendDayLabel.SizeF.Width;
+                float rowY = GetRowPosition(cnt + 1, startPosition, rowHeight);
+                float columnX = startX;
+                // Each date cell is half of dateWidth wide, 230 units, so the two dates together take the
+                // same 460 units that dateWidth reserves.
+                XRLabel firstDateLabel = GetLabel("firstDate", beginDate, TextAlignment.MiddleCenter, dateWidth / 2, 100, columnX, rowY, 12);
+                columnX += firstDateLabel.SizeF.Width;
+                XRLabel endDateLabel = GetLabel("endDate", endDate, TextAlignment.MiddleCenter, dateWidth / 2, 100, columnX, rowY, 12);
+                columnX += endDateLabel.SizeF.Width;
+                XRLabel extendDayLabel = GetLabel("extendDay", extendedDay, TextAlignment.MiddleCenter, 150, 100, columnX, rowY, 11);
+                columnX += extendDayLabel.SizeF.Width;
                 // A 20-unit gap keeps the total clear of the day count cell.
-                startNumber += 20;
-                XRLabel totalMoneyLabel = GetLabel("totalMoney", total, TextAlignment.MiddleLeft, 300, 100, startNumber, movement, 11);
+                columnX += 20;
+                XRLabel totalMoneyLabel = GetLabel("totalMoney", total, TextAlignment.MiddleLeft, 300, 100, columnX, rowY, 11);
                 // The staff name goes 40 units above the total, in the same column.
-                XRLabel billPerson = GetLabel("carPersonLabel", StartupInfo.CurrentUser.Name, TextAlignment.MiddleLeft, 300, 100, startNumber, movement - 40, 9);
+                XRLabel billPerson = GetLabel("carPersonLabel", StartupInfo.CurrentUser.Name, TextAlignment.MiddleLeft, 300, 100, columnX, rowY - 40, 9);
                 Detail.Controls.Add(firstDateLabel);
                 Detail.Controls.Add(endDateLabel);
                 Detail.Controls.Add(extendDayLabel);
@@ -162,32 +162,32 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // The text block starts 80 units lower than the given position, and the first line
                 // a further 280 below that.
                 startPosition += 80;
-                float contractRowNumber = GetRowNumber(startPosition, rowHeight);
-                contractRowNumber = startPosition + 280;
+                float lineY = GetRowNumber(startPosition, rowHeight);
+                lineY = startPosition + 280;
                 // The column starts 400 units right of startX; later labels are shifted right
                 // again from this point.
-                float startPosX = startX + (x - 60);
-                XRLabel carPersonLabel = GetLabel("carPersonLabel", StartupInfo.CurrentUser.Name, TextAlignment.MiddleLeft, 500, 60, startPosX, contractRowNumber, 9);
+                float startPosX = startX + (dateWidth - 60);
+                XRLabel carPersonLabel = GetLabel("carPersonLabel", StartupInfo.CurrentUser.Name, TextAlignment.MiddleLeft, 500, 60, startPosX, lineY, 9);
                 float carPersonLabelHeight = carPersonLabel.SizeF.Height;
                 // Each line moves down by the height of the label above it, 60 units per line
                 // here, so every label sets where the next one goes.
-                contractRowNumber = contractRowNumber + carPersonLabelHeight;
-                XRLabel useDayLabel = GetLabel("moneyLabel", money, TextAlignment.MiddleLeft, 250, 60, startPosX + 250, contractRowNumber, 9);
-                float useDayLabelHeight = useDayLabel.SizeF.Height;
-                contractRowNumber = contractRowNumber + useDayLabelHeight;
-                XRLabel lblMsg04ch = GetLabel("extendDay", loanDay.ToString() ?? "", TextAlignment.MiddleLeft, 100, 60, startPosX + 100, contractRowNumber, 9);
-                float msg04ChHeight = lblMsg04ch.SizeF.Height;
-                contractRowNumber = contractRowNumber + msg04ChHeight;
+                lineY = lineY + carPersonLabelHeight;
+                XRLabel moneyLabel = GetLabel("moneyLabel", money, TextAlignment.MiddleLeft, 250, 60, startPosX + 250, lineY, 9);
+                float moneyLabelHeight = moneyLabel.SizeF.Height;
+                lineY = lineY + moneyLabelHeight;
+                XRLabel loanDayLabel = GetLabel("extendDay", loanDay.ToString() ?? "", TextAlignment.MiddleLeft, 100, 60, startPosX + 100, lineY, 9);
+                float loanDayLabelHeight = loanDayLabel.SizeF.Height;
+                lineY = lineY + loanDayLabelHeight;
                 // The total is pulled 20 units up from its slot, and the date below it is pushed
                 // 10 units further down.
-                XRLabel typeLabel = GetLabel("typeLabel", total, TextAlignment.MiddleLeft, 250, 60, startPosX + 260, contractRowNumber - 20, 9);
-                float lastPayDayHeight = typeLabel.SizeF.Height;
-                contractRowNumber = contractRowNumber + lastPayDayHeight + 10;
-                XRLabel payAtLabel = GetLabel("payAtLabel", payAt, TextAlignment.MiddleLeft, 250, 50, startPosX, contractRowNumber, 9);
+                XRLabel totalLabel = GetLabel("typeLabel", total, TextAlignment.MiddleLeft, 250, 60, startPosX + 260, lineY - 20, 9);
+                float totalLabelHeight = totalLabel.SizeF.Height;
+                lineY = lineY + totalLabelHeight + 10;
+                XRLabel payAtLabel = GetLabel("payAtLabel", payAt, TextAlignment.MiddleLeft, 250, 50, startPosX, lineY, 9);
                 Detail.Controls.Add(carPersonLabel);
-                Detail.Controls.Add(useDayLabel);
-                Detail.Controls.Add(lblMsg04ch);
-                Detail.Controls.Add(typeLabel);
+                Detail.Controls.Add(moneyLabel);
+                Detail.Controls.Add(loanDayLabel);
+                Detail.Controls.Add(totalLabel);
                 Detail.Controls.Add(payAtLabel);
             }
         }
