@@ -78,7 +78,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     }
                     string loanMoney = Tools.NumberToStringFormat(loanAmount, 0, true);
                     string mustInterestMoney = Tools.NumberToStringFormat(lastRow.MustInterestAmount, 0, true);
-                    string lastRemainder = Tools.NumberToStringFormat(loanAmount + lastRow.MustInterestAmount, 0, true);
+                    string totalAmountText = Tools.NumberToStringFormat(loanAmount + lastRow.MustInterestAmount, 0, true);
                     // Only rows with a payment advance the payment table. This count, not the full
                     // history count, picks the printed line.
                     int paymentCount = paymentInfos.Count(t => t.PaymentAmount > 0);
@@ -86,7 +86,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                     // For example, paymentCount 3, startPosition 500 and lineHeight 100 give 520 +
                     // 200 - 480 = 240.
-                    posY = getYPosition2(paymentCount, startPosition + 20, lineHeight);
+                    posY = GetTableYPosition(paymentCount, startPosition + 20, lineHeight);
                     var lblMoneyDetail = GetLabel("lblMoneyDetail", isLoanPayment ? paymentMoney : "", TextAlignment.MiddleCenter, 350, lineHeight, posX, posY);
                     posX = posX + lblMoneyDetail.SizeF.Width;
                     var lblInterestDetail = GetLabel("lblInterestDetail", isLoanPayment ? "" : paymentMoney, TextAlignment.MiddleCenter, 270, lineHeight, posX, posY);
@@ -101,16 +101,16 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     // position and raised 10 units. Its text is always empty here.
                     if(paymentCount > 1)
                     {
-                        var tmpMoneyLoss = "";
-                        posY = getYPosition2(paymentCount - 1, startPosition, lineHeight);
-                        var lblMoneyLoss = GetLabel("lblMoneyLoss", tmpMoneyLoss, TextAlignment.BottomCenter, 260, lineHeight,
+                        var emptyText = "";
+                        posY = GetTableYPosition(paymentCount - 1, startPosition, lineHeight);
+                        var lblMoneyLoss = GetLabel("lblMoneyLoss", emptyText, TextAlignment.BottomCenter, 260, lineHeight,
                             posX, posY - 10);
 
                         Detail.Controls.Add(lblMoneyLoss);
                     }
                 }
                 
-                string tmpLoanDay = loanDay.ToString() + "ХОН"; 
+                string loanDayText = loanDay.ToString() + "ХОН"; 
 
 
                 // When BillMoney is positive, Tools.splitConstant is appended to the interest
@@ -134,14 +134,14 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                 // The period line sits one line below the history rows. For example, count 2,
                 // startPosition 500 and step 100 give 500 + 2 * 100 = 700.
-                posY = getYPosition(count + 1, startPosition, step);
+                posY = GetYPosition(count + 1, startPosition, step);
                 posX = startX;
 
                 var lblBeginDate = GetLabel("lblBeginDate", beginDate, TextAlignment.MiddleCenter, width / 2, step, posX, posY);
                 posX = posX + lblBeginDate.SizeF.Width;
                 var lblEndDate = GetLabel("lblEndDate", endDate, TextAlignment.MiddleCenter, width / 2, step, posX, posY);
                 posX = posX + lblEndDate.SizeF.Width;
-                var lblLoanDay = GetLabel("lblLoanDay", tmpLoanDay, TextAlignment.MiddleCenter, 150, step, posX, posY, 11);
+                var lblLoanDay = GetLabel("lblLoanDay", loanDayText, TextAlignment.MiddleCenter, 150, step, posX, posY, 11);
                 posX = posX + lblLoanDay.SizeF.Width;
                 // This leaves a 20-unit gap before the total column.
                 posX = posX + 20;
@@ -177,13 +177,13 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                 // The bill money and its loss are combined, and the string is left empty when
                 // their sum is not positive.
-                decimal mustPaymentAmountLoss = row.BillMoney + row.BillMoneyLoss;
+                decimal billMoneyTotal = row.BillMoney + row.BillMoneyLoss;
 
-                string mustPaymentAmountLossStr = "";
+                string billMoneyTotalText = "";
 
-                if(mustPaymentAmountLoss > 0)
+                if(billMoneyTotal > 0)
                 {
-                    mustPaymentAmountLossStr = Tools.NumberToStringFormat(mustPaymentAmountLoss, 0, true);
+                    billMoneyTotalText = Tools.NumberToStringFormat(billMoneyTotal, 0, true);
                 }
 
                 // Unlike the extension total, this one also includes BillMoneyLoss and the
@@ -191,7 +191,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 string totalMoney = Tools.NumberToStringFormat(row.PaymentInterestAmount + row.PaymentLossAmount + row.BillMoney + row.BillMoneyLoss + row.PaymentAmount, 0, true);
 
                 startPosition += 80;
-                var posY = getXPosition(startPosition, step);
+                var posY = GetXPosition(startPosition, step);
 
                 // These positions are fixed offsets from the adjusted start. Each following label
                 // moves down by the previous label's height.
@@ -211,15 +211,15 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                 // This label holds the overall total, not the interest alone. It is raised 20
                 // units to fit its box on the form.
-                var lblInterest = GetLabel("lblInterest", totalMoney, TextAlignment.MiddleLeft, 250, 60, posX + 260, posY - 20, 9f);
-                posY += lblInterest.SizeF.Height + 10;
+                var lblTotal = GetLabel("lblInterest", totalMoney, TextAlignment.MiddleLeft, 250, 60, posX + 260, posY - 20, 9f);
+                posY += lblTotal.SizeF.Height + 10;
 
                 var lblHistoryDate = GetLabel("lblHistoryDate", historyDate, TextAlignment.MiddleLeft, 250, 50, posX, posY, 9f);
 
                 Detail.Controls.Add(lblUser);
                 Detail.Controls.Add(lblPrincipal);
                 Detail.Controls.Add(lblLoanDay);
-                Detail.Controls.Add(lblInterest);
+                Detail.Controls.Add(lblTotal);
                 Detail.Controls.Add(lblHistoryDate);
 
             }
@@ -229,20 +229,20 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
         /// This returns the top of the count-th line, counting from 1. A count of 1 returns
         /// startPosition unchanged.
         /// </summary>
-        private float  getYPosition(int count, float startPosition, float lineHeight)
+        private float  GetYPosition(int count, float startPosition, float lineHeight)
         {
             return startPosition + (count - 1) * lineHeight;
         }
         /// <summary>
-        /// This is the same as getYPosition, but shifted 480 units up for the payment table, which
+        /// This is the same as GetYPosition, but shifted 480 units up for the payment table, which
         /// sits above the start position.
         /// </summary>
-        private float getYPosition2(int count, float startPosition, float lineHeight)
+        private float GetTableYPosition(int count, float startPosition, float lineHeight)
         {
             return startPosition + (count - 1) * lineHeight - 480;
         }
 
-        private float getXPosition(float startPosition, float lineHeight)
+        private float GetXPosition(float startPosition, float lineHeight)
         {
             return startPosition ;
         }
