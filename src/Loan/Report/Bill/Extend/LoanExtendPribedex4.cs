@@ -38,7 +38,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
             Detail.Borders = BorderSide.All;
             Detail.BorderDashStyle = BorderDashStyle.Solid;
             Detail.BorderWidth = 1;
-            const float borderWidth = 400;
+            const float datesWidth = 400;
 
             Bands.AddRange(new Band[] { Detail, PageHeader, PageFooter });
             if (isExtend)
@@ -54,7 +54,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
                 if (paymentHistory.PaymentAmount > 0)
                 {
-                    const float myWidth = 340f;
+                    const float principalWidth = 340f;
                     var loanAmountStr = Tools.NumberToStringFormat(loanAmount, 0, true);
 
                     // Only entries with a positive PaymentAmount count as rows, so the principal
@@ -62,22 +62,22 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     var rowCount = paymentInfos.Count(t => t.PaymentAmount > 0);
                     // The end position is one row below the row's top: for rowCount 3,
                     // startPosition 100 and row height 60 this gives 280.
-                    var height = GetYEndPositionFromRowIndex(rowCount, startPosition, mustDetailHeight);
+                    var amountY = GetYEndPositionFromRowIndex(rowCount, startPosition, mustDetailHeight);
                     // The principal column sits to the left of startX, ending where the date
                     // columns begin.
-                    var xPosition = startX - myWidth;
-                    var label11 = GetLabel("lb11", loanAmountStr, TextAlignment.MiddleCenter, myWidth, mustDetailHeight, xPosition,
-                        height);
+                    var xPosition = startX - principalWidth;
+                    var label11 = GetLabel("lb11", loanAmountStr, TextAlignment.MiddleCenter, principalWidth, mustDetailHeight, xPosition,
+                        amountY);
                     Detail.Controls.Add(label11);
 
-                    var str = "";
-                    height = GetYEndPositionFromRowIndex(rowCount - 1, startPosition, mustDetailHeight);
-                    xPosition = startX - myWidth;
-                    var label12 = GetLabel("lb12", str, TextAlignment.MiddleCenter, myWidth, mustDetailHeight, xPosition,
-                        height);
+                    var emptyText = "";
+                    amountY = GetYEndPositionFromRowIndex(rowCount - 1, startPosition, mustDetailHeight);
+                    xPosition = startX - principalWidth;
+                    var label12 = GetLabel("lb12", emptyText, TextAlignment.MiddleCenter, principalWidth, mustDetailHeight, xPosition,
+                        amountY);
                     Detail.Controls.Add(label12);
                 }
-                var day2Str = loanDay + "日";
+                var loanDayText = loanDay + "日";
                 var totalAmount = paymentHistory.PaymentInterestAmount + paymentHistory.PaymentLossAmount + paymentHistory.BillMoney;
                 // PaymentAmount adds to the extension total only when HistoryType is exactly this
                 // literal; any other type leaves it out.
@@ -91,19 +91,19 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 // cnt.
                 var yLabel1 = GetYPositionFromRowIndex(cnt + 1, startPosition, mustDetailHeight);
                 var xLabel1 = startX;
-                var labelBeginDate1 = GetLabel("lb8", beginDate1 + beginTime1, TextAlignment.MiddleCenter, borderWidth / 2, mustDetailHeight, xLabel1, yLabel1);
+                var labelBeginDate1 = GetLabel("lb8", beginDate1 + beginTime1, TextAlignment.MiddleCenter, datesWidth / 2, mustDetailHeight, xLabel1, yLabel1);
                 xLabel1 += labelBeginDate1.SizeF.Width;
                 // This label starts where the begin-date label ends, at startX + 200, because each
-                // date label takes half of borderWidth.
-                var labelEndDate1 = GetLabel("lb4", endDate1 + endTime1, TextAlignment.MiddleCenter, borderWidth / 2, mustDetailHeight, xLabel1, yLabel1);
+                // date label takes half of datesWidth.
+                var labelEndDate1 = GetLabel("lb4", endDate1 + endTime1, TextAlignment.MiddleCenter, datesWidth / 2, mustDetailHeight, xLabel1, yLabel1);
 
                 yLabel1 = GetYPositionFromRowIndex(cnt, startPosition, mustDetailHeight);
                 // The day/amount label starts after both date labels, at startX + 400.
                 xLabel1 += labelEndDate1.SizeF.Width;
 
                 var labelDayAndAmount = GetLabel("lb5",
-                    day2Str + "=" + totalAmountStr, TextAlignment.MiddleLeft,
-                    borderWidth, mustDetailHeight, xLabel1, yLabel1, 11);
+                    loanDayText + "=" + totalAmountStr, TextAlignment.MiddleLeft,
+                    datesWidth, mustDetailHeight, xLabel1, yLabel1, 11);
 
                 Detail.Controls.Add(labelBeginDate1);
                 Detail.Controls.Add(labelEndDate1);
