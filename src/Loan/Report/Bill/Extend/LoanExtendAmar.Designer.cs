@@ -44,8 +44,8 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
             if (isExtend)
             {
-                int i = paymentInfos.Count;
-                PaymentHistory row = paymentInfos[i - 1];
+                int entryCount = paymentInfos.Count;
+                PaymentHistory row = paymentInfos[entryCount - 1];
                 string beginDate = row.BeginDate.ToString(Constants.DateFormatth);
                 string beginTime = row.BeginDate.ToString(Constants.TimeFormatth);
                 string endDate = row.EndDate.ToString(Constants.DateFormatth);
@@ -70,8 +70,8 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     string mustInterestAmountCol = Tools.NumberToStringFormat(row.MustInterestAmount, 0);
                     string totalAmount = Tools.NumberToStringFormat(loanAmount + row.MustInterestAmount, 0);
 
-                    int j = paymentInfos.Count(t => t.PaymentAmount > 0);                    
-                    float rowPosition = GetTop(j, startPosition - 410, this.LineHeight);
+                    int paidCount = paymentInfos.Count(t => t.PaymentAmount > 0);                    
+                    float rowPosition = GetTop(paidCount, startPosition - 410, this.LineHeight);
                     float hPosition = pageWidth - 160;
 
                     XRLabel lblLoanAmountcol = GetLabel("lblLoanAmountcol", loanAmountCol, TextAlignment.MiddleCenter, 449.1706f, this.LineHeight, hPosition, rowPosition, 12f);
@@ -86,7 +86,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
 
 
                     string emptyLoanAmountcol = "";
-                    rowPosition = GetTop(j - 1, startPosition - 410, this.LineHeight);
+                    rowPosition = GetTop(paidCount - 1, startPosition - 410, this.LineHeight);
                     hPosition = pageWidth - 160;
 
                     XRLabel lblEmptyLoanAmountcol = GetLabel("lblEmptyLoanAmountcol", emptyLoanAmountcol, TextAlignment.MiddleCenter, 449.1706f, this.LineHeight, hPosition, rowPosition, 12f);
@@ -96,7 +96,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                     XRLabel lblEmptyTotalAmountcol = GetLabel("lblEmptyTotalAmountcol", emptyLoanAmountcol, TextAlignment.MiddleCenter, 301.5658f, this.LineHeight, hPosition, rowPosition, 12f);
                 }
 
-                string InterestAmount = Tools.NumberToStringFormat(row.MustInterestAmount, 0) + (row.BillMoney > 0 ? "     " : "");
+                string mustInterestText = Tools.NumberToStringFormat(row.MustInterestAmount, 0) + (row.BillMoney > 0 ? "     " : "");
 
                 string payInterestAmount = Tools.NumberToStringFormat(row.PaymentInterestAmount, 0);
                 string payLossAmount = "";
@@ -110,20 +110,20 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 if (row.HistoryType == BillPaymentHistoryType.BackInProduct)
                     totalAmt = totalAmt + row.PaymentAmount;
 
-                string PaymentValue = Tools.NumberToStringFormat(row.PaymentInterestAmount, 0);
+                string paymentValue = Tools.NumberToStringFormat(row.PaymentInterestAmount, 0);
                 if (row.PaymentLossAmount > 0)
                 {
-                    PaymentValue = PaymentValue + "" + "\t" + Tools.NumberToStringFormat(row.PaymentLossAmount, 0);
+                    paymentValue = paymentValue + "" + "\t" + Tools.NumberToStringFormat(row.PaymentLossAmount, 0);
                 }
 
                 if (row.BillMoney > 0)
                 {
-                    PaymentValue = PaymentValue + "" + "\t" + Tools.NumberToStringFormat(row.BillMoney, 0);
+                    paymentValue = paymentValue + "" + "\t" + Tools.NumberToStringFormat(row.BillMoney, 0);
                 }
 
                 LineHeight = 55;
                 startPosition = startPosition + 40;
-                float rowPosition1 = GetTop(i, startPosition, LineHeight);
+                float rowPosition1 = GetTop(entryCount, startPosition, LineHeight);
                 float hPosition1 = pageWidth - 200;
 
                 XRLabel lblBeginDate = GetLabel("lblBeginDate", beginDate, TextAlignment.MiddleCenter, 100, LineHeight, hPosition1, rowPosition1, fontSize);
@@ -138,7 +138,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
                 XRLabel lblEndTime = GetLabel("lblEndTime", endTime, TextAlignment.MiddleCenter, 100, LineHeight, hPosition1, rowPosition1, fontSize);
                 hPosition1 += lblEndTime.SizeF.Width;
 
-                XRLabel lblPaymentValue = GetLabel("lblPaymentValue", PaymentValue, TextAlignment.MiddleLeft, 300, LineHeight, hPosition1, rowPosition1, fontSize);
+                XRLabel lblPaymentValue = GetLabel("lblPaymentValue", paymentValue, TextAlignment.MiddleLeft, 300, LineHeight, hPosition1, rowPosition1, fontSize);
 
                 this.Detail.Controls.Add(lblBeginDate);
                 this.Detail.Controls.Add(lblBeginTime);
