@@ -718,16 +718,14 @@ namespace Super.Account.UI.Loan.Report.Bill
             ((XRControl)BottomMargin).HeightF = 21f;
             ((XRControl)BottomMargin).Name = "BottomMargin";
             txnBindingSource.DataSource = typeof(LoanBillContract);
-            BandCollection bands = Bands;
-            Band[] bands2 = new Band[5]
+            Bands.AddRange(new Band[5]
             {
                 Detail,
                 PageFooter,
                 ReportHeader,
                 TopMargin,
                 BottomMargin
-            };
-            bands.AddRange(bands2);
+            });
             DataSource = txnBindingSource;
             ((XRControl)this).Dpi = 254f;
             Margins = new Margins(98, 13, 146, 21);
