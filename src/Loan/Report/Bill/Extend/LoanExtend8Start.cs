@@ -198,17 +198,14 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
       float fontSize = 9.75f)
     {
       XRLabel xrLabel = new XRLabel();
-      Color local1 = Color.Transparent;
-      ((XRControl) xrLabel).BackColor = local1;
-      Color local2 = Color.Black;
-      ((XRControl) xrLabel).BorderColor = local2;
+      ((XRControl) xrLabel).BackColor = Color.Transparent;
+      ((XRControl) xrLabel).BorderColor = Color.Black;
       ((XRControl) xrLabel).BorderDashStyle = DevExpress.XtraPrinting.BorderDashStyle.Solid;
       ((XRControl) xrLabel).Borders = DevExpress.XtraPrinting.BorderSide.None;
       ((XRControl) xrLabel).BorderWidth = 1f;
       ((XRControl) xrLabel).Dpi = 254f;
       ((XRControl) xrLabel).Font = new Font("宋体", fontSize, FontStyle.Bold, GraphicsUnit.Point, (byte) 238);
-      Color local3 = Color.Black;
-      ((XRControl) xrLabel).ForeColor = local3;
+      ((XRControl) xrLabel).ForeColor = Color.Black;
       ((XRControl) xrLabel).LocationFloat = new DevExpress.Utils.PointFloat(x, y);
       ((XRControl) xrLabel).Name = name;
       ((XRControl) xrLabel).Padding = new PaddingInfo(0, 0, 0, 0, 254f);
@@ -243,8 +240,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
       float fontSize = 9.75f)
     {
       XRLabel xrLabel = this.GetLabel(name, text, alignment, width, height, x, y, fontSize);
-      Color local = Color.Black;
-      ((XRControl) xrLabel).BorderColor = local;
+      ((XRControl) xrLabel).BorderColor = Color.Black;
       ((XRControl) xrLabel).BorderDashStyle = DevExpress.XtraPrinting.BorderDashStyle.Solid;
       if (isRightBorder)
       {
