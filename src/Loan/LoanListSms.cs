@@ -434,13 +434,13 @@ namespace Super.Account.UI.Loan
                 {
                     IsSendSms = true;
                     var masterData = gvMain.GetRow(selectedRow) as LoanListData;
-                    // Set for every selected row, including the ones skipped below because their
-                    // phone field does not split into two parts.
-                    masterData.BillHdr.ContactStatus = 2;
 
                     var phone = masterData.Phone.Split(' ');
                     if (phone.Length == 2)
                     {
+                        // Set only for a row that is sent to; a row whose phone field does not
+                        // split into two parts keeps its status.
+                        masterData.BillHdr.ContactStatus = 2;
                         string phoneNo = phone[1];
                         sendCounts++;
 

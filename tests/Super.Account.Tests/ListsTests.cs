@@ -259,5 +259,38 @@ namespace Super.Account.Tests
                 Assert.Equal(0, LoanLogic.GetSmsPaymentInfo());
             }
         }
+
+        [Fact]
+        public void DirectSmsMarksOnlyTheRowsItSentTo()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            using (var gateway = new SmsGatewayServer("http://127.0.0.1:" + port + "/send/", null))
+            {
+                gateway.Start();
+                Tools.SmsGatewayUrl = "http://127.0.0.1:" + port + "/send/";
+                NewBill("402", "AA00000007", 1, DateTime.Today, 50000m);
+                var single = new BillHdr { BillNo = "403", BillDate = DateTime.Today, EndDate = DateTime.Today.AddDays(30), RegisterNo = "AA00000008", GoodsGroupID = 1, GoodsName = "Ring", Cost = 80000m, LoanAmount = 40000m, LoanDay = 30, DayRate = 0.1m, BillMoney = 1000m, CalcType = "day", LoanType = "buy" };
+                LoanLogic.SetLoanBill(single, new BillDtl(), new Borrower { RegNo = "AA00000008", Name = "Saraa", LastName = "Bold", Phone1 = "99445566", Address = "Street 2" }, null, false, null);
+
+                using (var form = new LoanListSms(""))
+                {
+                    form.Show();
+                    List<LoanListData> rows = LoanLogic.GetLoanList("", null, DateTime.Today, DateTime.Today, "", 0m, "", true);
+                    TestSupport.Field<DevExpress.XtraGrid.GridControl>(form, "gcMain").DataSource = rows;
+                    var view = TestSupport.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvMain");
+                    view.SelectRow(0);
+                    view.SelectRow(1);
+                    TestSupport.Call(form, "btnMessageDirect_Click", null, EventArgs.Empty);
+
+                    Assert.Equal("88112233", gateway.Messages.Single().Key);
+                    Assert.Equal(2, rows.Single(r => r.BillNo == "402").BillHdr.ContactStatus);
+                    // the borrower with one number gets no message and stays uncontacted
+                    Assert.Equal(0, rows.Single(r => r.BillNo == "403").BillHdr.ContactStatus);
+                }
+            }
+        }
     }
 }
