@@ -344,7 +344,7 @@ namespace Super.Account.UI
         {
             Form f = (Form)sender;
             Menu menu = f.Tag as Menu;
-            FormNames.Remove(sender.GetType().ToString());
+            FormNames.RemoveAt(MyForms.IndexOf(f));
             MyForms.Remove(f);
             OpenMenuIDs.Remove(menu.MenuID);
         }

@@ -173,6 +173,32 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void ClosingTheLaterOfTwoFormsOfOneTypeKeepsTheMenusOnTheirOwnForms()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+            StartupInfo.LicenseInfo = SystemLogic.GetLicenseInfo(false);
+            SQLiteHelper.Execute("INSERT INTO Menu (MenuID, ParentID, Type, Descr, ControlName, FormType, ImageUrl, Position) VALUES (991, 2, 'Stuff', 'About 2', 'Super.Account.UI.Loan.ProgramInfo', 'DevExpressForm', 'info_32x32.png', 2)");
+            using (var mainForm = new MainForm())
+            {
+                mainForm.Show();
+                Menu about = SystemLogic.GetMenus().Single(m => m.MenuID == 11);
+                Menu loanList = SystemLogic.GetMenus().Single(m => m.MenuID == 16);
+                Menu about2 = SystemLogic.GetMenus().Single(m => m.MenuID == 991);
+                mainForm.ShowForm(about);
+                mainForm.ShowForm(loanList);
+                mainForm.ShowForm(about2);
+
+                mainForm.MdiChildren.Single(f => f.Text == "About 2").Close();
+                mainForm.MdiChildren.Single(f => f.Text == "About").Activate();
+                mainForm.ShowForm(loanList);
+                Assert.Equal("Loan list", mainForm.ActiveMdiChild.Text);
+                mainForm.ShowForm(about);
+                Assert.Equal("About", mainForm.ActiveMdiChild.Text);
+                Assert.Equal(2, mainForm.MdiChildren.Length);
+            }
+        }
+
+        [Fact]
         public void SendMailInfoReportsEachSavedBackupOnce()
         {
             string backup = Path.Combine(support.Folder, "backup.7z");
