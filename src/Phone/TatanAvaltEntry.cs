@@ -725,12 +725,12 @@ namespace Super.Account.UI.Phone
                             break;
                         case "gcPaidAmountFcy":
                             decimal.TryParse(e.Value?.ToString() ?? "", out changeValue);
-                            paymentInfo.PaidAmount = changeValue * paymentInfo.PaidAmountFcy;
+                            paymentInfo.PaidAmount = changeValue * paymentInfo.PaidRate;
                             hostView.RefreshRowCell(e.RowHandle, dgcPaidAmount);
                             break;
                         case "gcPaidRate":
                             decimal.TryParse(e.Value?.ToString() ?? "", out changeValue);
-                            paymentInfo.PaidAmount = changeValue * paymentInfo.PaidRate;
+                            paymentInfo.PaidAmount = changeValue * paymentInfo.PaidAmountFcy;
                             hostView.RefreshRowCell(e.RowHandle, dgcPaidAmount);
                             break;
                     }

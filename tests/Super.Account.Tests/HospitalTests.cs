@@ -250,5 +250,27 @@ namespace Super.Account.Tests
             Assert.Equal(2, order.OrderList.Count);
             Assert.Equal(new[] { 2, 4 }, SystemLogic.GetInvoiceNumberLoan1("PhoneOrder"));
         }
+
+        [Fact]
+        public void PaidAmountOfAPaymentIsItsPaidForeignAmountTimesItsPaidRate()
+        {
+            using (var entry = new TatanAvaltEntry())
+            {
+                var payment = new PhoneOrderPaymentInfo { PaidAmountFcy = 100, PaidRate = 25 };
+                var grid = new DevExpress.XtraGrid.GridControl();
+                var view = new DevExpress.XtraGrid.Views.Grid.GridView();
+                grid.MainView = view;
+                grid.DataSource = new BindingList<PhoneOrderPaymentInfo> { payment };
+                typeof(DevExpress.XtraGrid.Views.Base.ColumnView).GetProperty("SourceRow").SetValue(view, new PhoneOrderCostInfo());
+
+                TestSupport.Call(entry, "gvPayments_CellValueChanged", view, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(0,
+                    TestSupport.Field<DevExpress.XtraGrid.Columns.GridColumn>(entry, "dgcPaidAmountFcy"), 200m));
+                Assert.Equal(5000m, payment.PaidAmount);
+
+                TestSupport.Call(entry, "gvPayments_CellValueChanged", view, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(0,
+                    TestSupport.Field<DevExpress.XtraGrid.Columns.GridColumn>(entry, "dgcPaidRate"), 30m));
+                Assert.Equal(3000m, payment.PaidAmount);
+            }
+        }
     }
 }
