@@ -71,6 +71,7 @@ namespace Super.Account.UI.Phone
                 txtWeight.EditValue = iOrder.TotalWeight;
                 txtPackages.EditValue = iOrder.PackageCount;
                 dgOrderList.DataSource = new BindingList<PhoneOrderList>(OrderInfo.OrderList);
+                CalcTotal();
             }
             catch (Exception ex)
             {

@@ -252,6 +252,26 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void PurchaseOrderOpenedAndSavedKeepsItsTotal()
+        {
+            PhoneLogic.SetPhoneOrder(new PhoneOrder { OrderNo = "1", TotalCost = 180, ItemCost = 180, ItemCurrency = "VNĐ", ItemCurrencyRate = 1 },
+                new List<PhoneOrderList>
+                {
+                    new PhoneOrderList { Model = "iPhone 12", AmountFcy = 100, Amount = 100, Status = "added" },
+                    new PhoneOrderList { Model = "Galaxy S21", AmountFcy = 80, Amount = 80, Status = "added" }
+                }, true);
+
+            using (var entry = new TatanAvaltEntry(1))
+            {
+                TestSupport.Call(entry, "Save");
+            }
+
+            PhoneOrder order = PhoneLogic.GetPhoneOrderInfo(1).Order;
+            Assert.Equal(180m, order.TotalCost);
+            Assert.Equal(180m, order.ItemCost);
+        }
+
+        [Fact]
         public void PaidAmountOfAPaymentIsItsPaidForeignAmountTimesItsPaidRate()
         {
             using (var entry = new TatanAvaltEntry())
