@@ -70,6 +70,12 @@ namespace Super.Account.UI.Phone
                 dtEndDate.DateTime = iOrder.CargoEndDate;
                 txtWeight.EditValue = iOrder.TotalWeight;
                 txtPackages.EditValue = iOrder.PackageCount;
+                CargoCost.Amount = iOrder.CargoCost;
+                CargoCost.CurrencyName = iOrder.CargoCurrency;
+                CargoCost.CurrencyRate = iOrder.CargoCurrencyRate;
+                OtherCost.Amount = iOrder.OtherCost;
+                OtherCost.CurrencyName = iOrder.OtherCurrency;
+                OtherCost.CurrencyRate = iOrder.OtherCurrencyRate;
                 dgOrderList.DataSource = new BindingList<PhoneOrderList>(OrderInfo.OrderList);
                 CalcTotal();
             }

@@ -272,6 +272,26 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void PurchaseOrderOpenedAndSavedKeepsItsCargoAndOtherCosts()
+        {
+            PhoneLogic.SetPhoneOrder(new PhoneOrder { OrderNo = "1", CargoCost = 100, CargoCurrency = "USD", CargoCurrencyRate = 2, OtherCost = 50, OtherCurrency = "VNĐ", OtherCurrencyRate = 1 },
+                new List<PhoneOrderList> { new PhoneOrderList { Model = "iPhone 12", AmountFcy = 100, Amount = 100, Status = "added" } }, true);
+
+            using (var entry = new TatanAvaltEntry(1))
+            {
+                TestSupport.Call(entry, "Save");
+            }
+
+            PhoneOrder order = PhoneLogic.GetPhoneOrderInfo(1).Order;
+            Assert.Equal(100m, order.CargoCost);
+            Assert.Equal("USD", order.CargoCurrency);
+            Assert.Equal(2m, order.CargoCurrencyRate);
+            Assert.Equal(50m, order.OtherCost);
+            Assert.Equal("VNĐ", order.OtherCurrency);
+            Assert.Equal(1m, order.OtherCurrencyRate);
+        }
+
+        [Fact]
         public void PaidAmountOfAPaymentIsItsPaidForeignAmountTimesItsPaidRate()
         {
             using (var entry = new TatanAvaltEntry())
