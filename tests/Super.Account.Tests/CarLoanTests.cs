@@ -69,7 +69,11 @@ namespace Super.Account.Tests
         {
             using (var form = new LoanRequestEntry())
             {
+                // Showing the form raises its Load event for the handlers attached to it.
+                bool loaded = false;
+                form.Load += (s, e) => loaded = true;
                 form.Show();
+                Assert.True(loaded);
                 var groups = TestSupport.Field<RadioGroup>(form, "rgBillType");
                 groups.SelectedIndex = groups.Properties.Items.GetItemIndexByValue(4);
                 TestSupport.Field<TextEdit>(form, "txtRegisterNo").Text = "УБ90010101";

@@ -351,11 +351,11 @@ namespace Super.Account.UI.Loan.Auto
         }
 
         /// <summary>
-        /// base.OnLoad is not called, so handlers attached to the form's Load event are not raised;
-        /// only the bill header is loaded here.
+        /// Raises the form's Load event, then loads the bill header.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             LoadFormData();
         }
     }
