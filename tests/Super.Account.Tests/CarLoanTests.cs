@@ -4,10 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraReports.UI;
 using Super.Account.DAL.SQLite;
 using Super.Account.Manager;
 using Super.Account.Manager.BusinessLogic;
 using Super.Account.Manager.Common;
+using Super.Account.Manager.Data.Loan.Auto.Report;
 using Super.Account.Manager.Entity;
 using Super.Account.Manager.Entity.Loan.Auto;
 using Super.Account.UI.Info;
@@ -199,6 +201,14 @@ namespace Super.Account.Tests
                 var rows = TestSupport.Field<DevExpress.XtraGrid.GridControl>(viewer, "grid_Schedule").DataSource as List<PaymentSchedule>;
                 shown = rows.Count;
                 Assert.True(shown > 4);
+
+                // The printed schedule names the loan's borrower.
+                var printed = new List<XtraReport>();
+                EventHandler<ReportPrintedEventArgs> onPrinted = (s, e) => printed.Add(e.Report);
+                ReportPrintTool.Printed += onPrinted;
+                TestSupport.Call(viewer, "simpleButton_ShowPrint_Click", null, EventArgs.Empty);
+                ReportPrintTool.Printed -= onPrinted;
+                Assert.Equal("Бат Дорж", ((List<PaymentGraphicData>)printed[0].DataSource)[0].BorrowerFullName);
                 TestSupport.Call(viewer, "SaveChanges");
                 Assert.Equal(DialogResult.OK, viewer.DialogResult);
             }

@@ -711,6 +711,8 @@ namespace Super.Account.UI.Loan.Auto
                 List<PaymentGraphicData> list = new List<PaymentGraphicData>();
                 List<PaymentSchedule> schedules = grid_Schedule.DataSource as List<PaymentSchedule>;
                 PaymentGraphicData data = new PaymentGraphicData();
+                data.BorrowerFirstName = info_Loan.Borrower.Name;
+                data.BorrowerLastName = info_Loan.Borrower.LastName;
                 data.BorrowerFullName = Tools.GetFullName(data.BorrowerFirstName, data.BorrowerLastName);
                 data.BeginDate = dtEdit_BillDate.DateTime;
                 data.EndDate = schedules[schedules.Count - 1].ScheduleDate;
