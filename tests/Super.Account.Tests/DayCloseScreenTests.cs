@@ -118,6 +118,15 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void CashDetailReportsAFailedLoad()
+        {
+            SQLiteHelper.Execute("ALTER TABLE Invoice RENAME TO InvoiceGone");
+            using (var form = new Super.Account.UI.Loan.Report.ReportCashDetail())
+                TestSupport.Call(form, "Call_Load");
+            Assert.StartsWith("查詢失敗:", Assert.Single(support.Messages));
+        }
+
+        [Fact]
         public void DashboardDrawsTheCharts()
         {
             using (var dashboard = new LoanMainDashboard())

@@ -96,8 +96,9 @@ namespace Super.Account.UI.Loan.Report
                 _gridAll.DataSource = m_ProductionLispLocationDatas;
 
             }
-            catch
+            catch (Exception exp)
             {
+                MessageInfo.ShowError("查詢失敗:" + exp.Message, "錯誤");
             }
             finally
             {
