@@ -451,9 +451,9 @@ namespace Super.Account.UI.Loan
 
                         // Casting to long truncates toward zero, so only the whole part goes into
                         // BillAmount. The fractional part is supplied separately below.
-                        bill.BillAmount = (decimal)(long)item.OutcomeAmount;
-                        bill.BillAmountMungu = (decimal)Tools.DecimalGetFraction(item.OutcomeAmount);
-                        string amount = Tools.AmountToLetter(item.OutcomeAmount);
+                        bill.BillAmount = (decimal)(long)item.IncomeAmount;
+                        bill.BillAmountMungu = (decimal)Tools.DecimalGetFraction(item.IncomeAmount);
+                        string amount = Tools.AmountToLetter(item.IncomeAmount);
                         // The amount-in-words lines are wider: 30 + 15 = 45 characters. For
                         // example, a 60-character text gives 45 and 15.
                         MaxCharNote1 = MaxCharNote1 + MaxCharNote1 / 2;

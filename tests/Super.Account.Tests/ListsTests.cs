@@ -205,6 +205,27 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void APartPaymentSlipCarriesTheIncomeAmount()
+        {
+            LoanLogic.SaveOtherTransaction(new Manager.OtherTransaction { TransactionDate = DateTime.Now, Type = "1", TransactionType = "loan_menu_report_receivefraction", Amount = 12500.5m, Note = "Part payment" });
+            var printed = new List<DevExpress.XtraReports.UI.XtraReport>();
+            EventHandler<DevExpress.XtraReports.UI.ReportPrintedEventArgs> onPrinted = (s, e) => printed.Add(e.Report);
+            DevExpress.XtraReports.UI.ReportPrintTool.Printed += onPrinted;
+            try
+            {
+                TestSupport.Call(new OtherTransactionList(), "PrintIncomeBills");
+            }
+            finally
+            {
+                DevExpress.XtraReports.UI.ReportPrintTool.Printed -= onPrinted;
+            }
+            var slip = ((System.ComponentModel.BindingList<Super.Account.UI.Loan.Report.Data.BillIncomeContract>)printed.Single().DataSource).Single();
+            Assert.Equal(12500m, slip.BillAmount);
+            Assert.Equal(50m, slip.BillAmountMungu);
+            Assert.Equal(Tools.AmountToLetter(12500.5m), slip.BillAmountLetter1 + slip.BillAmountLetter2);
+        }
+
+        [Fact]
         public void AReceivableIsListedByStatusAndUserAndClosedOnce()
         {
             var receivable = new Manager.OtherTransaction { TransactionDate = DateTime.Now, Type = "1", TransactionType = "OtherIncome", Amount = 2500m };
