@@ -288,9 +288,9 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
             var transData = gridView1.GetFocusedRow() as LoanTransactionData;
             if (transData != null)
             {
-                // A slip is printed only for LOAN_OUTCOME_EBARIMT_DEBT entries. Every other type
-                // gets a warning.
-                if (transData.Type.Contains(Sort.LOAN_OUTCOME_EBARIMT_DEBT))
+                // A slip is printed only for LOAN_INCOME_EBARIMT entries, the ones this list loads.
+                // Every other type gets a warning.
+                if (transData.Type.Contains(Sort.LOAN_INCOME_EBARIMT))
                 {
                     BillIncomeContract billIncomeContract = new BillIncomeContract();
                     billIncomeContract.OrganizationName = Configuration.OrganizationName;
@@ -319,9 +319,9 @@ public class EbarimtList : DevExpress.XtraEditors.XtraForm
                     }
                     // Casting through long drops the fraction. For 1234.56 the whole part is 1234,
                     // and the fraction is filled separately from Tools.DecimalGetFraction.
-                    billIncomeContract.BillAmount = (decimal)(long)transData.OutcomeAmount;
-                    billIncomeContract.BillAmountMungu = (decimal)Tools.DecimalGetFraction(transData.OutcomeAmount);
-                    string letter = Tools.AmountToLetter(transData.OutcomeAmount);
+                    billIncomeContract.BillAmount = (decimal)(long)transData.IncomeAmount;
+                    billIncomeContract.BillAmountMungu = (decimal)Tools.DecimalGetFraction(transData.IncomeAmount);
+                    string letter = Tools.AmountToLetter(transData.IncomeAmount);
                     // The amount-in-words lines are 45 wide. A 60-character text gives 45
                     // characters on line one and 15 on line two.
                     len = len + len / 2;

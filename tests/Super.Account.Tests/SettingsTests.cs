@@ -95,6 +95,27 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void AReceiptOfTheListPrintsItsSlip()
+        {
+            LoanLogic.SaveOtherTransaction(new OtherTransaction { TransactionDate = DateTime.Today, Type = "1", TransactionType = Sort.LOAN_INCOME_EBARIMT, Amount = 15000m, Note = "receipt" });
+            var printed = new List<DevExpress.XtraReports.UI.XtraReport>();
+            EventHandler<DevExpress.XtraReports.UI.ReportPrintedEventArgs> onPrinted = (s, e) => printed.Add(e.Report);
+            DevExpress.XtraReports.UI.ReportPrintTool.Printed += onPrinted;
+            try
+            {
+                using (var list = new Super.Account.UI.Ebarimt.EbarimtList())
+                    TestSupport.Call(list, "Print");
+            }
+            finally
+            {
+                DevExpress.XtraReports.UI.ReportPrintTool.Printed -= onPrinted;
+            }
+            Assert.Empty(support.Messages);
+            var slip = ((System.ComponentModel.BindingList<Super.Account.UI.Loan.Report.Data.BillIncomeContract>)printed.Single().DataSource).Single();
+            Assert.Equal(15000m, slip.BillAmount);
+        }
+
+        [Fact]
         public void ALoanTermOfNoDaysIsRefused()
         {
             Assert.Throws<ArgumentException>(() => LoanLogic.SetConfigurations(new Dictionary<string, object>(), null, null, new List<LoanTime> { new LoanTime { Name = "0", Value = 0 } }));
