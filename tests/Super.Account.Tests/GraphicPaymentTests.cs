@@ -220,6 +220,33 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void TheLoanEnteredOnTheInstalmentScreenIsSavedWhenBound()
+        {
+            using (var screen = new GraphicPayment())
+            {
+                screen.Show();
+                TestSupport.Field<TextEdit>(screen, "textEdit3").Text = "000021";
+                TestSupport.Field<TextEdit>(screen, "textEdit2").Text = "УБ90010102";
+                TestSupport.Field<TextEdit>(screen, "textEdit1").Text = "Бат";
+                TestSupport.Field<TextEdit>(screen, "textEdit5").Text = "Дорж";
+                TestSupport.Field<TextEdit>(screen, "textEdit6").Text = "99112233";
+                TestSupport.Field<GridLookUpEdit>(screen, "lookUpGoodsGroup").EditValue = 1;
+                TestSupport.Field<TextBox>(screen, "textBox1").Text = "Toyota";
+                TestSupport.Field<CalcEdit>(screen, "calcMaxAmount").Value = 10000000m;
+                TestSupport.Field<CalcEdit>(screen, "calcLoanAmount").Value = 9000000m;
+                TestSupport.Field<CalcEdit>(screen, "calcRate").Value = 3m;
+                TestSupport.Field<SpinEdit>(screen, "spinTerm").Value = 3;
+                TestSupport.Call(screen, "BindingClick");
+                Assert.Equal(string.Empty, TestSupport.Field<TextEdit>(screen, "textEdit3").Text);
+            }
+            BillHdr bill = LoanLogic.GetLoanBillHdr("000021");
+            Assert.NotNull(bill);
+            Assert.Equal("УБ90010102, Auto, 9000000", bill.RegisterNo + ", " + bill.LoanType + ", " + bill.LoanAmount.ToString("0"));
+            Assert.Equal("Бат", LoanLogic.GetBorrowerInfo("УБ90010102").Name);
+            Assert.Empty(support.Messages);
+        }
+
+        [Fact]
         public void ChangedScheduleIsShownOnTheInstalmentScreenAndPrinted()
         {
             int id = CarLoanTests.CreateLoan("000012");

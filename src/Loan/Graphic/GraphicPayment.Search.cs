@@ -66,6 +66,7 @@ namespace Super.Account.UI.Loan.Graphic
 				billHdr.GiveBillMoney = (this.spAddBillMoney.Checked ? ((decimal)AppConfiguration.BillMoney) : 0m);
 				billHdr.IsMultiGoods = 'N';
 				billHdr.Location = this.txtLocation.Text;
+				LoanLogic.SetLoanBill(billHdr, null, borrower, null, false, null);
 				// Clearing runs before OnBindingComplete fires, so handlers see an emptied form,
 				// not the entries just read.
 				this.ClearControls(true);
