@@ -190,9 +190,7 @@ namespace Super.Account.UI.Loan
                             }
                         }
                         DateTime enddate = info.BillHdr.BeginDate.Value.AddDays(info.LoanDay);
-                        // This branch measures from the date editor, which is still at its
-                        // designer value until the end of binding.
-                        var minusDay = Tools.DateDiffDay(dateEditPayDateTime.DateTime, enddate);
+                        var minusDay = Tools.DateDiffDay(paymentHistory.HistoryDate, enddate);
                         if (minusDay > 0)
                         {
                             info.AddDay = minusDay;

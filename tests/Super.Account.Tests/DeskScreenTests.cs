@@ -401,6 +401,19 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void TheCorrectionCountsTheDaysLeftOfTheTermFromThePaymentDate()
+        {
+            var bill = new BillHdr { BillNo = "73", BillDate = DateTime.Today.AddDays(-5), EndDate = DateTime.Today.AddDays(25), RegisterNo = "УБ99112233", LoanAmount = 1000m, LoanDay = 30, RateCalcType = "month" };
+            LoanLogic.SetLoanBill(bill, null, new Borrower { RegNo = "УБ99112233", Name = "Bat" }, null, false, null);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today.AddMinutes(1), GiveAmount = 1000m, InterestAmount = 50000m, IsCompleted = true }, null, false, false, false);
+            using (var edit = new LoanEntryPaymentEdit(LoanLogic.GetLoanPaymentHistoryClose(bill.BillHdrID), "73"))
+            {
+                // Five days held are charged as the 7-day term, which ends two days after the payment.
+                Assert.Equal(2, TestSupport.Field<LoanPaymentInfo>(edit, "loanPaymentInfo").AddDay);
+            }
+        }
+
+        [Fact]
         public void PhotoViewerSavesTheGalleryToTheBill()
         {
             var bill = new BillHdr { BillNo = "70", BillDate = DateTime.Today, EndDate = DateTime.Today.AddDays(30), RegisterNo = "УБ99112233", LoanAmount = 1000m };
