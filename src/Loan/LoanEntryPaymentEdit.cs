@@ -168,10 +168,10 @@ namespace Super.Account.UI.Loan
                 {
                     if (AppConfiguration.MinLoanDayOther != 0)
                     {
-                        if (AppConfiguration.MinLoanDayOther < info.BillHdr.LoanDay)
+                        if (AppConfiguration.MinLoanDayOther < info.BillHdr.LoanDay && times.Any(t => t.Value > AppConfiguration.MinLoanDayOther))
                         {
                             // When MinLoanDayOther is below the bill's own term, terms at or below
-                            // that minimum are also excluded.
+                            // that minimum are also excluded, as long as a longer term is left.
                             times = AppConfiguration.LoanTimes.OrderBy(t => t.Value).Where(t => t.Value >= loanDay && t.Value > AppConfiguration.MinLoanDayOther).ToList();
                         }
                     }

@@ -270,10 +270,10 @@ namespace Super.Account.UI.Loan {
                     List<LoanTime> loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.IsDayCount).ToList();
                     if (!AppConfiguration.DatabaseName.Contains("shangmei")) {
                         // This reads loanTimes[0], so it needs at least one day-counted term. The
-                        // Count check guards it, but the MinLoanDayOther filter just below can
-                        // leave the list empty again.
+                        // Count check guards it, and the MinLoanDayOther filter just below narrows
+                        // the list only when a day-counted term longer than the minimum is left.
                         if (paymentInfo.BillHdr.RateCalcType != "fixtime" && loanTimes != null && loanTimes.Count > 0) {
-                            if (AppConfiguration.MinLoanDayOther != 0 && AppConfiguration.MinLoanDayOther < paymentInfo.BillHdr.LoanDay) {
+                            if (AppConfiguration.MinLoanDayOther != 0 && AppConfiguration.MinLoanDayOther < paymentInfo.BillHdr.LoanDay && loanTimes.Any(e => e.Value > AppConfiguration.MinLoanDayOther)) {
                                 loanTimes = AppConfiguration.LoanTimes.OrderBy(e => e.Value).Where(e => e.IsDayCount && e.Value > AppConfiguration.MinLoanDayOther).ToList();
                             }
                             if (!AppConfiguration.DatabaseName.Contains("huahu4") && !AppConfiguration.DatabaseName.Contains("tianquan4")) {

@@ -373,6 +373,57 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void ADayCalculatedBillLoadsWhenNoDayCountedTermIsLongerThanTheMinimum()
+        {
+            SQLiteHelper.Execute("UPDATE Settings SET Value = 'day' WHERE Name = 'LoanRateCalculateType'");
+            SQLiteHelper.Execute("INSERT INTO Settings (Name, Value) VALUES ('MinLoanDayOther', '14')");
+            SQLiteHelper.Execute("UPDATE LoanTime SET IsDayCount = 1 WHERE Value IN (7, 14)");
+            LoanLogic.SetLoanDefaultValues();
+            try
+            {
+                using (var entry = new LoanEntry())
+                {
+                    entry.Show();
+                    var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                    FillNewLoan(desk, 3, 300000m);
+                    TestSupport.Call(desk, "ActionProc");
+                    support.Messages.Clear();
+
+                    LoadBill(desk, "1", DateTime.Today.AddDays(10));
+                    Assert.Empty(support.Messages);
+                    Assert.True(Convert.ToDecimal(TestSupport.Field<TextEdit>(desk, "txtTrueReceiveAmount").Tag) > 300000m);
+                }
+            }
+            finally
+            {
+                Super.Account.Manager.Common.Configuration.MinLoanDayOther = 0;
+            }
+        }
+
+        [Fact]
+        public void TheCorrectionOpensWhenNoTermIsLongerThanTheMinimum()
+        {
+            var bill = new BillHdr { BillNo = "74", BillDate = DateTime.Today.AddDays(-5), EndDate = DateTime.Today.AddDays(25), RegisterNo = "УБ99112233", LoanAmount = 1000m, LoanDay = 30, RateCalcType = "month" };
+            LoanLogic.SetLoanBill(bill, null, new Borrower { RegNo = "УБ99112233", Name = "Bat" }, null, false, null);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = bill.BillHdrID, BillDate = DateTime.Today.AddMinutes(1), GiveAmount = 1000m, InterestAmount = 50000m, IsCompleted = true }, null, false, false, false);
+            // The 30-day term is taken out of the settings after the bill was made.
+            SQLiteHelper.Execute("INSERT INTO Settings (Name, Value) VALUES ('MinLoanDayOther', '14')");
+            SQLiteHelper.Execute("UPDATE LoanTime SET Status = 'D' WHERE Value = 30");
+            LoanLogic.SetLoanDefaultValues();
+            try
+            {
+                using (var edit = new LoanEntryPaymentEdit(LoanLogic.GetLoanPaymentHistoryClose(bill.BillHdrID), "74"))
+                {
+                    Assert.Equal(7, TestSupport.Field<LoanPaymentInfo>(edit, "loanPaymentInfo").LoanDay);
+                }
+            }
+            finally
+            {
+                Super.Account.Manager.Common.Configuration.MinLoanDayOther = 0;
+            }
+        }
+
+        [Fact]
         public void ExtensionHistoryShowsTheStartDateOfEachExtension()
         {
             var bill = new BillHdr { BillNo = "71", BillDate = DateTime.Today.AddDays(-30), EndDate = DateTime.Today, RegisterNo = "УБ99112233", LoanAmount = 1000m, LoanDay = 30 };
