@@ -216,6 +216,16 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void EachSummaryLineOfARedemptionSlipSitsBelowTheOneBefore()
+        {
+            StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");
+            var priveZaUb = new LoanExtendPriveZaUb(false, 2600f, 1550f, History(1, 400000m), decimal.Zero, 30);
+
+            Assert.True(Top(priveZaUb, "lbCustomer") > Top(priveZaUb, "lbLendDeritemMoney"));
+            Assert.True(Top(priveZaUb, "lbCustomerName") > Top(priveZaUb, "lbCustomer"));
+        }
+
+        [Fact]
         public void AnExtensionSlipPrintsEachAmountInItsCell()
         {
             StartupInfo.CurrentUser = SystemLogic.Login("master", "0000");

@@ -21,8 +21,7 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LoanExtendPriveZaUb(bool isExtend, float startPosition, float startX, List<PaymentHistory> paymentInfos, decimal loanAmount, int loanDay)
         {
-            // Base row height in report units; it also sets the summary label heights through
-            // rowHeight - 50.
+            // Base row height in report units; it also sets the summary label heights.
             this.rowHeight = 50f;
             this.detailBand = new DetailBand();
             this.pageHeaderBand = new PageHeaderBand();
@@ -157,15 +156,15 @@ namespace Super.Account.UI.Loan.Report.Bill.Extend
             float startX21 = 130f;
             float labelWidth = 733.15f;
             string text = "本期 " + paymentInfo.HistoryDate.ToString("yyyy-MM-dd") + " 计息日为" + loanDay + "天。";
-            // Height is rowHeight - 50, which is zero with the rowHeight of 50 set in the
-            // constructor, so each following label is placed at the same Y as this one.
-            XRLabel label = GetLabel("lbLendDeritemMoney", text, TextAlignment.MiddleLeft, labelWidth, this.rowHeight - 50, startX21, startY, 9f);
+            // Each summary line is one rowHeight high, so each following label is placed one row
+            // below the one before.
+            XRLabel label = GetLabel("lbLendDeritemMoney", text, TextAlignment.MiddleLeft, labelWidth, this.rowHeight, startX21, startY, 9f);
             startY += label.SizeF.Height;
             string customerContent = "客户： " + str17;
-            XRLabel customerLabel = GetLabel("lbCustomer", customerContent, TextAlignment.MiddleLeft, labelWidth, this.rowHeight - 50, startX21, startY, 9f);
+            XRLabel customerLabel = GetLabel("lbCustomer", customerContent, TextAlignment.MiddleLeft, labelWidth, this.rowHeight, startX21, startY, 9f);
             startY += customerLabel.SizeF.Height;
             string customerName = "经办人(签):" + StartupInfo.CurrentUser.Name;
-            XRLabel handlerLabel = GetLabel("lbCustomerName", customerName, TextAlignment.MiddleLeft, labelWidth, this.rowHeight - 50, startX21, startY, 9f);
+            XRLabel handlerLabel = GetLabel("lbCustomerName", customerName, TextAlignment.MiddleLeft, labelWidth, this.rowHeight, startX21, startY, 9f);
             this.detailBand.Controls.Add(label);
             this.detailBand.Controls.Add(customerLabel);
             this.detailBand.Controls.Add(handlerLabel);
