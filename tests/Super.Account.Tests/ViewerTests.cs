@@ -112,6 +112,23 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void OnThe2019DatabaseALoanBelowItsCutoffKeepsTheEarlierReceipts()
+        {
+            Configuration.DatabaseName = "Solvivel_Weltenex_JSS_S11LK_2019";
+            SQLiteHelper.Execute("INSERT INTO sqlite_sequence (name, seq) VALUES (@Name, @Seq)", new { Name = "BillHdr", Seq = 120000 });
+            Configuration.ReportBillType = "CENTER_V_EX1N11";
+            BillHdr billHdr = NewLoan("44", "Main");
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = billHdr.BillHdrID, BillDate = DateTime.Today.AddMinutes(1), InterestAmount = 7000m, GiveAmount = 40000m, ExtendDay = 30 }, null, false, true, false);
+            ReportViewer.PrintBillExtend("44", LoanLogic.GetLoanPaymentHistoryExtend(billHdr.BillHdrID), 60000m, 30);
+            LoanLogic.SetLoanPayment(new LoanPaymentRequest { BillHdrID = billHdr.BillHdrID, BillDate = DateTime.Today.AddMinutes(2), GiveAmount = 60000m, IsCompleted = true }, null, false, false, false);
+            ReportViewer.PrintBillClose("44", LoanLogic.GetLoanPaymentHistoryClose(billHdr.BillHdrID));
+
+            Assert.Equal(120001, billHdr.BillHdrID);
+            Assert.IsType<LoanExtendDaldeRa>(printed[0].Report);
+            Assert.IsType<LoanExtendElvimexJSS1>(printed[1].Report);
+        }
+
+        [Fact]
         public void NoReceiptPrintsWhileTheGlobalTypeIsTheExemptOneOrTheTypeHasNoReceipt()
         {
             BillHdr billHdr = NewLoan("43", "Branch 3");

@@ -616,20 +616,20 @@ namespace Super.Account.UI.Loan.Report
                 case "CENTER_V_EX1N11":
                     BillHdr billhdr8 = LoanLogic.GetLoanBillHdr(billNo);
                     // The header id cutoff depends on the database name. Matching runs in order
-                    // and stops at the first substring hit, so the earlier name wins when one name
-                    // contains another.
+                    // and stops at the first substring hit, so the 2019 name is tested before the
+                    // shorter name it contains.
                     int iHdrIDjss = 106084;
                     if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_Elvimex_JSS".ToLower()))
                     {
                         iHdrIDjss = 106084;
                     }
-                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK".ToLower()))
-                    {
-                        iHdrIDjss = 113788;
-                    }
                     else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK_2019".ToLower()))
                     {
                         iHdrIDjss = 146841;
+                    }
+                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK".ToLower()))
+                    {
+                        iHdrIDjss = 113788;
                     }
                     // Headers above the cutoff get the A4 layout. Older ones keep the earlier
                     // layout.
@@ -973,13 +973,13 @@ namespace Super.Account.UI.Loan.Report
                     {
                         iHdrIDjss = 106084;
                     }
-                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK".ToLower()))
-                    {
-                        iHdrIDjss = 113788;
-                    }
                     else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK_2019".ToLower()))
                     {
                         iHdrIDjss = 146841;
+                    }
+                    else if (AppConfiguration.DatabaseName.ToLower().Contains("Solvivel_Weltenex_JSS_S11LK".ToLower()))
+                    {
+                        iHdrIDjss = 113788;
                     }
                     if (paymentInfos[0].BillHdrID > iHdrIDjss)
                     {
