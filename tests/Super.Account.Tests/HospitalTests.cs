@@ -252,9 +252,10 @@ namespace Super.Account.Tests
         }
 
         [Fact]
-        public void PurchaseOrderOpenedAndSavedKeepsItsTotal()
+        public void PurchaseOrderOpenedAndSavedKeepsItsTotalAndCosts()
         {
-            PhoneLogic.SetPhoneOrder(new PhoneOrder { OrderNo = "1", TotalCost = 180, ItemCost = 180, ItemCurrency = "VNĐ", ItemCurrencyRate = 1 },
+            PhoneLogic.SetPhoneOrder(new PhoneOrder { OrderNo = "1", TotalCost = 180, ItemCost = 180, ItemCurrency = "VNĐ", ItemCurrencyRate = 1,
+                CargoCost = 100, CargoCurrency = "USD", CargoCurrencyRate = 2, OtherCost = 50, OtherCurrency = "VNĐ", OtherCurrencyRate = 1 },
                 new List<PhoneOrderList>
                 {
                     new PhoneOrderList { Model = "iPhone 12", AmountFcy = 100, Amount = 100, Status = "added" },
@@ -269,20 +270,6 @@ namespace Super.Account.Tests
             PhoneOrder order = PhoneLogic.GetPhoneOrderInfo(1).Order;
             Assert.Equal(180m, order.TotalCost);
             Assert.Equal(180m, order.ItemCost);
-        }
-
-        [Fact]
-        public void PurchaseOrderOpenedAndSavedKeepsItsCargoAndOtherCosts()
-        {
-            PhoneLogic.SetPhoneOrder(new PhoneOrder { OrderNo = "1", CargoCost = 100, CargoCurrency = "USD", CargoCurrencyRate = 2, OtherCost = 50, OtherCurrency = "VNĐ", OtherCurrencyRate = 1 },
-                new List<PhoneOrderList> { new PhoneOrderList { Model = "iPhone 12", AmountFcy = 100, Amount = 100, Status = "added" } }, true);
-
-            using (var entry = new TatanAvaltEntry(1))
-            {
-                TestSupport.Call(entry, "Save");
-            }
-
-            PhoneOrder order = PhoneLogic.GetPhoneOrderInfo(1).Order;
             Assert.Equal(100m, order.CargoCost);
             Assert.Equal("USD", order.CargoCurrency);
             Assert.Equal(2m, order.CargoCurrencyRate);
