@@ -333,8 +333,8 @@ namespace Super.Account.UI.Phone
 
         /// <summary>
         /// Wired to CellValueChanging, so e.Value holds the new foreign amount before it is stored.
-        /// It is parsed as an int, and text that does not parse gives 0. For example, 150 at a rate
-        /// of 24000 gives an Amount of 3,600,000.
+        /// Only its integer part is used, and text that does not parse gives 0. For example, 150
+        /// at a rate of 24000 gives an Amount of 3,600,000.
         /// </summary>
         private void gvPhone_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
@@ -343,7 +343,8 @@ namespace Super.Account.UI.Phone
                 PhoneOrderList newRow = gvPhoneOrderList.GetRow(e.RowHandle) as PhoneOrderList;
                 if (newRow != null)
                 {
-                    int.TryParse(e.Value?.ToString() ?? "", out int quantity);
+                    decimal.TryParse(e.Value?.ToString() ?? "", out decimal typed);
+                    int quantity = (int)typed;
                     newRow.Amount = tbxExchangeRate.Value * quantity;
                     // A row that is still "added" keeps that status, so it is inserted rather than
                     // updated on save.
@@ -448,6 +449,7 @@ namespace Super.Account.UI.Phone
                             }
 
                             gvPhoneOrderList.DeleteRow(gvPhoneOrderList.FocusedRowHandle);
+                            CalcTotal();
                         }
                         else if (phoneOrderList.File != null && ret == DialogResult.No)
                         {
@@ -582,7 +584,8 @@ namespace Super.Account.UI.Phone
                 PhoneOrderCostInfo detail = gvCost.GetRow(e.RowHandle) as PhoneOrderCostInfo;
                 if (detail != null)
                 {
-                    int.TryParse(e.Value?.ToString() ?? "", out int quantity);
+                    decimal.TryParse(e.Value?.ToString() ?? "", out decimal typed);
+                    int quantity = (int)typed;
                     decimal unitPrice;
                     if (e.Column == repTTAmount)
                     {

@@ -279,6 +279,35 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void PurchaseOrderKeepsTheWholePartOfADecimalAmountAndDropsADeletedLineFromItsTotal()
+        {
+            using (var entry = new TatanAvaltEntry())
+            {
+                var lines = TestSupport.Field<DevExpress.XtraGrid.Views.Grid.GridView>(entry, "gvPhoneOrderList");
+                var rows = (BindingList<PhoneOrderList>)TestSupport.Field<DevExpress.XtraGrid.GridControl>(entry, "dgOrderList").DataSource;
+                rows.Add(new PhoneOrderList { Model = "iPhone 12", AmountFcy = 100, Amount = 100, Status = "added" });
+                rows.Add(new PhoneOrderList { Model = "Galaxy S21", Status = "added" });
+                TestSupport.Call(entry, "gvPhone_CellValueChanged", lines, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(1,
+                    TestSupport.Field<DevExpress.XtraGrid.Columns.GridColumn>(entry, "teQuantiy"), 12.5m));
+                Assert.Equal(12m, rows[1].Amount);
+                TestSupport.Field<PhoneOrderCostInfo>(entry, "CargoCost").CurrencyRate = 2;
+                TestSupport.Call(entry, "gvCost_CellValueChanged", TestSupport.Field<DevExpress.XtraGrid.Views.Grid.GridView>(entry, "gvCost"),
+                    new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(1, TestSupport.Field<DevExpress.XtraGrid.Columns.GridColumn>(entry, "dgcCost"), 12.5m));
+                Assert.Equal(24m, TestSupport.Field<PhoneOrderCostInfo>(entry, "CargoCost").Amount);
+
+                TestSupport.Call(entry, "CalcTotal");
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = TestSupport.Field<DevExpress.XtraGrid.Columns.GridColumn>(entry, "repTTDelete");
+                TestSupport.Call(entry, "gvPhone_DoubleClick", lines, EventArgs.Empty);
+                TestSupport.Call(entry, "Save");
+            }
+
+            PhoneOrder order = PhoneLogic.GetPhoneOrderInfo(1).Order;
+            Assert.Equal(12m, order.TotalCost);
+            Assert.Equal(24m, order.CargoCost);
+        }
+
+        [Fact]
         public void PaidAmountOfAPaymentIsItsPaidForeignAmountTimesItsPaidRate()
         {
             using (var entry = new TatanAvaltEntry())
