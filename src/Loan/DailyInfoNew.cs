@@ -362,8 +362,8 @@ namespace Super.Account.UI.Loan
                     }
                     catch (Exception ex)
                     {
-                        // A backup failure does not stop the close; its message is only added to
-                        // the report when an e-mail is sent.
+                        // A backup failure does not stop the close; its message is added to the
+                        // report shown after it.
                         backupError = ex.Message;
                     }
                 }
@@ -504,14 +504,14 @@ namespace Super.Account.UI.Loan
                             textOutUsedMorePayment.Text);
                         Tools.SendEmail(Manager.Common.Configuration.EmailToAddress, Manager.Common.Configuration.OrganizationName, assunto, mensagem, null);
                         messageRetorno = Manager.Common.Configuration.EmailToAddress + " atualizado com sucesso! ";
-                        if (backupError != null)
-                            messageRetorno += "Erro BACKUP: " + backupError;
                     }
                 }
                 catch (Exception ex)
                 {
                     messageRetorno = "Erro ao enviar e-mail: " + ex.Message;
                 }
+                if (backupError != null)
+                    messageRetorno += "Erro BACKUP: " + backupError;
                 // The batch close passes showInfo false so no message box interrupts each day.
                 if (showInfo)
                 {

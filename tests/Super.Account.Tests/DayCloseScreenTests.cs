@@ -80,6 +80,20 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void DayCloseTellsOfAFailedBackup()
+        {
+            // No folder can be made under the database file, so the backup throws.
+            Super.Account.Manager.Common.Configuration.BackupPath = System.IO.Path.Combine(SQLiteHelper.DatabaseFile, "backups");
+            using (var form = new DailyInfoNew())
+            {
+                TestSupport.Field<MemoEdit>(form, "memoCloseNote").Text = "Closed by the test";
+                TestSupport.Call(form, "okButton_Click", form, EventArgs.Empty);
+            }
+            Assert.StartsWith("Caixa do dia fechado com sucesso! Erro BACKUP: ", Assert.Single(support.Messages));
+            Assert.Equal('Y', LoanLogic.GetDailyInfoClose(DateTime.Today).DailyInfo.IsCloseDay);
+        }
+
+        [Fact]
         public void OlderDayScreenClosesADayAndShowsItsReport()
         {
             using (var form = new DailyInfo())
