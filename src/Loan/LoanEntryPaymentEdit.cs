@@ -253,9 +253,9 @@ namespace Super.Account.UI.Loan
                     }
                     else
                     {
-                        // Reached only when LoanDay is 0 with interest above the floor. Example:
-                        // 11,000 - 800 + 500 + 200 = 10,900.
-                        loanAmount = loanAmount - info.InterestAmount + AppConfiguration.MinInterestAmount + (info.BillHdr.BillMoney - info.BillHdr.GiveBillMoney);
+                        // Reached only when LoanDay is 0 with interest above the floor; the balance
+                        // already holds the floor through Tag. Example: 10,200 + 500 + 200 = 10,900.
+                        loanAmount += info.BillHdr.BillMoney - info.BillHdr.GiveBillMoney;
                     }
                 }
             }
