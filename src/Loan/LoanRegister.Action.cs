@@ -73,8 +73,8 @@ namespace Super.Account.UI.Loan
 					// defaults.
 					if (AppConfiguration.LoanRateCalculateType == "mount")
 					{
-						// Any exception while picking a rate is swallowed, and the bill is saved
-						// with whatever rates were set before the failure.
+						// An exception while picking a rate stops the save, and the outer handler
+						// shows it.
 						try
 						{
 							if (AppConfiguration.RateByHand)
@@ -129,8 +129,8 @@ namespace Super.Account.UI.Loan
 										decimal num4 = interestConfig.InterestDay;
 										// A borrower's own positive MonthRate overrides the
 										// bracket, and its DayRate is spread over LoanDay rather
-										// than 30. A zero LoanDay throws here, and the catch then
-										// leaves the rates unset.
+										// than 30. A zero LoanDay throws here, and the outer handler
+										// then shows the error.
 										if (this.selectedBorrower != null && this.selectedBorrower.MonthRate > 0M)
 										{
 											num3 = this.selectedBorrower.MonthRate;
@@ -155,6 +155,7 @@ namespace Super.Account.UI.Loan
 						}
 						catch
 						{
+							throw;
 						}
 					}
 					else if (AppConfiguration.LoanRateCalculateType == "random")
@@ -240,8 +241,7 @@ namespace Super.Account.UI.Loan
 									else
 									{
 										// First() throws if no configured LoanTime matches the
-										// term. The surrounding catch swallows that and leaves the
-										// rates unset.
+										// term, and the outer handler then shows the error.
 										num6 = AppConfiguration.LoanTimes.First((LoanTime m) => m.Value == billHdr.LoanDay).InterestMonth;
 									}
 									decimal d2 = num6 / billHdr.LoanDay;
@@ -289,6 +289,7 @@ namespace Super.Account.UI.Loan
 							}
 							catch
 							{
+								throw;
 							}
 						}
 					}

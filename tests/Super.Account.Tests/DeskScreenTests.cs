@@ -201,6 +201,33 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void WithRatesByHandANewLoanWhoseTermWasTakenOutOfTheSettingsShowsTheErrorAndIsNotSaved()
+        {
+            SQLiteHelper.Execute("INSERT INTO Settings (Name, Value) VALUES ('RateByHand', '1')");
+            LoanLogic.SetLoanDefaultValues();
+            try
+            {
+                using (var entry = new LoanEntry())
+                {
+                    entry.Show();
+                    var desk = TestSupport.Field<LoanRegister>(entry, "loanRegister");
+                    FillNewLoan(desk, 3, 300000m);
+                    TestSupport.Field<CalcEdit>(desk, "seInterestRate").Value = 6m;
+                    // The 30-day term is taken out of the settings while the desk still holds it: the loan has 0 days.
+                    SQLiteHelper.Execute("UPDATE LoanTime SET Status = 'D' WHERE Value = 30");
+                    LoanLogic.SetLoanDefaultValues();
+                    TestSupport.Call(desk, "ActionProc");
+                }
+            }
+            finally
+            {
+                Super.Account.Manager.Common.Configuration.RateByHand = false;
+            }
+            Assert.Equal(new[] { new DivideByZeroException().Message }, support.Messages);
+            Assert.Empty(LoanLogic.SearchLoanRegister(BillType.SAbb, "1", DateTime.Today, false));
+        }
+
+        [Fact]
         public void TheLowerSaveButtonSavesTheNewLoan()
         {
             using (var entry = new LoanEntry())
