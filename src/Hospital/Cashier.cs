@@ -595,7 +595,10 @@ namespace Super.Account.UI.Hospital
                             MessageInfo.ShowError(String.Format("ПОС API алдаа: {0} {1}", apiResult.errorCode, apiResult.message), "POS API");
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        MessageInfo.ShowError(String.Format("ПОС API алдаа: {0}", ex.Message), "POS API");
+                    }
 
                     // An empty result lets printing go on with blank merchant, bill id, lottery
                     // and QR fields.

@@ -62,6 +62,22 @@ namespace Super.Account.Tests
         }
 
         [Fact]
+        public void CashDeskTellsWhenTheTaxServiceCallFails()
+        {
+            Super.Account.DAL.SQLite.SQLiteHelper.Execute("DROP TABLE PosApiLog");
+            int printed = Super.Base.Controls.API.PosPrinter.Receipts.Count;
+            using (var cashier = new Cashier())
+            {
+                TestSupport.Call(cashier, "AddItem", Item("2001"), 1);
+                TestSupport.Call(cashier, "CalcTotals", 2500m, false, 0m);
+                TestSupport.Call(cashier, "SaveBill", "PosBill");
+            }
+
+            Assert.Contains(support.Messages, t => t.StartsWith("ПОС API алдаа: "));
+            Assert.Equal(printed + 2, Super.Base.Controls.API.PosPrinter.Receipts.Count);
+        }
+
+        [Fact]
         public void CashDeskRefusesAPaymentBelowThePayable()
         {
             using (var cashier = new Cashier())
